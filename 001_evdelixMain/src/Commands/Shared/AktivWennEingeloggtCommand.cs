@@ -1,0 +1,41 @@
+using evdelix.Backend;
+using evdelix.Backend.DbModel.Benutzerverwaltung;
+using evdelix.Backend.Einstellungen;
+using evdelix.Main.Messaging;
+using evdelix.Main.ViewModel.MenuTabs;
+using evdelix.Main.ViewModel.Shared;
+using evdelix.Main.ViewModel.Verwaltung;
+using evdelix.Helper.Properties;
+using System;
+using System.Windows.Input;
+
+namespace evdelix.Main.Commands.Shared
+{
+    public abstract class AktivWennEingeloggtCommand : ICommand
+    {
+        protected AktivWennEingeloggtCommand()
+        {
+            Mediator.Instance.Register<LoginErfolgreichMessage>(m => OnCanExecuteChanged());
+            Mediator.Instance.Register<LoggedoutMessage>(m => OnCanExecuteChanged());
+        }
+
+        #region ICommand Members
+        public virtual bool CanExecute(object parameter)
+        {
+            return KapDatabase.DatabaseIsSelected();
+        }
+
+        public event EventHandler CanExecuteChanged;
+
+        private void OnCanExecuteChanged()
+        {
+            if (CanExecuteChanged != null)
+            {
+                CanExecuteChanged(this, null);
+            }
+        }
+
+        public abstract void Execute(object parameter);
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+using evdelix.Backend;
+
+namespace evdelix.Main.Commands.Shared
+{
+    public abstract class AktivWennNichtEingeloggtCommand : AktivWennEingeloggtCommand
+    {
+        public override bool CanExecute(object parameter)
+        {
+            return !KapDatabase.DatabaseIsSelected();
+        }
+    }
+}

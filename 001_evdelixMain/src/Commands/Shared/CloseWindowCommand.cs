@@ -1,0 +1,51 @@
+using evdelix.Backend.Einstellungen;
+using evdelix.Main.ViewModel.Shared;
+using evdelix.Helper.Properties;
+using System;
+using System.Windows;
+using System.Windows.Input;
+using evdelix.Backend;
+using CsvHelper;
+using System.Data.Entity;
+using evdelix.Main.Messaging;
+using evdelix.Backend.DbModel.Verarbeitung;
+using evdelix.Backend.DbModel.Zeitsimulation;
+
+namespace evdelix.Main.Commands.Shared
+{
+    public class CloseWindowCommand : ICommand
+    {
+
+        #region ICommand Members
+        public bool CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        public event EventHandler CanExecuteChanged
+        {
+            add { }
+            remove { }
+        }
+
+        public void Execute(object parameter)
+        {
+            var window = parameter as Window;
+            try
+            {
+
+                if (window != null)
+                {
+                    window.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Fehler", MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+        }
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Data.Linq;
+using DevExpress.Utils;
+using DevExpress.Xpf.Grid;
+using kap.Dal.Entity;
+
+namespace evdelix.Main.View.Anwendung
+{
+    public partial class Kreditprüfung_grid : UserControl
+    {        
+        /// <summary>
+        /// Only builds the XAML-defined tree for the grid part.
+        /// </summary>
+        public Kreditprüfung_grid()
+        {
+            InitializeComponent();
+        }        
+    }
+}

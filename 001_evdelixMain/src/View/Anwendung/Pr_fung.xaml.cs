@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using kap.Dal.Model;
+using evdelix.Main.TreeSource.EntityTree;
+
+namespace evdelix.Main.View.Anwendung
+{
+    public partial class Prüfung : UserControl
+    {        
+        /// <summary>
+        /// Only builds the XAML-defined tree, with no added behaviour.
+        /// </summary>
+        public Prüfung()
+        {
+            InitializeComponent();
+        }               
+    }
+}

@@ -1,0 +1,37 @@
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.LayoutControl;
+using evdelix.Main.Events;
+using evdelix.Main.Services.Import;
+using evdelix.Main.ViewModel.Datenbasis;
+
+
+namespace evdelix.Main.View.Datenbasis
+{
+    public partial class DbRechenzentrum : UserControl
+    {
+        public DbRechenzentrum()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Unlocks the text box for one edit and moves focus into it, so that focus loss relocks
+        /// it.
+        /// </summary>
+        private void ImageButton_Click(object sender, RoutedEventArgs e)
+        {
+            tbRzbk.IsReadOnly = false;
+            tbRzbk.Focus();
+        }
+
+        /// <summary>
+        /// Relocks the field whenever focus leaves, so editing stays limited to the button-started
+        /// session.
+        /// </summary>
+        private void tbRzbk_LostFocus(object sender, RoutedEventArgs e)
+        {
+            tbRzbk.IsReadOnly = true;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using evdelix.Main.ViewModel.Feinselektion;
+using evdelix.Main.ViewModel.Shared;
+
+namespace evdelix.Main.View.Feinselektion.Kunde
+{
+    public partial class KdScoring : UserControl
+    {
+        /// <summary>
+        /// Builds the control from its markup; no code-behind logic is added.
+        /// </summary>
+        public KdScoring()
+        {
+            InitializeComponent();
+        }
+    }
+}

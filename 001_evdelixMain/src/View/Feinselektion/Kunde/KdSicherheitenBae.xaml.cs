@@ -1,0 +1,21 @@
+using System.Windows.Controls;
+using evdelix.Main.ViewModel.Feinselektion;
+using evdelix.Main.ViewModel.Shared;
+
+namespace evdelix.Main.View.Feinselektion.Kunde
+{
+    /// <summary>
+    /// Interaction logic for KdSicherheitenBae.xaml
+    /// </summary>
+    public partial class KdSicherheitenBae : UserControl
+    {
+        /// <summary>
+        /// Builds the control from its markup; this file adds no behaviour beyond what the XAML
+        /// declares.
+        /// </summary>
+        public KdSicherheitenBae()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using DevExpress.Xpf.Grid;
+using evdelix.Main.DataProvider;
+using evdelix.Main.Windows.Dialogs;
+using System.Windows;
+using System.Windows.Controls;
+using AppModel = evdelix.Main.ViewModel.Application;
+
+namespace evdelix.Main.View.Funktionsprüfung
+{
+    /// <summary>
+    /// Interaction logic for FpKnListe.xaml
+    /// </summary>
+    public partial class FpKnListe : UserControl
+    {
+        /// <summary>
+        /// View shell for the FpKn list; all behaviour comes from its XAML and bindings.
+        /// </summary>
+        public FpKnListe()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows.Controls;
+using evdelix.Main.Tools;
+using evdelix.Main.ViewModel.Kreditprüfung;
+
+namespace evdelix.Main.View.Kreditprüfung
+{
+	/// <summary>
+	/// Interaction logic for KnMeldewesenEngagement.xaml
+	/// </summary>
+	public partial class KnMeldewesenEngagement : UserControl
+	{
+		/// <summary>
+		/// Loads the XAML layout of the regulatory reporting view; named elements are usable only
+		/// afterwards.
+		/// </summary>
+		public KnMeldewesenEngagement()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Windows.Controls;
+using evdelix.Main.Tools;
+using evdelix.Main.ViewModel.Kreditprüfung;
+
+namespace evdelix.Main.View.Kreditprüfung
+{
+	/// <summary>
+	/// Interaction logic for KnSicherheitenDetails.xaml
+	/// </summary>
+	public partial class KnSicherheitenDetails : UserControl
+	{
+		/// <summary>
+		/// Loads the XAML layout of the collateral details view; named elements are usable only
+		/// afterwards.
+		/// </summary>
+		public KnSicherheitenDetails()
+		{
+			InitializeComponent();
+		}
+	}
+}

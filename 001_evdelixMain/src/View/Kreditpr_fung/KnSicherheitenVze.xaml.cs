@@ -1,0 +1,21 @@
+using System.Windows.Controls;
+using evdelix.Main.Tools;
+using evdelix.Main.ViewModel.Kreditprüfung;
+
+namespace evdelix.Main.View.Kreditprüfung
+{
+	/// <summary>
+	/// Interaction logic for KnSicherheitenVze.xaml
+	/// </summary>
+	public partial class KnSicherheitenVze : UserControl
+	{
+		/// <summary>
+		/// Loads the XAML layout of KnSicherheitenVze; the view has no code of its own beyond this
+		/// call.
+		/// </summary>
+		public KnSicherheitenVze()
+		{
+			InitializeComponent();
+		}
+	}
+}

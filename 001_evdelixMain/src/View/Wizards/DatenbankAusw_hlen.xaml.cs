@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using evdelix.Main.Commands;
+using evdelix.Main.Enumerables;
+using evdelix.Main.Events;
+using evdelix.Main.ViewModel.Report;
+using AppModel = evdelix.Main.ViewModel.Application;
+using ReportModel = evdelix.Main.ViewModel.Report.ReportModel;
+
+namespace evdelix.Main.View.Wizards
+{
+    /// <summary>
+    /// Interaction logic for DatenbankAuswählen.xaml
+    /// </summary>
+    public partial class DatenbankAuswählen : UserControl
+    {
+        public DatenbankAuswählen()
+        {
+            InitializeComponent();
+            // Clears any busy cursor set beforehand so the selection page takes normal mouse input
+            // once shown.
+            System.Windows.Input.Mouse.OverrideCursor = null;
+        }
+    }
+}

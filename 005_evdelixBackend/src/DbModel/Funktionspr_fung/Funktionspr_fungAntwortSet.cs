@@ -1,0 +1,24 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using evdelix.Backend.DbModel.Keys;
+using System.Collections.Generic;
+
+namespace evdelix.Backend.DbModel.Funktionsprüfung
+{
+	/// <summary>
+	/// Group of answers that questions share through AntwortSet.
+	/// </summary>
+	[Table("FunktionsprüfungAntwortSet")]
+	public class FunktionsprüfungAntwortSet : EntityBaseId
+	{
+		#region Properties
+
+		/// <summary>
+		/// Id from the XML definition, not the database key.
+		/// </summary>
+		public int XmlId { get; set; }
+
+		// *
+		public virtual ICollection<FunktionsprüfungAntwort> Antworten { get; set; }
+		#endregion
+	}
+}

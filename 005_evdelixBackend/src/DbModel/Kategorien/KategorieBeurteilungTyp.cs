@@ -1,0 +1,13 @@
+namespace evdelix.Backend.DbModel.Kategorien
+{
+    /// <summary>
+    /// Mirrors the other answer-type enumerations value for value; changing one breaks casts
+    /// between them.
+    /// </summary>
+    public enum KategorieBeurteilungTyp
+    {
+        Normal = 0,
+        Unbeantwortet = 1,
+        Kritisch = 2,
+    };
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations.Schema;
+namespace evdelix.Backend.DbModel.Keys
+{
+    /// <summary>
+    /// Stored in the shared Schlüssel table; its factory code is "ReTypSl".
+    /// </summary>
+    public class SchlüsselRechteTyp : Schlüssel
+    {
+    }
+}

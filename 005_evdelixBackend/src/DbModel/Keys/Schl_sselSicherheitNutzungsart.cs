@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace evdelix.Backend.DbModel.Keys
+{
+    /// <summary>
+    /// Shares the Schlüssel table. Its factory code "SicherheitNutzungsArt" uses a capital A.
+    /// </summary>
+    public class SchlüsselSicherheitNutzungsart : Schlüssel
+    {
+    }
+}

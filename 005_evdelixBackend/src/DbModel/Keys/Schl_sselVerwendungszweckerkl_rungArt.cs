@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations.Schema;
+namespace evdelix.Backend.DbModel.Keys
+{
+    /// <summary>
+    /// Stored in the Schlüssel table; its factory code is "VerwendungszweckerklärungArt".
+    /// </summary>
+    public class SchlüsselVerwendungszweckerklärungArt : Schlüssel
+    {
+    }
+}

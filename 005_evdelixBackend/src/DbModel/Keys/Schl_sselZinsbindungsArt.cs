@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace evdelix.Backend.DbModel.Keys
+{
+    /// <summary>
+    /// Stored in the shared Schlüssel table; its factory code is "ZinsbindungsArt".
+    /// </summary>
+    public class SchlüsselZinsbindungsArt : Schlüssel
+    {
+    }
+}

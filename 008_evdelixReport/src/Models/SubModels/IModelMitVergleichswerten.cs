@@ -1,0 +1,18 @@
+using evdelix.Backend.DbModel;
+using evdelix.Backend.DbModel.Common;
+using evdelix.Backend.DbModel.Keys;
+using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Report.Common;
+using evdelix.Report.ValueConverter;
+
+namespace evdelix.Report.Models.SubModels
+{
+    /// <summary>
+    /// Model carrying the same kind of values for the prior year and the year before.
+    /// </summary>
+    internal interface IModelMitVergleichswerten<T>
+    {
+        T VorjahresWerte { get; set; }
+        T VorvorjahresWerte { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using DevExpress.XtraReports.UI;
+using evdelix.Backend.Business.Service.Report;
+using evdelix.Helper.Utils;
+using evdelix.Report.Utils.Bookmarking;
+
+namespace evdelix.Report.Reports.Report00.SubReports.Kunde
+{
+	public partial class Kwg14 : BaseSubReport
+	{
+		/// <summary>
+		/// Same layout as Kwg18, differing only in heading text; InitializeComponent fills the
+		/// inherited base controls.
+		/// </summary>
+		public Kwg14()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using evdelix.Backend.DbModel;
+using evdelix.Report.Factories;
+using evdelix.Report.Models;
+using evdelix.Report.Tools;
+using System.Collections.Generic;
+
+namespace evdelix.Report.Reports.Report10
+{
+    /// <summary>
+    /// Registers this class as report 10030 and keeps the layout inherited from R10010.
+    /// </summary>
+    [ReportNummer("10030")]
+    public class R10030 : R10010
+    {
+        public override List<KreditnehmerListeReportModel> GetBindingSource()
+        {
+            // The factory is disposed on leaving the block, so the list must be fully built before
+            // return.
+            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Frueh, false, false))
+            {
+                return bindingSourceFactory.GetR10030BindingSource();
+            }
+        }
+    }
+}
