@@ -221,7 +221,7 @@ namespace evdelix.Helper
 		}
 
 		
-		public static long? TEuro(decimal? euro)
+		public static long? TEuro(this decimal? euro)
 		{
 			if (euro != null)
 			{
@@ -231,7 +231,7 @@ namespace evdelix.Helper
 			else return null;
 		}
 
-		public static long? TEuro(long? euro)
+		public static long? TEuro(this long? euro)
 		{
 			return TEuro((decimal?)euro);
 		}

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.utils;
 
 namespace evdelix.Backend.DbModel.Kwg
 {

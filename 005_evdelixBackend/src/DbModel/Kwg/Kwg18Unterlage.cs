@@ -1,9 +1,5 @@
-using evdelix.Backend.DbModel.ExtraDaten;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Organisation;
-using evdelix.Backend.DbModel.Output.Import;
-using evdelix.Backend.DbModel.Output.KwgAnzeigen;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using evdelix.Backend.utils;
 
 namespace evdelix.Backend.DbModel.StdDoku
 {
