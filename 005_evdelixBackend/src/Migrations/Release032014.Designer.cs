@@ -12,7 +12,7 @@ namespace evdelix.Backend.Migrations
         
         string IMigrationMetadata.Id
         {
-            get { return "202402210716424_Release032014"; }
+            get { return "201402210716424_Release032014"; }
         }
         
         string IMigrationMetadata.Source

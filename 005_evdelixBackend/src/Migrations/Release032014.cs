@@ -3,6 +3,1742 @@ namespace evdelix.Backend.Migrations {
     
     public sealed partial class Release032014 : DbMigration {
         /// <summary>
+        /// Creates the initial schema: every table that Down drops, with its keys, foreign keys
+        /// and indexes.
+        /// </summary>
+        public override void Up() {
+            CreateTable(
+                "dbo.KundeAuswahlkriterien",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kreditnehmer_Id = c.Int(),
+                        AuswahlKriteriumOriginal = c.String(),
+                        AuswahlKriterium_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.AuswahlKriterium_Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Kreditnehmer_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kreditnehmer_Id)
+                .Index(t => t.AuswahlKriterium_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Schlüssel",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Wert = c.String(maxLength: 10),
+                        Text = c.String(),
+                        FldName = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                        Discriminator = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.SchlüsselErweitert",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        Beschreibung = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                        Kwg18GruppeOriginal = c.String(),
+                        Kwg18Gruppe_Id = c.Int(),
+                        Discriminator = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Kwg18Gruppe_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Schicht_Id)
+                .Index(t => t.Kwg18Gruppe_Id);
+
+            CreateTable(
+                "dbo.Schicht",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        SchichtTyp = c.Int(nullable: false),
+                        Stichtag = c.DateTime(),
+                        IstPrimäreVergleichsSchicht = c.Boolean(nullable: false),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id);
+
+            CreateTable(
+                "dbo.KreditnehmerEinheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        IndirektAktivAnzahl = c.Int(nullable: false),
+                        IstAbweichung = c.Boolean(nullable: false),
+                        IstMehrfacherfassung = c.Boolean(nullable: false),
+                        IstGroßkredit = c.Boolean(nullable: false),
+                        IstDarzustellen = c.Boolean(nullable: false),
+                        IstBesonderesKriterium = c.Boolean(nullable: false),
+                        IstNachrichtVorhanden = c.Boolean(nullable: false),
+                        IstFehlerhaft = c.Boolean(nullable: false),
+                        HinweisBank_Id = c.Int(),
+                        Hinweis_Id = c.Int(),
+                        BeurteilungMarkt_Id = c.Int(),
+                        BeurteilungMarktfolge_Id = c.Int(),
+                        Beurteilung_Id = c.Int(),
+                        PrivatvermögenBank_Id = c.Int(),
+                        Privatvermögen_Id = c.Int(),
+                        Dokumentation_Id = c.Int(),
+                        RisikoänderungBemerkung_Id = c.Int(),
+                        SicherheitBemerkung_Id = c.Int(),
+                        Intensität_Id = c.Int(),
+                        Mängel_Id = c.Int(),
+                        Anmerkung_Id = c.Int(),
+                        Bericht_Id = c.Int(),
+                        Fortschreibung_Id = c.Int(),
+                        Funktionsprüfung_Id = c.Int(),
+                        KreditnehmerArt = c.Int(nullable: false),
+                        KreditnehmerNr = c.String(),
+                        BundesbankKreditnehmerNr = c.String(),
+                        Name = c.String(),
+                        Straße = c.String(),
+                        Plz = c.String(),
+                        Ort = c.String(),
+                        LandOriginal = c.Int(),
+                        Land_Id = c.Int(),
+                        FilialeOriginal = c.String(),
+                        Filiale_Id = c.Int(),
+                        Sachbearbeiter = c.String(),
+                        Kundenberater = c.String(),
+                        RisikogruppeBankOriginal = c.String(),
+                        RisikogruppeBank_Id = c.Int(),
+                        RisikoEinstufungKreditOriginal = c.Int(),
+                        RisikoEinstufungKredit_Id = c.Int(),
+                        BerufBrancheOriginal = c.Int(),
+                        BerufBranche_Id = c.Int(),
+                        Branche = c.String(),
+                        Marker = c.Boolean(),
+                        DruckFlag = c.Boolean(nullable: false),
+                        Vollständig = c.Boolean(),
+                        Abgeschlossen = c.Boolean(),
+                        RisikogruppeOriginal = c.String(),
+                        Risikogruppe_Id = c.Int(),
+                        Prüfer = c.String(),
+                        GeprüftAm = c.DateTime(),
+                        Durchsicht = c.String(),
+                        DurchsichtAm = c.DateTime(),
+                        DurchsichtAbgeschlossen = c.Boolean(nullable: false),
+                        FolgeprüfungVorgesehen = c.Boolean(),
+                        FolgeprüfungBegründung = c.String(),
+                        ReportTypOriginal = c.Int(),
+                        ReportTyp_Id = c.Int(),
+                        Berichtsnummer = c.Int(),
+                        BerichtsnummerManuell = c.Boolean(nullable: false),
+                        Alphanummer = c.String(),
+                        EinzelwertberichtigungKennzeichen = c.String(),
+                        KreditnehmerTypOriginal = c.Int(),
+                        KreditnehmerTyp_Id = c.Int(),
+                        FreiesFeld1 = c.String(),
+                        FreiesFeld2 = c.String(),
+                        FreiesFeld3 = c.String(),
+                        KundenberaterVorname = c.String(),
+                        KundenberaterNachname = c.String(),
+                        Risikorelevant = c.Boolean(),
+                        MeldewesenrelevanzOriginal = c.String(),
+                        Meldewesenrelevanz_Id = c.Int(),
+                        PersonMitarbeiterkennzeichen = c.Int(),
+                        KneWertQuartalshoechst131 = c.Long(),
+                        KneDatumQuartalshoechst131 = c.DateTime(),
+                        KneWertQuartalshoechst133 = c.Long(),
+                        KneDatumQuartalshoechst133 = c.DateTime(),
+                        KneWertQuartalshoechst14 = c.Long(),
+                        KneDatumQuartalshoechst14 = c.DateTime(),
+                        KneAuslastungGroßkreditgrenze = c.Long(),
+                        KneAktuellerStand13Nr1Kwg = c.Long(),
+                        KndAktuellerStand13Nr3Kwg = c.Long(),
+                        KneAktuellerStand14Kwg = c.Long(),
+                        PersonDatumNächsteEngagementprüfung = c.DateTime(),
+                        PersonDatumLetzteEngagementprüfung = c.DateTime(),
+                        RisikostatusOriginal = c.String(),
+                        Risikostatus_Id = c.Int(),
+                        RisikorelevanzOriginal = c.String(),
+                        Risikorelevanz_Id = c.Int(),
+                        KundenstatusOriginal = c.String(),
+                        Kundenstatus_Id = c.Int(),
+                        KundenüberwachungOriginal = c.String(),
+                        Kundenüberwachung_Id = c.Int(),
+                        LeistungsstörungOriginal = c.String(),
+                        Leistungsstörung_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Memo", t => t.Anmerkung_Id)
+                .ForeignKey("dbo.Memo", t => t.Bericht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.BerufBranche_Id)
+                .ForeignKey("dbo.Memo", t => t.Beurteilung_Id)
+                .ForeignKey("dbo.Memo", t => t.BeurteilungMarkt_Id)
+                .ForeignKey("dbo.Memo", t => t.BeurteilungMarktfolge_Id)
+                .ForeignKey("dbo.Memo", t => t.Dokumentation_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Filiale_Id)
+                .ForeignKey("dbo.Memo", t => t.Fortschreibung_Id)
+                .ForeignKey("dbo.Funktionsprüfung", t => t.Funktionsprüfung_Id)
+                .ForeignKey("dbo.Memo", t => t.Hinweis_Id)
+                .ForeignKey("dbo.Memo", t => t.HinweisBank_Id)
+                .ForeignKey("dbo.Memo", t => t.Intensität_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.KreditnehmerTyp_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Kundenstatus_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Kundenüberwachung_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Land_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Leistungsstörung_Id)
+                .ForeignKey("dbo.Memo", t => t.Mängel_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Meldewesenrelevanz_Id)
+                .ForeignKey("dbo.Memo", t => t.Privatvermögen_Id)
+                .ForeignKey("dbo.Memo", t => t.PrivatvermögenBank_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.ReportTyp_Id)
+                .ForeignKey("dbo.Memo", t => t.RisikoänderungBemerkung_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RisikoEinstufungKredit_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Risikogruppe_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RisikogruppeBank_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Risikorelevanz_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Risikostatus_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Memo", t => t.SicherheitBemerkung_Id)
+                .Index(t => t.HinweisBank_Id)
+                .Index(t => t.Hinweis_Id)
+                .Index(t => t.BeurteilungMarkt_Id)
+                .Index(t => t.BeurteilungMarktfolge_Id)
+                .Index(t => t.Beurteilung_Id)
+                .Index(t => t.PrivatvermögenBank_Id)
+                .Index(t => t.Privatvermögen_Id)
+                .Index(t => t.Dokumentation_Id)
+                .Index(t => t.RisikoänderungBemerkung_Id)
+                .Index(t => t.SicherheitBemerkung_Id)
+                .Index(t => t.Intensität_Id)
+                .Index(t => t.Mängel_Id)
+                .Index(t => t.Anmerkung_Id)
+                .Index(t => t.Bericht_Id)
+                .Index(t => t.Fortschreibung_Id)
+                .Index(t => t.Funktionsprüfung_Id)
+                .Index(t => t.Land_Id)
+                .Index(t => t.Filiale_Id)
+                .Index(t => t.RisikogruppeBank_Id)
+                .Index(t => t.RisikoEinstufungKredit_Id)
+                .Index(t => t.BerufBranche_Id)
+                .Index(t => t.Risikogruppe_Id)
+                .Index(t => t.ReportTyp_Id)
+                .Index(t => t.KreditnehmerTyp_Id)
+                .Index(t => t.Meldewesenrelevanz_Id)
+                .Index(t => t.Risikostatus_Id)
+                .Index(t => t.Risikorelevanz_Id)
+                .Index(t => t.Kundenstatus_Id)
+                .Index(t => t.Kundenüberwachung_Id)
+                .Index(t => t.Leistungsstörung_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Memo",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Text = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerFrageAntwort",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kreditnehmer_Id = c.Int(),
+                        Frage_Id = c.Int(),
+                        Antwort_Id = c.Int(),
+                        Hinweis = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.FunktionsprüfungAntwort", t => t.Antwort_Id)
+                .ForeignKey("dbo.FunktionsprüfungEintrag", t => t.Frage_Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Kreditnehmer_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kreditnehmer_Id)
+                .Index(t => t.Frage_Id)
+                .Index(t => t.Antwort_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.FunktionsprüfungAntwort",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Text = c.String(),
+                        Label = c.String(),
+                        AntwortTyp = c.Int(nullable: false),
+                        FunktionsprüfungAntwortSet_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.FunktionsprüfungAntwortSet", t => t.FunktionsprüfungAntwortSet_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.FunktionsprüfungAntwortSet_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.FunktionsprüfungAntwortSet",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.FunktionsprüfungEintrag",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Label = c.String(),
+                        Text = c.String(),
+                        Sektion_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                        AntwortSet_Id = c.Int(),
+                        Discriminator = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.FunktionsprüfungAntwortSet", t => t.AntwortSet_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.FunktionsprüfungSektion", t => t.Sektion_Id)
+                .Index(t => t.Sektion_Id)
+                .Index(t => t.Schicht_Id)
+                .Index(t => t.AntwortSet_Id);
+
+            CreateTable(
+                "dbo.FunktionsprüfungSektion",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Funktionsprüfung_Id = c.Int(),
+                        Label = c.String(),
+                        Text = c.String(),
+                        ZusammenfassungFrage_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Funktionsprüfung", t => t.Funktionsprüfung_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.FunktionsprüfungEintrag", t => t.ZusammenfassungFrage_Id)
+                .Index(t => t.Funktionsprüfung_Id)
+                .Index(t => t.ZusammenfassungFrage_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Funktionsprüfung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Name = c.String(),
+                        Update = c.DateTime(nullable: false),
+                        Label = c.String(),
+                        Text = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Geschäftsmappe",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        Kreditgeschäftsmappennummer = c.Int(),
+                        GenehmigenderMarkt = c.String(),
+                        GenehmigenderMarktfolge = c.String(),
+                        GenehmigungMarktDatum = c.DateTime(),
+                        GenehmigungMarktfolgeDatum = c.DateTime(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Kwg18Prüfung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        CodeOriginal = c.Int(),
+                        Code_Id = c.Int(),
+                        CodeBankOriginal = c.Int(),
+                        CodeBank_Id = c.Int(),
+                        UnterGrenze = c.Boolean(),
+                        HatUnterlagen = c.Boolean(),
+                        IstGerechtfertigt = c.Boolean(),
+                        IstZumutbar = c.Boolean(),
+                        VorhandeneUnterlagen = c.String(),
+                        FehlendeUnterlagen = c.String(),
+                        IstRisikorelevant = c.Boolean(),
+                        RisikorelevantTypOriginal = c.Int(),
+                        RisikorelevantTyp_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Code_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.CodeBank_Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RisikorelevantTyp_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Code_Id)
+                .Index(t => t.CodeBank_Id)
+                .Index(t => t.RisikorelevantTyp_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Nachricht",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kreditnehmer_Id = c.Int(),
+                        Text = c.String(),
+                        Stufe = c.Int(nullable: false),
+                        Status = c.Int(nullable: false),
+                        Quelle = c.Int(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Kreditnehmer_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kreditnehmer_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerSummen",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        SiGruppe1Zusage = c.Long(),
+                        SiGruppe1ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe1GekappteZusage = c.Long(),
+                        SiGruppe1GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe1Inanspruchnahme = c.Long(),
+                        SiGruppe1InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe1GekappteInanspruchnahme = c.Long(),
+                        SiGruppe1GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe2Zusage = c.Long(),
+                        SiGruppe2ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe2GekappteZusage = c.Long(),
+                        SiGruppe2GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe2Inanspruchnahme = c.Long(),
+                        SiGruppe2InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe2GekappteInanspruchnahme = c.Long(),
+                        SiGruppe2GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe3Zusage = c.Long(),
+                        SiGruppe3ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe3GekappteZusage = c.Long(),
+                        SiGruppe3GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe3Inanspruchnahme = c.Long(),
+                        SiGruppe3InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe3GekappteInanspruchnahme = c.Long(),
+                        SiGruppe3GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe4Zusage = c.Long(),
+                        SiGruppe4ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe4GekappteZusage = c.Long(),
+                        SiGruppe4GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe4Inanspruchnahme = c.Long(),
+                        SiGruppe4InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe4GekappteInanspruchnahme = c.Long(),
+                        SiGruppe4GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe5Zusage = c.Long(),
+                        SiGruppe5ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe5GekappteZusage = c.Long(),
+                        SiGruppe5GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe5Inanspruchnahme = c.Long(),
+                        SiGruppe5InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe5GekappteInanspruchnahme = c.Long(),
+                        SiGruppe5GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe6Zusage = c.Long(),
+                        SiGruppe6ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe6GekappteZusage = c.Long(),
+                        SiGruppe6GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe6Inanspruchnahme = c.Long(),
+                        SiGruppe6InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe6GekappteInanspruchnahme = c.Long(),
+                        SiGruppe6GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe7Zusage = c.Long(),
+                        SiGruppe7ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe7GekappteZusage = c.Long(),
+                        SiGruppe7GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe7Inanspruchnahme = c.Long(),
+                        SiGruppe7InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe7GekappteInanspruchnahme = c.Long(),
+                        SiGruppe7GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe8Zusage = c.Long(),
+                        SiGruppe8ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe8GekappteZusage = c.Long(),
+                        SiGruppe8GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe8Inanspruchnahme = c.Long(),
+                        SiGruppe8InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe8GekappteInanspruchnahme = c.Long(),
+                        SiGruppe8GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe9Zusage = c.Long(),
+                        SiGruppe9ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe9GekappteZusage = c.Long(),
+                        SiGruppe9GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe9Inanspruchnahme = c.Long(),
+                        SiGruppe9InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe9GekappteInanspruchnahme = c.Long(),
+                        SiGruppe9GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe5Und6Zusage = c.Long(),
+                        SiGruppe5Und6ZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe5Und6GekappteZusage = c.Long(),
+                        SiGruppe5Und6GekappteZusageManuell = c.Boolean(nullable: false),
+                        SiGruppe5Und6Inanspruchnahme = c.Long(),
+                        SiGruppe5Und6InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SiGruppe5Und6GekappteInanspruchnahme = c.Long(),
+                        SiGruppe5Und6GekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SicherheitZusage = c.Long(),
+                        SicherheitZusageManuell = c.Boolean(nullable: false),
+                        SicherheitGekappteZusage = c.Long(),
+                        SicherheitGekappteZusageManuell = c.Boolean(nullable: false),
+                        SicherheitInanspruchnahme = c.Long(),
+                        SicherheitInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SicherheitGekappteInanspruchnahme = c.Long(),
+                        SicherheitGekappteInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        SicherheitÜberhangZusage = c.Long(),
+                        SicherheitÜberhangZusageManuell = c.Boolean(nullable: false),
+                        SicherheitÜberhangInanspruchnahme = c.Long(),
+                        SicherheitÜberhangInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        BlankoZusage = c.Long(),
+                        BlankoZusageManuell = c.Boolean(nullable: false),
+                        BlankoInanspruchnahme = c.Long(),
+                        BlankoInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        Zusage = c.Long(),
+                        ZusageManuell = c.Boolean(nullable: false),
+                        Inanspruchnahme = c.Long(),
+                        InanspruchnahmeManuell = c.Boolean(nullable: false),
+                        ZusageHöhereInanspruchnahme = c.Long(),
+                        ZusageHöhereInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        InanspruchnahmeJahresende = c.Long(),
+                        InanspruchnahmeJahresendeManuell = c.Boolean(nullable: false),
+                        Bewilligung = c.Long(),
+                        BewilligungManuell = c.Boolean(nullable: false),
+                        Überziehung = c.Long(),
+                        ÜberziehungManuell = c.Boolean(nullable: false),
+                        Habensaldo = c.Long(),
+                        HabensaldoManuell = c.Boolean(nullable: false),
+                        DurchlaufenderKreditZusage = c.Long(),
+                        DurchlaufenderKreditZusageManuell = c.Boolean(nullable: false),
+                        DurchlaufenderKreditInanspruchnahme = c.Long(),
+                        DurchlaufenderKreditInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        FremdanteilZusage = c.Long(),
+                        FremdanteilZusageManuell = c.Boolean(nullable: false),
+                        FremdanteilInanspruchnahme = c.Long(),
+                        FremdanteilInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        FremdanteilKontokorrentInanspruchnahme = c.Long(),
+                        FremdanteilKontokorrentInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        FremdanteilDarlehenInanspruchnahme = c.Long(),
+                        FremdanteilDarlehenInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        AkzeptkreditBewilligung = c.Long(),
+                        AkzeptkreditBewilligungManuell = c.Boolean(nullable: false),
+                        AkzeptkreditInanspruchnahme = c.Long(),
+                        AkzeptkreditInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        EigenanteilZusage = c.Long(),
+                        EigenanteilZusageManuell = c.Boolean(nullable: false),
+                        EigenanteilInanspruchnahme = c.Long(),
+                        EigenanteilInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        DerivateÄquivalenzbetragBewilligung = c.Long(),
+                        DerivateÄquivalenzbetragBewilligungManuell = c.Boolean(nullable: false),
+                        DerivateÄquivalenzbetragInanspruchnahme = c.Long(),
+                        DerivateÄquivalenzbetragInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        EwbJahresanfang = c.Long(),
+                        EwbJahresanfangManuell = c.Boolean(nullable: false),
+                        EwbFortschreibungBank = c.Long(),
+                        EwbFortschreibungBankManuell = c.Boolean(nullable: false),
+                        AuflösungsMöglichkeit = c.Long(),
+                        AuflösungsMöglichkeitManuell = c.Boolean(nullable: false),
+                        AbschirmungsBedarf = c.Long(),
+                        AbschirmungsBedarfManuell = c.Boolean(nullable: false),
+                        EwbBedarf = c.Long(),
+                        EwbBedarfManuell = c.Boolean(nullable: false),
+                        KontokorrentÜberziehung = c.Long(),
+                        KontokorrentÜberziehungManuell = c.Boolean(nullable: false),
+                        HaftungsfreistellungSaldo = c.Long(),
+                        HaftungsfreistellungSaldoManuell = c.Boolean(nullable: false),
+                        HaftungsfreistellungLimit = c.Long(),
+                        HaftungsfreistellungLimitManuell = c.Boolean(nullable: false),
+                        Kreditbetrag = c.Long(),
+                        KreditbetragManuell = c.Boolean(nullable: false),
+                        Bürgschaften = c.Long(),
+                        BürgschaftenManuell = c.Boolean(nullable: false),
+                        IstInAbwicklung = c.Boolean(),
+                        IstInAbwicklungManuell = c.Boolean(nullable: false),
+                        Verbrauch = c.Long(),
+                        VerbrauchManuell = c.Boolean(nullable: false),
+                        Direktabschreibung = c.Long(),
+                        DirektabschreibungManuell = c.Boolean(nullable: false),
+                        AkutesRisiko = c.Long(),
+                        AkutesRisikoManuell = c.Boolean(nullable: false),
+                        Risikoänderung = c.Long(),
+                        RisikoänderungManuell = c.Boolean(nullable: false),
+                        AusfallRisiko = c.Long(),
+                        AusfallRisikoManuell = c.Boolean(nullable: false),
+                        Sanierungshilfe = c.Long(),
+                        SanierungshilfeManuell = c.Boolean(nullable: false),
+                        EwbSeJahresanfang = c.Long(),
+                        EwbSeJahresanfangManuell = c.Boolean(nullable: false),
+                        EwbSeWandlung = c.Long(),
+                        EwbSeWandlungManuell = c.Boolean(nullable: false),
+                        EwbSeVerbrauch = c.Long(),
+                        EwbSeVerbrauchManuell = c.Boolean(nullable: false),
+                        EwbSeStichtag = c.Long(),
+                        EwbSeStichtagManuell = c.Boolean(nullable: false),
+                        BvrJahresanfang = c.Long(),
+                        BvrJahresanfangManuell = c.Boolean(nullable: false),
+                        BvrInanspruchnahme = c.Long(),
+                        BvrInanspruchnahmeManuell = c.Boolean(nullable: false),
+                        BvrUmgliederung = c.Long(),
+                        BvrUmgliederungManuell = c.Boolean(nullable: false),
+                        BvrÜbertragung = c.Long(),
+                        BvrÜbertragungManuell = c.Boolean(nullable: false),
+                        GroßkreditBetrag = c.Long(),
+                        GroßkreditBetragManuell = c.Boolean(nullable: false),
+                        GroßkreditKwg20_2 = c.Long(),
+                        GroßkreditKwg20_2Manuell = c.Boolean(nullable: false),
+                        GroßkreditAusnahme = c.Long(),
+                        GroßkreditAusnahmeManuell = c.Boolean(nullable: false),
+                        GroßkreditKwg19_1 = c.Long(),
+                        GroßkreditKwg19_1Manuell = c.Boolean(nullable: false),
+                        MonatlicheDarlehensbelastung = c.Long(),
+                        MonatlicheDarlehensbelastungManuell = c.Boolean(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KundeBlankoAnteilErmittlung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        DatumBAE = c.DateTime(),
+                        BlankoanteilBAE = c.Long(),
+                        InanspruchnahmeBAE = c.Long(),
+                        SicherheitenBAE = c.Long(),
+                        BewerteteHöheSicherheitenBAE = c.Long(),
+                        FreieSicherheitenBAE = c.Long(),
+                        ÜberziehungBAE = c.Long(),
+                        ZusageBAE = c.Long(),
+                        OffeneZusageBAE = c.Long(),
+                        HerkunftBAEOriginal = c.Int(),
+                        HerkunftBAE_Id = c.Int(),
+                        SummeSicherheitenklasse1BAE = c.Long(),
+                        SummeSicherheitenklasse2BAE = c.Long(),
+                        SummeSicherheitenklasse3BAE = c.Long(),
+                        SummeSicherheitenklasse4BAE = c.Long(),
+                        SummeSicherheitenklasse5BAE = c.Long(),
+                        SummeSicherheitenklasse6BAE = c.Long(),
+                        SummeSicherheitenklasse7BAE = c.Long(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.HerkunftBAE_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.HerkunftBAE_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Konto",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Bewilligung = c.Long(),
+                        Überziehung = c.Long(),
+                        EigenanteilZusage = c.Long(),
+                        EigenanteilInanspruchnahme = c.Long(),
+                        Kreditbetrag = c.Long(),
+                        Inanspruchnahme = c.Long(),
+                        HabenSaldo = c.Long(),
+                        DurchlaufenderKreditZusage = c.Long(),
+                        DurchlaufenderKreditInanspruchnahme = c.Long(),
+                        FremdanteilZusage = c.Long(),
+                        FremdanteilInanspruchnahme = c.Long(),
+                        Zusage = c.Long(),
+                        ZusageHöhereInanspruchnahme = c.Long(),
+                        LimitIntern = c.Long(),
+                        RealkreditMeldewesen = c.Long(),
+                        RealkreditSonstige = c.Long(),
+                        AkkumulierterHabenUmsatz = c.Long(),
+                        DerivateHandelslimitBewilligung = c.Long(),
+                        DerivateHandelslimitInanspruchnahme = c.Long(),
+                        OffeneZusageÜberEinJahrLimit1 = c.Long(),
+                        OffeneZusageÜberEinJahrLimit2 = c.Long(),
+                        OffeneZusageUnbefristetOhneBonitätsprüfungLimit1 = c.Long(),
+                        OffeneZusageUnbefristetOhneBonitätsprüfungLimit2 = c.Long(),
+                        LimitRealkreditMeldewesen = c.Long(),
+                        LimitRealkreditSonstige = c.Long(),
+                        KontoNr = c.String(maxLength: 10),
+                        SkontroNr = c.String(),
+                        Kunde_Id = c.Int(),
+                        AusgabePriorität = c.Byte(),
+                        GeschäftsartOriginal = c.Int(),
+                        Geschäftsart_Id = c.Int(),
+                        KundenNr = c.String(),
+                        KontoInaktiv = c.Boolean(nullable: false),
+                        InformationsText = c.String(),
+                        Kreditart = c.String(),
+                        Währung = c.String(),
+                        FristOriginal = c.Int(),
+                        Frist_Id = c.Int(),
+                        FristGruppeOriginal = c.Int(),
+                        FristGruppe_Id = c.Int(),
+                        Inaktiv = c.Boolean(),
+                        Abwicklung = c.Boolean(),
+                        Verpfändung = c.Boolean(),
+                        ProduktbereichOriginal = c.String(),
+                        Produktbereich_Id = c.Int(),
+                        KontorahmenNr = c.Int(),
+                        RestlaufzeitBand1 = c.Long(),
+                        RestlaufzeitBand2 = c.Long(),
+                        RestlaufzeitBand3 = c.Long(),
+                        RestlaufzeitBand4 = c.Long(),
+                        RestlaufzeitBand5 = c.Long(),
+                        RestlaufzeitBand6 = c.Long(),
+                        RestlaufzeitBand7 = c.Long(),
+                        KontoGruppeOriginal = c.Int(),
+                        KontoGruppe_Id = c.Int(),
+                        OffeneZusage = c.Long(),
+                        KontoanlageDatum = c.DateTime(),
+                        KontoDatumÜberziehung = c.DateTime(),
+                        KontoDatumLetzterGehaltseingang = c.DateTime(),
+                        VerwendungszweckerklärungArtOriginal = c.String(),
+                        VerwendungszweckerklärungArt_Id = c.Int(),
+                        Zinsrückstand = c.Long(),
+                        Tilgungsrückstand = c.Long(),
+                        GehaltLaufenderMonat = c.Long(),
+                        LeistungsstörungOriginal = c.String(),
+                        Leistungsstörung_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Frist_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.FristGruppe_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Geschäftsart_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.KontoGruppe_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Leistungsstörung_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Produktbereich_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.VerwendungszweckerklärungArt_Id)
+                .Index(t => t.Kunde_Id)
+                .Index(t => t.Geschäftsart_Id)
+                .Index(t => t.Frist_Id)
+                .Index(t => t.FristGruppe_Id)
+                .Index(t => t.Produktbereich_Id)
+                .Index(t => t.KontoGruppe_Id)
+                .Index(t => t.VerwendungszweckerklärungArt_Id)
+                .Index(t => t.Leistungsstörung_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KontoDarlehen",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        RatenImRückstand = c.Int(),
+                        Rückstand = c.Long(),
+                        GegenkontoNr = c.String(),
+                        GegenkontoBlz = c.String(),
+                        Sondertilgung = c.Long(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Konto", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KontoKontokorrent",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        EvRisiken = c.Long(),
+                        LastschriftEinreichung = c.Long(),
+                        TageOhneUmsatz = c.Int(),
+                        TageÜberziehung = c.Int(),
+                        AkkumulierterHabenumsatzVorjahr = c.Long(),
+                        LastschriftLimit = c.Long(),
+                        KomplexeSperreVorhanden = c.Boolean(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Konto", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KontoKontokorrentRetoure",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        KontoKontokorrent_Id = c.Int(),
+                        LaufendeNummer = c.Int(),
+                        Datum = c.DateTime(),
+                        Betrag = c.Long(),
+                        SchlüsselOriginal = c.Int(),
+                        Schlüssel_Id = c.Int(),
+                        Empfänger = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KontoKontokorrent", t => t.KontoKontokorrent_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Schlüssel_Id)
+                .Index(t => t.KontoKontokorrent_Id)
+                .Index(t => t.Schlüssel_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KontoKontokorrentSaldo",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        KontoKontokorrent_Id = c.Int(),
+                        ErfasstAm = c.DateTime(nullable: false),
+                        Niedrigstsaldo = c.Long(),
+                        Höchstsaldo = c.Long(),
+                        Durchschnittssaldo = c.Long(),
+                        Gehalt = c.Long(),
+                        Habenumsatz = c.Long(),
+                        Überziehung = c.Long(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KontoKontokorrent", t => t.KontoKontokorrent_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.KontoKontokorrent_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KontoKredit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        Nominalzins = c.Double(),
+                        Effektivzins = c.Double(),
+                        Festzinsbindung = c.DateTime(),
+                        Auszahlungssatz = c.Double(),
+                        KreditGebühr = c.Long(),
+                        KapitalDienst = c.Long(),
+                        ZahlungsweiseOriginal = c.Int(),
+                        Zahlungsweise_Id = c.Int(),
+                        DatumNächsteTilgung = c.DateTime(),
+                        Avalprovision = c.Long(),
+                        Haftungsentlastung = c.String(),
+                        HaftungsentlastungEigenanteil = c.Long(),
+                        HaftungsentlastungEigenanteilProzent = c.Double(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Konto", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Zahlungsweise_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Zahlungsweise_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.VerwendungszweckKonto",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        RechtVerteilung_Id = c.Int(),
+                        SicherheitsNr = c.Int(nullable: false),
+                        SicherheitsGeberKundenNr = c.String(),
+                        RechtNr = c.Int(nullable: false),
+                        KontoNr = c.String(),
+                        SkontroNr = c.String(),
+                        Konto_Id = c.Int(),
+                        AnteiligerBetrag = c.Long(),
+                        AnteiligerBetragMaximal = c.Long(),
+                        DurchlaufenderKredit = c.Boolean(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Konto", t => t.Konto_Id)
+                .ForeignKey("dbo.RechtVerteilung", t => t.RechtVerteilung_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.RechtVerteilung_Id)
+                .Index(t => t.Konto_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.RechtVerteilung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        SicherheitsNr = c.Int(nullable: false),
+                        SicherheitsGeberKundenNr = c.String(),
+                        Recht_Id = c.Int(),
+                        RechtNr = c.Int(nullable: false),
+                        AbgrenzungProzentual = c.Double(),
+                        SicherheitsNehmerKundenNr = c.String(),
+                        SicherheitsNehmerName = c.String(),
+                        SicherheitsNehmer_Id = c.Int(),
+                        WertBae = c.Long(),
+                        BewerteteHöheBank = c.Long(),
+                        BewerteteHöheRevisionZusage = c.Long(),
+                        GekappteHöheRevisionZusage = c.Long(),
+                        BewerteteHöheRevisionInanspruchnahme = c.Long(),
+                        GekappteHöheRevisionInanspruchnahme = c.Long(),
+                        VerteilungsBemerkung_Id = c.Int(),
+                        SicherheitenGruppeOriginal = c.Int(),
+                        SicherheitenGruppe_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Recht", t => t.Recht_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.SicherheitenGruppe_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.SicherheitsNehmer_Id)
+                .ForeignKey("dbo.Memo", t => t.VerteilungsBemerkung_Id)
+                .Index(t => t.Recht_Id)
+                .Index(t => t.SicherheitsNehmer_Id)
+                .Index(t => t.VerteilungsBemerkung_Id)
+                .Index(t => t.SicherheitenGruppe_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Recht",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        RechtNr = c.Int(nullable: false),
+                        SicherheitsNr = c.Int(nullable: false),
+                        SicherheitsGeberKundenNr = c.String(),
+                        Sicherheit_Id = c.Int(),
+                        RechtTypOriginal = c.String(),
+                        RechtTyp_Id = c.Int(),
+                        EigenesRecht = c.Boolean(),
+                        Rangstelle = c.Int(),
+                        NummerDesHauptrechtsBeimAnteil = c.Int(),
+                        EingetragenerNominalwert = c.Long(),
+                        WährungNominalwert = c.String(),
+                        BerücksichtigterNominalwert = c.Long(),
+                        BewertungBank = c.Long(),
+                        BewertungRevision = c.Long(),
+                        NameGläubiger = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RechtTyp_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Sicherheit", t => t.Sicherheit_Id)
+                .Index(t => t.Sicherheit_Id)
+                .Index(t => t.RechtTyp_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Sicherheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        SicherheitsNr = c.Int(nullable: false),
+                        SicherheitsTypOriginal = c.String(),
+                        SicherheitsTyp_Id = c.Int(),
+                        SicherheitsArtOriginal = c.String(),
+                        SicherheitsArt_Id = c.Int(),
+                        SicherheitsGeberName = c.String(),
+                        SicherheitsGeberKundenNr = c.String(),
+                        SicherheitsGeber_Id = c.Int(),
+                        BeleihungsWert = c.Long(),
+                        BeleihungsGrenzeProzentual = c.Int(),
+                        BeleihungsGrenze = c.Long(),
+                        SicherheitsWert = c.Long(),
+                        InfoText_Id = c.Int(),
+                        HinweisBank_Id = c.Int(),
+                        HinweisRevision_Id = c.Int(),
+                        BeurteilungBank_Id = c.Int(),
+                        BeurteilungRevision_Id = c.Int(),
+                        Anlagedatum = c.DateTime(),
+                        Bewertungsdatum = c.DateTime(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Memo", t => t.BeurteilungBank_Id)
+                .ForeignKey("dbo.Memo", t => t.BeurteilungRevision_Id)
+                .ForeignKey("dbo.Memo", t => t.HinweisBank_Id)
+                .ForeignKey("dbo.Memo", t => t.HinweisRevision_Id)
+                .ForeignKey("dbo.Memo", t => t.InfoText_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.SicherheitsArt_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.SicherheitsGeber_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.SicherheitsTyp_Id)
+                .Index(t => t.SicherheitsTyp_Id)
+                .Index(t => t.SicherheitsArt_Id)
+                .Index(t => t.SicherheitsGeber_Id)
+                .Index(t => t.InfoText_Id)
+                .Index(t => t.HinweisBank_Id)
+                .Index(t => t.HinweisRevision_Id)
+                .Index(t => t.BeurteilungBank_Id)
+                .Index(t => t.BeurteilungRevision_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Kwg18Kunde",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kunde_Id = c.Int(),
+                        BewertungAm = c.DateTime(),
+                        BewertungOriginal = c.Int(),
+                        Bewertung_Id = c.Int(),
+                        RevisionsBewertungAm = c.DateTime(),
+                        RevisionsBewertungOriginal = c.Int(),
+                        RevisionsBewertung_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Bewertung_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RevisionsBewertung_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kunde_Id)
+                .Index(t => t.Bewertung_Id)
+                .Index(t => t.RevisionsBewertung_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Kwg18Unterlage",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kunde_Id = c.Int(),
+                        BezogenAm = c.DateTime(),
+                        UnterlagenArtOriginal = c.Int(),
+                        UnterlagenArt_Id = c.Int(),
+                        AngefordertAm = c.DateTime(),
+                        GeliefertAm = c.DateTime(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.UnterlagenArt_Id)
+                .Index(t => t.Kunde_Id)
+                .Index(t => t.UnterlagenArt_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Rating",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kunde_Id = c.Int(),
+                        RatingArtOriginal = c.Int(nullable: false),
+                        RatingArt_Id = c.Int(),
+                        RatingAm = c.DateTime(nullable: false),
+                        Bewertung = c.Int(),
+                        RatingklasseBerechnet = c.String(),
+                        Ausfallrate = c.Double(),
+                        RatingklasseOverride = c.String(),
+                        AusfallrateOverride = c.Double(),
+                        RatingklasseRisiko = c.String(),
+                        GenehmigungMarkt = c.String(),
+                        GenehmigungMarktfolge = c.String(),
+                        ErstgenehmigungDatum = c.DateTime(),
+                        ZweitgenehmigungDatum = c.DateTime(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RatingArt_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kunde_Id)
+                .Index(t => t.RatingArt_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerEinheit_Zuordnung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Eintrittsdatum = c.DateTime(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Kwg18RechtlicheEinheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        RechtlicheEinheit_Id = c.Int(),
+                        BewertungAm = c.DateTime(),
+                        BewertungOriginal = c.Int(),
+                        Bewertung_Id = c.Int(),
+                        RevisionsBewertungAm = c.DateTime(),
+                        RevisionsBewertungOriginal = c.Int(),
+                        RevisionsBewertung_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Bewertung_Id)
+                .ForeignKey("dbo.KreditnehmerRechtlicheEinheit", t => t.RechtlicheEinheit_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RevisionsBewertung_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.RechtlicheEinheit_Id)
+                .Index(t => t.Bewertung_Id)
+                .Index(t => t.RevisionsBewertung_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Scoring",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kunde_Id = c.Int(),
+                        GeschäftsartOriginal = c.Int(),
+                        Geschäftsart_Id = c.Int(),
+                        ScoringAm = c.DateTime(nullable: false),
+                        ScoringNote = c.Int(),
+                        KapitaldienstNote = c.Int(),
+                        SchufaNote = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Geschäftsart_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kunde_Id)
+                .Index(t => t.Geschäftsart_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Verhältnis",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kunde_Id = c.Int(),
+                        BilanzBereichOriginal = c.Int(),
+                        BilanzBereich_Id = c.Int(),
+                        BilanzPositionOriginal = c.Int(),
+                        BilanzPosition_Id = c.Int(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.BilanzBereich_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.BilanzPosition_Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kunde_Id)
+                .Index(t => t.BilanzBereich_Id)
+                .Index(t => t.BilanzPosition_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Bilanzjahr",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Verhältnis_Id = c.Int(),
+                        Jahr = c.String(),
+                        Wert = c.String(),
+                        Einheit = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .ForeignKey("dbo.Verhältnis", t => t.Verhältnis_Id)
+                .Index(t => t.Verhältnis_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Vermögen",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        Einnahmen = c.Long(),
+                        Ausgaben = c.Long(),
+                        MonatlichVerfügbar = c.Long(),
+                        Bruttovermögen = c.Long(),
+                        Verbindlichkeiten = c.Long(),
+                        Nettovermögen = c.Long(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Benutzer",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Benutzername = c.String(),
+                        Passwort = c.String(),
+                        Vorname = c.String(),
+                        Nachname = c.String(),
+                        RegistriertAm = c.DateTime(nullable: false),
+                        LetzerLoginAm = c.DateTime(nullable: false),
+                        PasswortZurückAm = c.DateTime(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id);
+
+            CreateTable(
+                "dbo.Einstellung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Name = c.String(),
+                        Label = c.String(),
+                        Wert = c.String(),
+                        Typ = c.Int(nullable: false),
+                        Editierbar = c.Boolean(nullable: false),
+                        Sichtbar = c.Boolean(nullable: false),
+                        Beschreibung = c.String(),
+                        Gruppe_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.EinstellungenGruppe", t => t.Gruppe_Id)
+                .Index(t => t.Gruppe_Id);
+
+            CreateTable(
+                "dbo.EinstellungenGruppe",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Name = c.String(),
+                        Label = c.String(),
+                        Beschreibung = c.String(),
+                        Sichtbar = c.Boolean(nullable: false),
+                        ÜbergeordneteGruppe_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.EinstellungenGruppe", t => t.ÜbergeordneteGruppe_Id)
+                .Index(t => t.ÜbergeordneteGruppe_Id);
+
+            CreateTable(
+                "dbo.Filter",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Title = c.String(),
+                        Position = c.Int(nullable: false),
+                        FilterXml = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Kategorien",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Header = c.String(),
+                        View = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KategorieSektion",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kategorie_Id = c.Int(),
+                        XmlId = c.Int(nullable: false),
+                        Header = c.String(),
+                        View = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Kategorien", t => t.Kategorie_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kategorie_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KategorieBeurteilungen",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        XmlId = c.Int(nullable: false),
+                        Text = c.String(),
+                        BeurteilungTyp = c.Int(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerKategorien",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Kreditnehmer_Id = c.Int(),
+                        Kategorie_Id = c.Int(),
+                        Beurteilung_Id = c.Int(),
+                        Prüfer = c.String(),
+                        BearbeitungsDatum = c.DateTime(),
+                        Hinweis = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KategorieBeurteilungen", t => t.Beurteilung_Id)
+                .ForeignKey("dbo.Kategorien", t => t.Kategorie_Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Kreditnehmer_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.Kreditnehmer_Id)
+                .Index(t => t.Kategorie_Id)
+                .Index(t => t.Beurteilung_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.Kwg13",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        RechtlicheEinheit_Id = c.Int(),
+                        GroßrisikoMeldungOriginal = c.String(),
+                        GroßrisikoMeldung_Id = c.Int(),
+                        AnzeigeDatum = c.DateTime(),
+                        AnzuzeigenderBetrag = c.Long(),
+                        AnzurechnenderBetrag = c.Long(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                        KundeOriginal = c.String(),
+                        Kunde_Id = c.Int(),
+                        Discriminator = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.GroßrisikoMeldung_Id)
+                .ForeignKey("dbo.KreditnehmerRechtlicheEinheit", t => t.RechtlicheEinheit_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.RechtlicheEinheit_Id)
+                .Index(t => t.GroßrisikoMeldung_Id)
+                .Index(t => t.Schicht_Id)
+                .Index(t => t.Kunde_Id);
+
+            CreateTable(
+                "dbo.Kwg14",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        RechtlicheEinheit_Id = c.Int(),
+                        AnzeigeDatum = c.DateTime(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                        Kunde_Id = c.Int(),
+                        Discriminator = c.String(nullable: false, maxLength: 128),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.Kunde_Id)
+                .ForeignKey("dbo.KreditnehmerRechtlicheEinheit", t => t.RechtlicheEinheit_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.RechtlicheEinheit_Id)
+                .Index(t => t.Schicht_Id)
+                .Index(t => t.Kunde_Id);
+
+            CreateTable(
+                "dbo.Protokoll",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Stufe = c.Int(nullable: false),
+                        Thema = c.String(),
+                        Eintrag = c.String(),
+                        StackTrace = c.String(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id);
+
+            CreateTable(
+                "dbo.Prüfung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false, identity: true),
+                        Stichtag = c.DateTime(),
+                        StichtagVorjahr = c.DateTime(),
+                        StichtagVorVorjahr = c.DateTime(),
+                        Bb3Release = c.String(),
+                        DatenVersion = c.String(),
+                        ErwarteteProgrammversion = c.String(),
+                        PrüfungsKennzeichen = c.String(),
+                        Programmversion = c.String(),
+                        GroßkreditGrenzeHaftendesEigenkapital = c.Boolean(),
+                        GroßkreditDefinitionsGrenze = c.Long(),
+                        GroßkreditEinzelObergrenze = c.Long(),
+                        Eigenmittel = c.Long(),
+                        HaftendesEigenkapital = c.Long(),
+                        Sanierungsbank = c.Boolean(),
+                        InstitutsKennung = c.String(),
+                        InstitutsName = c.String(),
+                        InstitutsNr = c.String(),
+                        KundenkreditVolumen = c.Long(),
+                        Handelsbuch = c.Boolean(),
+                        InstitutBuchOriginal = c.String(),
+                        InstitutBuch_Id = c.Int(),
+                        Leitwährung = c.String(),
+                        Rechenzentrum = c.String(),
+                        PrüfungsArt_Id = c.Int(),
+                        Kwg18Grenze = c.Long(),
+                        DarstellungsgrenzeKreditbetragRisikogruppe1 = c.Long(),
+                        DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe1 = c.Long(),
+                        DarstellungsgrenzeKreditbetragRisikogruppe2 = c.Long(),
+                        DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe2 = c.Long(),
+                        DarstellungsgrenzeKreditbetragRisikogruppe3Aktuell = c.Long(),
+                        DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe3Aktuell = c.Long(),
+                        DarstellungsgrenzeKreditbetragRisikogruppe3Vorjahr = c.Long(),
+                        DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe3Vorjahr = c.Long(),
+                        KorrekturwertEigenanteilInanspruchnahme = c.Long(),
+                        KorrekturwertRisiko = c.Long(),
+                        KorrekturwertEwbJahresanfang = c.Long(),
+                        KorrekturwertVerbrauch = c.Long(),
+                        KorrekturwertAuflösungsMöglichkeit = c.Long(),
+                        KorrekturwertAbschirmungsBedarf = c.Long(),
+                        KorrekturwertEwbBedarf = c.Long(),
+                        KorrekturwertDirektabschreibung = c.Long(),
+                        Prüfungsinformation = c.String(),
+                        Prüfungsname = c.String(),
+                        AnzahlKreditnehmer = c.Int(nullable: false),
+                        AnzahlAktiveKreditnehmer = c.Int(nullable: false),
+                        AnzahlIndirektAktiveKreditnehmer = c.Int(nullable: false),
+                        AnzahlKreditnehmerAbgeschlossen = c.Int(nullable: false),
+                        InanspruchnahmeÜberAktive = c.Long(),
+                        InanspruchnahmeGesamt = c.Long(),
+                        KreditbetragÜberAktive = c.Long(),
+                        KreditbetragGesamt = c.Long(),
+                        AnzahlKunden = c.Int(nullable: false),
+                        AnzahlAktiveKunden = c.Int(nullable: false),
+                        AnzahlIndirektAktiveKunden = c.Int(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.InstitutBuch_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.PrüfungsArt_Id)
+                .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
+                .Index(t => t.InstitutBuch_Id)
+                .Index(t => t.PrüfungsArt_Id)
+                .Index(t => t.Schicht_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerEinheit_KundeDirektZuWirtschaftlich_Zuordnung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        KundenEinheit_Id = c.Int(),
+                        WirtschaftlicheEinheit_Id = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit_Zuordnung", t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.KundenEinheit_Id)
+                .ForeignKey("dbo.KreditnehmerWirtschaftlicheEinheit", t => t.WirtschaftlicheEinheit_Id)
+                .Index(t => t.Id)
+                .Index(t => t.KundenEinheit_Id)
+                .Index(t => t.WirtschaftlicheEinheit_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerEinheit_KundeZuRechtlich_Zuordnung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        KundenEinheit_Id = c.Int(),
+                        RechtlicheEinheit_Id = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit_Zuordnung", t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.KundenEinheit_Id)
+                .ForeignKey("dbo.KreditnehmerRechtlicheEinheit", t => t.RechtlicheEinheit_Id)
+                .Index(t => t.Id)
+                .Index(t => t.KundenEinheit_Id)
+                .Index(t => t.RechtlicheEinheit_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerEinheit_KundeZuWirtschaftlich_Zuordnung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        KundenEinheit_Id = c.Int(),
+                        WirtschaftlicheEinheit_Id = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit_Zuordnung", t => t.Id)
+                .ForeignKey("dbo.KreditnehmerKundeEinheit", t => t.KundenEinheit_Id)
+                .ForeignKey("dbo.KreditnehmerWirtschaftlicheEinheit", t => t.WirtschaftlicheEinheit_Id)
+                .Index(t => t.Id)
+                .Index(t => t.KundenEinheit_Id)
+                .Index(t => t.WirtschaftlicheEinheit_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerEinheit_RechtlichZuWirtschaftlich_Zuordnung",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        RechtlicheEinheit_Id = c.Int(),
+                        WirtschaftlicheEinheit_Id = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit_Zuordnung", t => t.Id)
+                .ForeignKey("dbo.KreditnehmerRechtlicheEinheit", t => t.RechtlicheEinheit_Id)
+                .ForeignKey("dbo.KreditnehmerWirtschaftlicheEinheit", t => t.WirtschaftlicheEinheit_Id)
+                .Index(t => t.Id)
+                .Index(t => t.RechtlicheEinheit_Id)
+                .Index(t => t.WirtschaftlicheEinheit_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerKundeEinheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        KundennameLang1 = c.String(),
+                        KundennameLang2 = c.String(),
+                        GeschäftsverbindungSeit = c.DateTime(),
+                        GeburtsdatumGründungsjahr = c.DateTime(precision: 0, storeType: "datetime2"),
+                        BonitätOriginal = c.Int(),
+                        Bonität_Id = c.Int(),
+                        RechtsformOriginal = c.Int(),
+                        Rechtsform_Id = c.Int(),
+                        RegisterOrt = c.String(),
+                        RegisterNummer = c.String(),
+                        ArbeitgeberBerufBrancheOriginal = c.Int(),
+                        ArbeitgeberBerufBranche_Id = c.Int(),
+                        StellungImErwerbslebenOriginal = c.Int(),
+                        StellungImErwerbsleben_Id = c.Int(),
+                        ArbeitgeberName = c.String(),
+                        FamilienstandOriginal = c.Int(),
+                        Familienstand_Id = c.Int(),
+                        GüterstandOriginal = c.Int(),
+                        Güterstand_Id = c.Int(),
+                        Gemeinschaftskunde = c.Boolean(),
+                        MitgliedOrganOriginal = c.Int(),
+                        MitgliedOrgan_Id = c.Int(),
+                        RisikoEinstufungHerkunftOriginal = c.Int(),
+                        RisikoEinstufungHerkunft_Id = c.Int(),
+                        RisikoeinstufungDatum = c.DateTime(),
+                        BonitätseinstufungKreditOriginal = c.Int(),
+                        BonitätseinstufungKredit_Id = c.Int(),
+                        BonitätEinstufungsHerkunftOriginal = c.Int(),
+                        BonitätEinstufungsHerkunft_Id = c.Int(),
+                        BonitätseinstufungDatum = c.DateTime(),
+                        SicherheitseinstufungKreditOriginal = c.Int(),
+                        SicherheitseinstufungKredit_Id = c.Int(),
+                        SicherheitEinstufungHerkunftOriginal = c.Int(),
+                        SicherheitEinstufungHerkunft_Id = c.Int(),
+                        SicherheitseinstufungDatum = c.DateTime(),
+                        LeitstammNr = c.String(),
+                        WirtschaftszweigOriginal = c.Int(),
+                        Wirtschaftszweig_Id = c.Int(),
+                        ProblemKreditOriginal = c.String(),
+                        ProblemKredit_Id = c.Int(),
+                        MitarbeiterOriginal = c.String(),
+                        Mitarbeiter_Id = c.Int(),
+                        OrganOriginal = c.String(),
+                        Organ_Id = c.Int(),
+                        BestandsaufnahmeDatum = c.DateTime(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Bonität_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Rechtsform_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.ArbeitgeberBerufBranche_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.StellungImErwerbsleben_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Familienstand_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Güterstand_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.MitgliedOrgan_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.RisikoEinstufungHerkunft_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.BonitätseinstufungKredit_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.BonitätEinstufungsHerkunft_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.SicherheitseinstufungKredit_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.SicherheitEinstufungHerkunft_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Wirtschaftszweig_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.ProblemKredit_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Mitarbeiter_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.Organ_Id)
+                .Index(t => t.Id)
+                .Index(t => t.Bonität_Id)
+                .Index(t => t.Rechtsform_Id)
+                .Index(t => t.ArbeitgeberBerufBranche_Id)
+                .Index(t => t.StellungImErwerbsleben_Id)
+                .Index(t => t.Familienstand_Id)
+                .Index(t => t.Güterstand_Id)
+                .Index(t => t.MitgliedOrgan_Id)
+                .Index(t => t.RisikoEinstufungHerkunft_Id)
+                .Index(t => t.BonitätseinstufungKredit_Id)
+                .Index(t => t.BonitätEinstufungsHerkunft_Id)
+                .Index(t => t.SicherheitseinstufungKredit_Id)
+                .Index(t => t.SicherheitEinstufungHerkunft_Id)
+                .Index(t => t.Wirtschaftszweig_Id)
+                .Index(t => t.ProblemKredit_Id)
+                .Index(t => t.Mitarbeiter_Id)
+                .Index(t => t.Organ_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerReWiEinheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                        AnzahlKunden = c.Int(),
+                        DatumLetzteRbsEinstufung = c.DateTime(),
+                        BonitätEinstufungKreditOriginal = c.Int(),
+                        BonitätEinstufungKredit_Id = c.Int(),
+                        SicherheitEinstufungKreditOriginal = c.Int(),
+                        SicherheitEinstufungKredit_Id = c.Int(),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerEinheit", t => t.Id)
+                .ForeignKey("dbo.Schlüssel", t => t.BonitätEinstufungKredit_Id)
+                .ForeignKey("dbo.Schlüssel", t => t.SicherheitEinstufungKredit_Id)
+                .Index(t => t.Id)
+                .Index(t => t.BonitätEinstufungKredit_Id)
+                .Index(t => t.SicherheitEinstufungKredit_Id);
+
+            CreateTable(
+                "dbo.KreditnehmerRechtlicheEinheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerReWiEinheit", t => t.Id)
+                .Index(t => t.Id);
+
+            CreateTable(
+                "dbo.KreditnehmerWirtschaftlicheEinheit",
+                c => new
+                    {
+                        Id = c.Int(nullable: false),
+                    })
+                .PrimaryKey(t => t.Id)
+                .ForeignKey("dbo.KreditnehmerReWiEinheit", t => t.Id)
+                .Index(t => t.Id);
+        }
+
+        /// <summary>
         /// Reverts this release's schema in three passes: all foreign keys first, then all indexes,
         /// then all tables. The order matters because SQL Server refuses to drop a table that a
         /// remaining foreign key still references. Once every constraint is gone, the tables can be
