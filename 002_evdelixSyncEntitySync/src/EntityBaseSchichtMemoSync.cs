@@ -34,6 +34,16 @@ namespace evdelix.Sync.EntitySync
                 .Where(p => memoKeyPropertyNames.Contains(p.Name)).ToList();
         }
 
+        /// <summary>
+        /// UpdateRelatedEntitiesCondition is taken before the record is mapped, from both records as
+        /// they were; a new record gets no verdict (null).
+        /// </summary>
+        protected void SynchronizeEntity(T sourceT, KapContext sourceContext, ref T destinationT, KapContext destinationContext, int? destinationSchichtId, out bool? relatedEntitiesShouldBeUpdated)
+        {
+            relatedEntitiesShouldBeUpdated = destinationT == null ? null : UpdateRelatedEntitiesCondition(sourceT, destinationT);
+            SynchronizeEntity(sourceT, sourceContext, ref destinationT, destinationContext, destinationSchichtId);
+        }
+
         protected override void ExecuteInternal()
         {
             // Only layers that already have an id mapping are synced, so the layer sync has to run

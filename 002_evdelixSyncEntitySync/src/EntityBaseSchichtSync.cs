@@ -18,11 +18,24 @@ namespace evdelix.Sync.EntitySync
         /// Memo-typed properties of T, found once per instance by reflection for use by derived
         /// sync classes.
         /// </summary>
-        protected readonly List<System.Reflection.PropertyInfo> MemoProperties = typeof(T).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Where(p => p.PropertyType == typeof(Memo)).ToList();
+        protected readonly List<System.Reflection.PropertyInfo> MemoProperties = typeof(T).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Where(p => p.PropertyType == typeof(Backend.DbModel.Memo)).ToList();
 
         protected EntityBaseSchichtSync(string server1, string database1, bool syncVon1Nach2, string server2, string database2, bool syncVon2Nach1, IdMapper idMapper)
             : base(server1, database1, syncVon1Nach2, server2, database2, syncVon2Nach1, idMapper)
         {}
+
+        /// <summary>
+        /// A record created here is put into the destination Schicht before it is mapped.
+        /// </summary>
+        protected void SynchronizeEntity(T sourceT, KapContext sourceContext, ref T destinationT, KapContext destinationContext, int? destinationSchichtId)
+        {
+            if (destinationT == null && CreateCondition(sourceT))
+            {
+                destinationT = destinationContext.Set<T>().Create();
+                destinationT.Schicht_Id = destinationSchichtId;
+            }
+            SynchronizeEntity(sourceT, sourceContext, ref destinationT, destinationContext);
+        }
 
         /// <summary>
         /// Runs once per Schicht pairing already known to the IdMapper, so Schicht records must be

@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Diagnostics;
 using System.Linq;
 using System.Linq.Expressions;
-using AutoMapper;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Protokoll;
@@ -56,17 +55,9 @@ namespace evdelix.Sync.EntitySync
 
         private List<System.Reflection.PropertyInfo> _automappedReferenceProperties = null;
         /// <summary>
-        /// A member is copied only if it is an entity reference, a collection, Id or a foreign key
-        /// column; other members are skipped by the map condition.
-        /// </summary>
-        private readonly Func<ResolutionContext, bool> _ignoreReferenceProperty = c => !c.SourceType.IsSubclassOf(typeof(EntityBase))
-            && !c.SourceType.IsCollectionType()
-            && c.MemberName != "Id"
-            && !c.MemberName.EndsWith("_Id");
-        /// <summary>
         /// Single-valued entity references except Memo and Schicht, which are handled elsewhere.
         /// </summary>
-        private readonly List<System.Reflection.PropertyInfo> _referenceProperties = typeof(T).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Where(p => p.PropertyType.GetInterfaces().Contains(typeof(IEntityId)) && p.PropertyType != typeof(Memo) && p.PropertyType != typeof(Schicht)).ToList();
+        private readonly List<System.Reflection.PropertyInfo> _referenceProperties = typeof(T).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Where(p => p.PropertyType.GetInterfaces().Contains(typeof(IEntityId)) && p.PropertyType != typeof(Backend.DbModel.Memo) && p.PropertyType != typeof(Schicht)).ToList();
         /// <summary>
         /// Keyed by the ForeignKey attribute name, i.e. the navigation property name, so each
         /// reference finds its key column; two attributes with one name would throw here.
@@ -92,9 +83,6 @@ namespace evdelix.Sync.EntitySync
             _syncVon2Nach1 = syncVon2Nach1;
             IdMapper = idMapper;
 
-            // Registers the static AutoMapper map once per instance; every sync type shares the
-            // global configuration.
-            Mapper.CreateMap<T, T>().ForAllMembers(p => p.Condition(_ignoreReferenceProperty));
             Changes = 0;
         }
 
@@ -208,12 +196,39 @@ namespace evdelix.Sync.EntitySync
         /// Computed lazily once, because NotAutomappedReferences is virtual and supplied by the
         /// derived class.
         /// </summary>
-        private IEnumerable<System.Reflection.PropertyInfo> AutomappedReferenceProperties => _automappedReferenceProperties ?? (_automappedReferenceProperties = _referenceProperties.Where(r => NotAutomappedReferences.All(n => n.GetName() != r.Name)).ToList());
+        private IEnumerable<System.Reflection.PropertyInfo> AutomappedReferenceProperties => _automappedReferenceProperties ?? (_automappedReferenceProperties = _referenceProperties.Where(r => NotAutomappedReferences.All(n => PropertyHelper.GetName(n) != r.Name)).ToList());
+
+        /// <summary>
+        /// Without a destination record one is created if CreateCondition allows it; an existing one
+        /// is overwritten only if UpdateCondition holds. A record not yet attached (new) is mapped
+        /// first and added afterwards, so a failing mapping adds nothing. Automatic change
+        /// detection is off, so an updated record is marked modified here.
+        /// </summary>
+        protected void SynchronizeEntity(T sourceT, KapContext sourceContext, ref T destinationT, KapContext destinationContext)
+        {
+            if (destinationT == null)
+            {
+                if (!CreateCondition(sourceT))
+                    return;
+                destinationT = destinationContext.Set<T>().Create();
+            }
+            if (destinationContext.Entry(destinationT).State == EntityState.Detached)
+            {
+                Map(sourceT, sourceContext, ref destinationT, destinationContext, false);
+                destinationContext.Set<T>().Add(destinationT);
+            }
+            else if (UpdateCondition(sourceT, destinationT))
+            {
+                Map(sourceT, sourceContext, ref destinationT, destinationContext, true);
+                destinationContext.Entry(destinationT).State = EntityState.Modified;
+            }
+        }
 
         protected virtual void Map(T sourceT, KapContext sourceContext, ref T destinationT, KapContext destinationContext, bool destinationModified)
         {
 
-            // Copies members per the map condition; reference keys are then translated below.
+            // Copies the plain values (the maps are set up in Synchronizer); reference keys are
+            // then translated below.
             AutoMapper.Mapper.Map(sourceT, destinationT);
 
             foreach (var automappedReferenceProperty in AutomappedReferenceProperties)

@@ -2,9 +2,7 @@ using System;
 using System.Linq.Expressions;
 using evdelix.Backend.DbModel.Kategorien;
 using evdelix.Sync.Utility;
-using AutoKategorien = evdelix.Backend.AutoMapper.Generated.Kategorien;
 using DbKategorien = evdelix.Backend.DbModel.Kategorien;
-using Generated = evdelix.Backend.DbModel.Generated;
 
 namespace evdelix.Sync.EntitySync.Kategorien
 {

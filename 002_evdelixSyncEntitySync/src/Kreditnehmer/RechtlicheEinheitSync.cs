@@ -3,8 +3,6 @@ using System.Linq.Expressions;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Sync.EntitySync.Memo;
 using evdelix.Sync.Utility;
-using AutoKreditnehmer = evdelix.Backend.AutoMapper.Generated.Kreditnehmer;
-using Generated = evdelix.Backend.DbModel.Generated;
 
 namespace evdelix.Sync.EntitySync.Kreditnehmer
 {

@@ -104,12 +104,12 @@ namespace evdelix.Sync.EntitySync.Memo
             var changes = 0;
             // Change tracking is switched off, so changed memos are marked as modified by hand in
             // UpdateMemo.
-            using (var source = new EvdelixContext(_server1, _database1, false))
+            using (var source = new KapContext(_server1, _database1, false))
             {
                 source.Configuration.AutoDetectChangesEnabled = false;
                 source.Configuration.ValidateOnSaveEnabled = false;
 
-                using (var destination = new EvdelixContext(_server2, _database2, false))
+                using (var destination = new KapContext(_server2, _database2, false))
                 {
                     destination.Configuration.AutoDetectChangesEnabled = false;
                     destination.Configuration.ValidateOnSaveEnabled = false;
@@ -156,7 +156,7 @@ namespace evdelix.Sync.EntitySync.Memo
 
         }
 
-        private static void UpdateMemo(Backend.DbModel.Memo sourceMemo, Backend.DbModel.Memo destinationMemo, EvdelixContext destinationContext)
+        private static void UpdateMemo(Backend.DbModel.Memo sourceMemo, Backend.DbModel.Memo destinationMemo, KapContext destinationContext)
         {
             destinationMemo.Text = sourceMemo.Text;
             destinationMemo.GeändertAm = sourceMemo.GeändertAm;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Linq;
+using System.Reflection;
 using AutoMapper;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
@@ -44,6 +46,26 @@ namespace evdelix.Sync
         /// Null means both directions; a value restricts the sync to that single direction.
         /// </summary>
         private readonly MappingRichtung? _syncRichtung;
+
+        /// <summary>
+        /// AutoMapper takes one configuration per process: a same-type map for every entity that
+        /// copies only plain values. Entity references, collections, Id and the foreign keys
+        /// (*_Id) are skipped; EntityBaseSync.Map translates the keys itself.
+        /// </summary>
+        static Synchronizer()
+        {
+            Mapper.Initialize(cfg =>
+            {
+                foreach (var type in typeof(EntityBase).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(EntityBase))))
+                    cfg.CreateMap(type, type).ForAllMembers(o =>
+                    {
+                        var memberType = ((PropertyInfo)o.DestinationMember).PropertyType;
+                        if (o.DestinationMember.Name == "Id" || o.DestinationMember.Name.EndsWith("_Id") || memberType.IsSubclassOf(typeof(EntityBase))
+                            || memberType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(memberType))
+                            o.Ignore();
+                    });
+            });
+        }
 
         public Synchronizer(string server1, string database1, string server2, string database2, MappingRichtung? syncRichtung = null)
         {
@@ -314,14 +336,14 @@ namespace evdelix.Sync
         }
 
         /// <summary>
-        /// Only compares when both databases contain an audit on an audit-type layer; if either
+        /// Only compares when both databases contain an audit in its working layer; if either
         /// side has none, for example a newly created database, the sync continues.
         /// </summary>
         private void CheckPrüfungen(KapContext context1, KapContext context2)
         {
             OnNewMajorStep("Prüfungen vergleichen");
-            var p1 = context1.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == SchichtTyp.Prüfung);
-            var p2 = context2.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == SchichtTyp.Prüfung);
+            var p1 = context1.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
+            var p2 = context2.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
             // Two copies count as the same audit when both the reference date and the institution
             // number match.
@@ -335,10 +357,10 @@ namespace evdelix.Sync
         public int TotalSteps => TotalStepsStatic;
 
         /// <summary>
-        /// Must be kept equal to the number of major steps Execute reports, currently 59, or the
+        /// Must be kept equal to the number of major steps Execute reports, currently 65, or the
         /// progress display ends early or stops short of full.
         /// </summary>
-        public static int TotalStepsStatic => 59;
+        public static int TotalStepsStatic => 65;
 
         public event MajorStepHandler MajorStep;
         public event MinorStepHandler MinorStep;
