@@ -31,7 +31,7 @@ namespace evdelix.Sync.EntitySync
         {
             if (destinationT == null && CreateCondition(sourceT))
             {
-                destinationT = destinationContext.Set<T>().Create();
+                destinationT = NewEntity(sourceT, destinationContext);
                 destinationT.Schicht_Id = destinationSchichtId;
             }
             SynchronizeEntity(sourceT, sourceContext, ref destinationT, destinationContext);

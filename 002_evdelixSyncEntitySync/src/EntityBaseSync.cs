@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
 using System.Diagnostics;
 using System.Linq;
 using System.Linq.Expressions;
@@ -210,7 +211,7 @@ namespace evdelix.Sync.EntitySync
             {
                 if (!CreateCondition(sourceT))
                     return;
-                destinationT = destinationContext.Set<T>().Create();
+                destinationT = NewEntity(sourceT, destinationContext);
             }
             if (destinationContext.Entry(destinationT).State == EntityState.Detached)
             {
@@ -222,6 +223,14 @@ namespace evdelix.Sync.EntitySync
                 Map(sourceT, sourceContext, ref destinationT, destinationContext, true);
                 destinationContext.Entry(destinationT).State = EntityState.Modified;
             }
+        }
+
+        /// <summary>
+        /// A new record takes the entity type of its source, since T may be abstract (Schlüssel).
+        /// </summary>
+        protected static T NewEntity(T sourceT, KapContext destinationContext)
+        {
+            return (T)destinationContext.Set(typeof(T)).Create(ObjectContext.GetObjectType(sourceT.GetType()));
         }
 
         protected virtual void Map(T sourceT, KapContext sourceContext, ref T destinationT, KapContext destinationContext, bool destinationModified)
