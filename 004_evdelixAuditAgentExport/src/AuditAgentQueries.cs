@@ -1,20 +1,6 @@
 using System;
 using System.Linq;
-using evdelix.Backend.Database;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Maestro;
-using evdelix.Backend.DbModel.System;
-using evdelix.Backend.Job;
-using evdelix.Backend.Services.Dokument;
-using evdelix.Backend.Services.Dokument.UndoCreate;
-using evdelix.Backend.Services.Fachdaten.Kreditnehmer;
-using evdelix.Backend.Services.Workflow;
-using evdelix.Backend.Services.Workflow.Meilenstein;
-using evdelix.Backend.Services.Workflow.Todo;
-using evdelix.Backend.Services.Workflow.Status;
-using evdelix.Backend.Services.Job;
-using evdelix.Backend.Model;
-using kapHelper;
 
 namespace evdelix.AuditAgentExport
 {

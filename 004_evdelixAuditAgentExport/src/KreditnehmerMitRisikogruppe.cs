@@ -1,5 +1,3 @@
-using evdelix.Backend.DbModel.Kreditnehmer;
-
 namespace evdelix.AuditAgentExport
 {
 	/// <summary>
