@@ -62,10 +62,7 @@ namespace evdelix.WordExport
       // left untouched rather than half filled.
       if (this._contentControlsInDocument.OfType< ErrorElementWrapper>().Any())
         {
-        foreach (var erroElement in this._contentControlsInDocument.OfType<ErrorElementWrapper>())
-          {
-          MessageBox.Show(erroElement.Error);
-          }
+        ShowErrors(this._contentControlsInDocument.OfType<ErrorElementWrapper>());
         return;
         }
       // Order matters: fields are replaced first, then table rows are cloned from the template
@@ -75,6 +72,18 @@ namespace evdelix.WordExport
       this.ProcessIncludes();
       this.ProcessConditionalIncludes();
       this.ProcessConditionalText();
+      }
+
+    /// <summary>
+    /// Apart from Process, so that compiling Process needs no WPF assembly (Mono has none); only
+    /// a mapping error loads it.
+    /// </summary>
+    private static void ShowErrors(IEnumerable<ErrorElementWrapper> errorElements)
+      {
+      foreach (var erroElement in errorElements)
+        {
+        MessageBox.Show(erroElement.Error);
+        }
       }
 
     private void ProcessConditionalText()
