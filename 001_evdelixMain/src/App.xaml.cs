@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Windows;
 using System.Windows.Markup;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.SpellChecker;
 using evdelix.Backend;
 using evdelix.Helper.Properties;

@@ -5,11 +5,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using evdelix.Main.Annotations;
-using evdelix.Main.Kalkulation;
 using evdelix.Main.Kalkulation.Handlers;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.ViewModel.Stichtag;
 
 namespace evdelix.Main.Controls
 {

@@ -2,8 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using evdelix.Backend.DbModel;
-using evdelix.Helper.Extensions;
-using DevExpress.Xpf.Core;
 
 namespace evdelix.Main.Windows
 {

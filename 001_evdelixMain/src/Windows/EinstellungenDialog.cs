@@ -1,12 +1,8 @@
-using evdelix.Main.Commands.Common;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using evdelix.Helper;
-using evdelix.Helper.Helpers;
 using evdelix.Helper.Properties;
-using DevExpress.Xpf.Core;
-using evdelix.Main.ViewModel.SystemEinstellungen;
 using evdelix.Backend.DbModel;
 
 

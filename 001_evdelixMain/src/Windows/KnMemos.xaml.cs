@@ -3,9 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Ribbon;
-using DevExpress.Xpf.RichEdit;
 using DevExpress.Xpf.SpellChecker;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using evdelix.Main.ViewModel.Shared;
 using evdelix.Backend.Einstellungen;
@@ -16,8 +14,6 @@ using evdelix.Helper;
 using evdelix.Backend;
 using System.IO;
 using System.Windows.Input;
-using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Office.UI;
 using DevExpress.Utils.Localization;
 
 namespace evdelix.Main.Windows

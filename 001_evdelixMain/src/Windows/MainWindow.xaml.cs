@@ -8,14 +8,7 @@ using DevExpress.Xpf.Bars;
 using evdelix.Backend;
 using kap.License;
 using evdelix.Main.Commands;
-using evdelix.Main.Commands.File;
-using evdelix.Main.Enumerables;
-using evdelix.Main.Events;
-using evdelix.Main.Helper;
-using evdelix.Main.ViewModel.Report;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.Windows.Dialogs;
-using kap.Tools;
 
 namespace evdelix.Main.Windows
 {

@@ -1,9 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Data.Linq;
-using DevExpress.Utils;
-using DevExpress.Xpf.Grid;
-using kap.Dal.Entity;
 
 namespace evdelix.Main.View.Anwendung
 {

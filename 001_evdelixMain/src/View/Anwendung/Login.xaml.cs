@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using DevExpress.Xpf.Editors;
 using evdelix.Main.ViewModel.Benutzerverwaltung;
 
 namespace evdelix.Main.View.Anwendung

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using kap.Dal.Model;
-using evdelix.Main.TreeSource.EntityTree;
 
 namespace evdelix.Main.View.Anwendung
 {

@@ -1,19 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Docking;
-using kap.Dal;
-using kap.Dal.Model;
 using evdelix.Helper;
-using evdelix.Helper.AuditReport;
 using evdelix.Helper.Properties;
-using evdelix.Helper.StdDoku;
-using evdelix.Main.Events;
-using evdelix.Main.Services.Import;
-using evdelix.Main.Services.Report;
-using evdelix.Main.Services.StdDoku;
 using evdelix.Main.ViewModel.StdDoku;
-using evdelix.Main.TreeSource.EntityTree;
 
 namespace evdelix.Main.View.Anwendung
 {

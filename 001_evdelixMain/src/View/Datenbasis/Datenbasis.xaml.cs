@@ -2,16 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using DevExpress.Xpf.Docking;
 using evdelix.Helper;
 using evdelix.Helper.Properties;
 using evdelix.Main.ViewModel.Datenbasis;
-using DevExpress.Xpf.LayoutControl;
-using kap.Dal.Model;
-using evdelix.Helper.CsvHelperClass;
-using evdelix.Main.Events;
-using evdelix.Main.Services.Import;
-using evdelix.Main.TreeSource.EntityTree;
 
 namespace evdelix.Main.View.Datenbasis
 {

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Xpf.LayoutControl;
-using evdelix.Main.Events;
-using evdelix.Main.Services.Import;
 using evdelix.Main.ViewModel.Datenbasis;
 
 

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Main.Services.Grenzwerte;
-using DevExpress.Xpf.Grid.ModalEditForm;
-using DevExpress.Xpf.Grid;
 using System.Windows.Input;
 
 namespace evdelix.Main.View.Datenbasis

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Xpf.Editors.ListBoxInternal;
-using DevExpress.Xpf.Grid;
 using evdelix.Main.ViewModel.Datenbasis;
 
 namespace evdelix.Main.View.Datenbasis

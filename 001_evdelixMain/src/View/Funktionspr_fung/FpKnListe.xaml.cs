@@ -1,9 +1,5 @@
-using DevExpress.Xpf.Grid;
-using evdelix.Main.DataProvider;
-using evdelix.Main.Windows.Dialogs;
 using System.Windows;
 using System.Windows.Controls;
-using AppModel = evdelix.Main.ViewModel.Application;
 
 namespace evdelix.Main.View.Funktionsprüfung
 {

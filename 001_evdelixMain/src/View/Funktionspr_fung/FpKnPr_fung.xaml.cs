@@ -1,11 +1,4 @@
-using DevExpress.Xpf.Editors;
-using DevExpress.Xpf.Core;
-using DevExpress.Xpf.Core.Native;
-using DevExpress.Xpf.LayoutControl;
-using evdelix.Main.DataProvider;
-using evdelix.Main.Events;
 using System.Windows.Controls;
-using AppModel = evdelix.Main.ViewModel.Application;
 
 namespace evdelix.Main.View.Funktionsprüfung
 {

@@ -1,4 +1,3 @@
-using evdelix.Main.Windows.Dialogs;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,7 +1,5 @@
 using System.Windows.Controls;
 using evdelix.Main.ViewModel.Kreditprüfung;
-using DevExpress.Xpf.Grid;
-using DevExpress.Xpf.Core;
 
 namespace evdelix.Main.View.Kreditprüfung
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.TreeList;
 using evdelix.Main.Tools;
 

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using DevExpress.Xpf.Grid.TreeList;
 
 namespace evdelix.Main.View.Kreditprüfung
 {

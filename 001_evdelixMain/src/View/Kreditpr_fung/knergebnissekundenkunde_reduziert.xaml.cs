@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using DevExpress.Xpf.Grid;
-using DevExpress.Xpf.Grid.TreeList;
 
 namespace evdelix.Main.View.Kreditprüfung
 {

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using DevExpress.Xpf.Grid;
 
 namespace evdelix.Main.View.Kreditprüfung
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using DevExpress.Xpf.Grid;
 
 namespace evdelix.Main.View.Kreditprüfung;
 

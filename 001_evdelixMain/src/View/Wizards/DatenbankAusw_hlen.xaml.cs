@@ -1,11 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using evdelix.Main.Commands;
-using evdelix.Main.Enumerables;
-using evdelix.Main.Events;
-using evdelix.Main.ViewModel.Report;
-using AppModel = evdelix.Main.ViewModel.Application;
-using ReportModel = evdelix.Main.ViewModel.Report.ReportModel;
 
 namespace evdelix.Main.View.Wizards
 {

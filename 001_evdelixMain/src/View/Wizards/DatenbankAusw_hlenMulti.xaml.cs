@@ -1,11 +1,6 @@
-using evdelix.Main.ViewModel.Report;
 using System.Windows;
 using System.Windows.Controls;
 using evdelix.Main.Commands;
-using evdelix.Main.Enumerables;
-using evdelix.Main.Events;
-using evdelix.Main.DataProvider;
-using AppModel = evdelix.Main.ViewModel.Application;
 
 namespace evdelix.Main.View.Wizards
 {

@@ -1,10 +1,6 @@
-using DevExpress.Xpf.Grid;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Kunde.Risiko;
 using evdelix.Main.Messaging;
-using DevExpress.XtraSpellChecker;
-using DevExpress.Xpf.Editors;
 using System.Windows;
 using System.Windows.Controls;
 

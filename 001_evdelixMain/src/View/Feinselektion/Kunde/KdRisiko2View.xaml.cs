@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using DevExpress.Mvvm.Native;
 using evdelix.Main.Messaging;
 
 namespace evdelix.Main.View.Feinselektion.Kunde
