@@ -9,5 +9,9 @@ namespace evdelix.Backend.DbModel.Funktionsprüfung
         Normal = 0,
         Unbeantwortet = 1,
         Kritisch = 2,
+        /// <summary>
+        /// An answer that shows a date; the reports leave it out. No import creates it.
+        /// </summary>
+        Datum = 3,
     }
 }
