@@ -12,39 +12,32 @@ namespace evdelix.Backend.Migrations
         public override void Up()
         {
             AddColumn("dbo.KreditnehmerEinheit", "RisikostatusMaRiskSeit", c => c.DateTime());
-	        // Non-nullable long: existing rows get 0, which cannot be told apart from a real zero
-	        // value.
-	        AddColumn("dbo.KreditnehmerEinheit", "CreditValueAtRisk", c => c.Long(nullable: false));
+	        AddColumn("dbo.KreditnehmerEinheit", "CreditValueAtRisk", c => c.Long());
 	        AddColumn("dbo.KreditnehmerEinheit", "MarktfolgeStatusOriginal", c => c.String());
-	        // Non-nullable int added to an existing table: EF fills existing rows with 0, so any
-	        // rows present must have a Schlüssel row with Id 0 or the foreign key added below
-	        // fails.
-	        AddColumn("dbo.KreditnehmerEinheit", "MarktfolgeStatus_Id", c => c.Int(nullable: false));
+	        AddColumn("dbo.KreditnehmerEinheit", "MarktfolgeStatus_Id", c => c.Int());
 	        AddColumn("dbo.KreditnehmerEinheit", "EmpfehlungMarktOriginal", c => c.String());
-	        AddColumn("dbo.KreditnehmerEinheit", "EmpfehlungMarkt_Id", c => c.Int(nullable: false));
+	        AddColumn("dbo.KreditnehmerEinheit", "EmpfehlungMarkt_Id", c => c.Int());
 	        // RatingVerfahrenOriginal is an int, unlike the other ...Original columns, which are
 	        // strings.
-	        AddColumn("dbo.KreditnehmerKundeEinheit", "RatingVerfahrenOriginal", c => c.Int(nullable: false));
-	        AddColumn("dbo.KreditnehmerKundeEinheit", "RatingVerfahren_Id", c => c.Int(nullable: false));
+	        AddColumn("dbo.KreditnehmerKundeEinheit", "RatingVerfahrenOriginal", c => c.Int());
+	        AddColumn("dbo.KreditnehmerKundeEinheit", "RatingVerfahren_Id", c => c.Int());
 	        AddColumn("dbo.KreditnehmerReWiEinheit", "GvkArtOriginal", c => c.String());
-	        AddColumn("dbo.KreditnehmerReWiEinheit", "GvkArt_Id", c => c.Int(nullable: false));
+	        AddColumn("dbo.KreditnehmerReWiEinheit", "GvkArt_Id", c => c.Int());
 	        AddColumn("dbo.KontoKontokorrent", "KontoEndedatumLimitIntern", c => c.DateTime());
 	        AddColumn("dbo.KontoKontokorrent", "KontoEndedatumLimitExtern", c => c.DateTime());
 	        AddColumn("dbo.KontoKontokorrent", "RückscheckDatum", c => c.DateTime());
-	        // Count and amount columns here are non-nullable, so rows that existed before this
-	        // migration read as 0 rather than as unknown.
-	        AddColumn("dbo.KontoKontokorrent", "RückscheckStück", c => c.Long(nullable: false));
-	        AddColumn("dbo.KontoKontokorrent", "RückscheckBetrag", c => c.Long(nullable: false));
+	        AddColumn("dbo.KontoKontokorrent", "RückscheckStück", c => c.Long());
+	        AddColumn("dbo.KontoKontokorrent", "RückscheckBetrag", c => c.Long());
 	        AddColumn("dbo.KontoKontokorrent", "ProtestwechselDatum", c => c.DateTime());
-	        AddColumn("dbo.KontoKontokorrent", "ProtestwechselStück", c => c.Long(nullable: false));
-	        AddColumn("dbo.KontoKontokorrent", "ProtestwechselBetrag", c => c.Long(nullable: false));
+	        AddColumn("dbo.KontoKontokorrent", "ProtestwechselStück", c => c.Long());
+	        AddColumn("dbo.KontoKontokorrent", "ProtestwechselBetrag", c => c.Long());
 	        AddColumn("dbo.Sicherheit", "VermögensArtOriginal", c => c.String());
-	        AddColumn("dbo.Sicherheit", "VermögensArt_Id", c => c.Int(nullable: false));
+	        AddColumn("dbo.Sicherheit", "VermögensArt_Id", c => c.Int());
 	        AddColumn("dbo.Sicherheit", "ProduktText", c => c.String());
 	        AddColumn("dbo.Prüfung", "SchnittstellenVersion", c => c.String());
-	        AddColumn("dbo.Prüfung", "KundenkreditVolumenExtern", c => c.Long(nullable: false));
-	        AddColumn("dbo.Prüfung", "KundenkreditVolumenIntern", c => c.Long(nullable: false));
-	        AddColumn("dbo.Prüfung", "AnrechenbareEigenmittel", c => c.Long(nullable: false));
+	        AddColumn("dbo.Prüfung", "KundenkreditVolumenExtern", c => c.Long());
+	        AddColumn("dbo.Prüfung", "KundenkreditVolumenIntern", c => c.Long());
+	        AddColumn("dbo.Prüfung", "AnrechenbareEigenmittel", c => c.Long());
 	        CreateIndex("dbo.KreditnehmerEinheit", "MarktfolgeStatus_Id");
 	        CreateIndex("dbo.KreditnehmerEinheit", "EmpfehlungMarkt_Id");
 	        CreateIndex("dbo.Sicherheit", "VermögensArt_Id");

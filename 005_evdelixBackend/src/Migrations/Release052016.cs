@@ -18,10 +18,10 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Name = c.String(),
-                        Telefonnummer = c.String(),
-                        TelefonnummerGültigkeit = c.DateTime(nullable: false),
-                        Status = c.String(),
+                        MitarbeiterKennung = c.String(),
+                        MitarbeiterName = c.String(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id);
             

@@ -13,17 +13,14 @@ namespace evdelix.Backend.Migrations
             AddColumn("dbo.KreditnehmerEinheit", "RisikoKlassifizierungBank", c => c.String());
             AddColumn("dbo.KreditnehmerEinheit", "OrganMarker", c => c.Boolean());
             AddColumn("dbo.KreditnehmerEinheit", "OrganLbkMarker", c => c.Boolean());
-            // Non-nullable columns added to tables that already hold rows need a value for those
-            // rows. Keep these columns non-nullable only if that fill is acceptable for existing
-            // data.
-            AddColumn("dbo.KreditnehmerEinheit", "OrganNummer", c => c.Int(nullable: false));
+            AddColumn("dbo.KreditnehmerEinheit", "OrganNummer", c => c.Int());
             AddColumn("dbo.KreditnehmerEinheit", "OrganNummerManuell", c => c.Boolean(nullable: false));
             AddColumn("dbo.KreditnehmerEinheit", "StrukturAbweichungFlag", c => c.Boolean());
-            AddColumn("dbo.KreditnehmerSummen", "BlankoKreditbetrag", c => c.Long(nullable: false));
+            AddColumn("dbo.KreditnehmerSummen", "BlankoKreditbetrag", c => c.Long());
             AddColumn("dbo.KreditnehmerSummen", "BlankoKreditbetragManuell", c => c.Boolean(nullable: false));
-            AddColumn("dbo.Konto", "UrsprungsSaldo", c => c.Long(nullable: false));
-            AddColumn("dbo.Konto", "KontoGab", c => c.Long(nullable: false));
-            AddColumn("dbo.Konto", "Einzelrückstellung", c => c.Long(nullable: false));
+            AddColumn("dbo.Konto", "UrsprungsSaldo", c => c.Long());
+            AddColumn("dbo.Konto", "KontoGab", c => c.Long());
+            AddColumn("dbo.Konto", "Einzelrückstellung", c => c.Long());
             AddColumn("dbo.Konto", "Interbankenkredit", c => c.Boolean());
             AddColumn("dbo.Konto", "VertragsablaufDatum", c => c.DateTime());
             AddColumn("dbo.Konto", "Statistikschlüssel", c => c.String());
@@ -32,28 +29,20 @@ namespace evdelix.Backend.Migrations
             AddColumn("dbo.Konto", "RealkreditKennzeichen", c => c.Boolean());
             AddColumn("dbo.KontoKredit", "Festzinsbeginn", c => c.DateTime());
             AddColumn("dbo.KontoKredit", "Festzinsende", c => c.DateTime());
-            AddColumn("dbo.KontoKredit", "ZinsbindungsArtOriginal", c => c.Int(nullable: false));
-            // The id column is non-nullable, so every loan term must reference a key row once the
-            // foreign key below exists. ZinsbindungsArtOriginal is a separate plain int and is not
-            // linked to that table.
-            AddColumn("dbo.KontoKredit", "ZinsbindungsArt_Id", c => c.Int(nullable: false));
+            AddColumn("dbo.KontoKredit", "ZinsbindungsArtOriginal", c => c.Int());
+            AddColumn("dbo.KontoKredit", "ZinsbindungsArt_Id", c => c.Int());
             AddColumn("dbo.Sicherheit", "ImmobilienNummer", c => c.String());
-            AddColumn("dbo.Kwg18Kunde", "ÜberwachungspflichtOriginal", c => c.Int(nullable: false));
-            AddColumn("dbo.Kwg18Kunde", "Überwachungspflicht_Id", c => c.Int(nullable: false));
-            AddColumn("dbo.Kwg18RechtlicheEinheit", "ÜberwachungspflichtOriginal", c => c.Int(nullable: false));
-            AddColumn("dbo.Kwg18RechtlicheEinheit", "Überwachungspflicht_Id", c => c.Int(nullable: false));
+            AddColumn("dbo.Kwg18Kunde", "ÜberwachungspflichtOriginal", c => c.Int());
+            AddColumn("dbo.Kwg18Kunde", "Überwachungspflicht_Id", c => c.Int());
+            AddColumn("dbo.Kwg18RechtlicheEinheit", "ÜberwachungspflichtOriginal", c => c.Int());
+            AddColumn("dbo.Kwg18RechtlicheEinheit", "Überwachungspflicht_Id", c => c.Int());
             AddColumn("dbo.Benutzer", "Admin", c => c.Boolean(nullable: false));
             // Indexes come after the columns they cover and before the foreign keys on them. Down
             // reverses this order.
             CreateIndex("dbo.KontoKredit", "ZinsbindungsArt_Id");
             CreateIndex("dbo.Kwg18Kunde", "Überwachungspflicht_Id");
             CreateIndex("dbo.Kwg18RechtlicheEinheit", "Überwachungspflicht_Id");
-            // Adding this key checks every existing row. Rows that existed before this migration
-            // hold whatever value the non-nullable ZinsbindungsArt_Id column was filled with, so
-            // that value must match an Id in dbo.Schlüssel or this step fails.
             AddForeignKey("dbo.KontoKredit", "ZinsbindungsArt_Id", "dbo.Schlüssel", "Id");
-            // The same rule applies here: existing Kwg18Kunde rows need an Überwachungspflicht_Id
-            // that matches a dbo.Schlüssel Id.
             AddForeignKey("dbo.Kwg18Kunde", "Überwachungspflicht_Id", "dbo.Schlüssel", "Id");
             AddForeignKey("dbo.Kwg18RechtlicheEinheit", "Überwachungspflicht_Id", "dbo.Schlüssel", "Id");
         }

@@ -7,8 +7,7 @@ namespace evdelix.Backend.Migrations
     {
         /// <summary>
         /// Creates the checklist tables parents before children, then extends the existing
-        /// borrower-unit and audit tables. Every new table carries a required Schicht_Id, except
-        /// the borrower-answer table, where it may be null.
+        /// borrower-unit and audit tables.
         /// </summary>
         public override void Up()
         {
@@ -19,14 +18,14 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Schicht_Id = c.Int(nullable: false),
+                        XmlId = c.Int(nullable: false),
                         Name = c.String(),
-                        Stand = c.DateTime(nullable: false),
-                        Beschreibung = c.String(),
-                        Version = c.String(),
-                        Typ = c.Int(),
-                        DateCreated = c.DateTime(nullable: false),
-                        OwnedBy = c.String(),
+                        Update = c.DateTime(nullable: false),
+                        Label = c.String(),
+                        Text = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
@@ -37,13 +36,13 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Schicht_Id = c.Int(nullable: false),
-                        Order = c.Int(),
-                        Label = c.String(),
-                        Beschreibung = c.String(),
+                        XmlId = c.Int(nullable: false),
                         StdDoku_Id = c.Int(),
-                        DateCreated = c.DateTime(nullable: false),
-                        OwnedBy = c.String(),
+                        Label = c.String(),
+                        Text = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
@@ -59,21 +58,21 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Schicht_Id = c.Int(nullable: false),
-                        ValueLabel = c.String(),
-                        Value = c.String(),
-                        AntwortSet_Id = c.Int(),
+                        XmlId = c.Int(nullable: false),
+                        Label = c.String(),
+                        Text = c.String(),
                         Sektion_Id = c.Int(),
-                        ContentType = c.Int(nullable: false),
-                        AbhängigVonEintrag_Id = c.Int(),
-                        AbhängigMitWert = c.Int(),
-                        QsKommentar = c.String(),
-                        QsErgebnis = c.Int(),
+                        AntwortSet_Id = c.Int(),
+                        Typ = c.Int(nullable: false),
+                        MemoLenMax = c.Int(),
+                        MemoLenMin = c.Int(),
+                        MemoTemplate = c.String(),
                         LinkedEintrag_Id = c.Int(),
-                        MaxValue = c.Int(nullable: false),
-                        Order = c.Int(),
-                        DateCreated = c.DateTime(nullable: false),
-                        OwnedBy = c.String(),
+                        AbhängigVonEintrag_Id = c.Int(),
+                        AbhängigVonEintragAntwortXmlId = c.Int(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.StdDokuEintrag", t => t.AbhängigVonEintrag_Id)
@@ -94,10 +93,10 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Schicht_Id = c.Int(nullable: false),
-                        Typ = c.Int(),
-                        DateCreated = c.DateTime(nullable: false),
-                        OwnedBy = c.String(),
+                        XmlId = c.Int(nullable: false),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
@@ -108,16 +107,16 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Schicht_Id = c.Int(nullable: false),
-                        Name = c.String(),
-                        ErgebnisSchritte = c.String(),
-                        SatzAbschließend = c.Boolean(nullable: false),
-                        Order = c.Int(nullable: false),
-                        AntwortEingabeErgebnis = c.Int(),
-                        OptionValue = c.Int(),
+                        XmlId = c.Int(nullable: false),
+                        Text = c.String(),
+                        Label = c.String(),
+                        Memo = c.Boolean(nullable: false),
+                        AntwortTyp = c.Int(nullable: false),
+                        KategorieBeurteilungXmlId = c.Int(),
                         StdDokuAntwortSet_Id = c.Int(),
-                        DateCreated = c.DateTime(nullable: false),
-                        OwnedBy = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.Schicht", t => t.Schicht_Id)
@@ -133,14 +132,14 @@ namespace evdelix.Backend.Migrations
                 c => new
                     {
                         Id = c.Int(nullable: false, identity: true),
-                        Schicht_Id = c.Int(),
                         Kreditnehmer_Id = c.Int(),
                         Eintrag_Id = c.Int(),
                         Antwort_Id = c.Int(),
-                        Kommentar = c.String(),
-                        Wert = c.Int(),
-                        DateCreated = c.DateTime(nullable: false),
-                        OwnedBy = c.String(),
+                        Options = c.Int(),
+                        Anmerkung = c.String(),
+                        Schicht_Id = c.Int(),
+                        GeändertAm = c.DateTime(nullable: false),
+                        GeändertVon = c.String(),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("dbo.StdDokuAntwort", t => t.Antwort_Id)
