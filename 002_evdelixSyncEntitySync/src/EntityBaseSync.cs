@@ -236,7 +236,7 @@ namespace evdelix.Sync.EntitySync
         protected virtual void Map(T sourceT, KapContext sourceContext, ref T destinationT, KapContext destinationContext, bool destinationModified)
         {
 
-            // Copies the plain values (the maps are set up in Synchronizer); reference keys are
+            // Copies the plain values (AutoMapperKonfiguration, run by Synchronizer); reference keys are
             // then translated below.
             AutoMapper.Mapper.Map(sourceT, destinationT);
 

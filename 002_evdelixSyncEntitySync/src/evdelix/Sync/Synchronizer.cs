@@ -1,12 +1,10 @@
 using System;
-using System.Collections;
 using System.Linq;
-using System.Reflection;
-using AutoMapper;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Benutzerverwaltung;
 using evdelix.Backend.DbModel.Funktionsprüfung;
+using evdelix.Backend.Utility;
 using evdelix.Helper;
 using evdelix.Sync.EntitySync;
 using evdelix.Sync.EntitySync.Benutzerverwaltung;
@@ -47,26 +45,6 @@ namespace evdelix.Sync
         /// </summary>
         private readonly MappingRichtung? _syncRichtung;
 
-        /// <summary>
-        /// AutoMapper takes one configuration per process: a same-type map for every entity that
-        /// copies only plain values. Entity references, collections, Id and the foreign keys
-        /// (*_Id) are skipped; EntityBaseSync.Map translates the keys itself.
-        /// </summary>
-        static Synchronizer()
-        {
-            Mapper.Initialize(cfg =>
-            {
-                foreach (var type in typeof(EntityBase).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(EntityBase))))
-                    cfg.CreateMap(type, type).ForAllMembers(o =>
-                    {
-                        var memberType = ((PropertyInfo)o.DestinationMember).PropertyType;
-                        if (o.DestinationMember.Name == "Id" || o.DestinationMember.Name.EndsWith("_Id") || memberType.IsSubclassOf(typeof(EntityBase))
-                            || memberType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(memberType))
-                            o.Ignore();
-                    });
-            });
-        }
-
         public Synchronizer(string server1, string database1, string server2, string database2, MappingRichtung? syncRichtung = null)
         {
             _server1 = server1;
@@ -78,6 +56,9 @@ namespace evdelix.Sync
 
         public void Execute()
         {
+            // The same-type entity maps EntityBaseSync.Map copies with.
+            AutoMapperKonfiguration.Initialisiere();
+
             // wenn noch nicht vorhanden, DB hier anlegen, da sonst aufgrund der Prüfungen der Sync auf einer noch nicht existierenden DB abbricht
             OnNewMajorStep("erste Datenbank prüfen");
             // A database that had to be created here is never used as a source, so a direction
