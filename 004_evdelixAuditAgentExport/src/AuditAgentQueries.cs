@@ -45,7 +45,7 @@ namespace evdelix.AuditAgentExport
 		/// The literal "Null" in the list also selects units with no risk group; without it such
 		/// units are excluded. For example, {"A","Null"} matches A and missing, {"A"} only A.
 		/// </summary>
-		internal static IQueryable<KreditnehmerEinheit> MitRisikoGruppe(this IQueryable<KreditnehmerEinheit> kreditnehmer, string[] risikogruppe)
+		internal static IQueryable<KreditnehmerEinheit> MitRisikoGruppe(this IQueryable<KreditnehmerEinheit> kreditnehmer, params string[] risikogruppe)
 		{
 			return risikogruppe.Contains("Null") == false ? kreditnehmer.Where(k => k.Risikogruppe != null && risikogruppe.Contains(k.Risikogruppe.Wert))
 					: kreditnehmer.Where(k => k.Risikogruppe == null || risikogruppe.Contains(k.Risikogruppe.Wert));
