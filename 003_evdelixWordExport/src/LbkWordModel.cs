@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Keys;
 
 namespace evdelix.WordExport
 {

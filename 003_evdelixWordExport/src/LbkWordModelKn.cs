@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 
 namespace evdelix.WordExport

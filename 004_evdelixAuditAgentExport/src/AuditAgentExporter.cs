@@ -7,8 +7,6 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
 using evdelix.Backend.Einstellungen;
 using evdelix.Helper.Properties;

@@ -4,7 +4,6 @@ using System.Linq;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using System.Reflection;
-using evdelix.Backend.DbModel.Kwg;
 using evdelix.Helper;
 
 namespace evdelix.AuditAgentExport
