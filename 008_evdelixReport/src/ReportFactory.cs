@@ -13,7 +13,6 @@ using evdelix.Report.Tools;
 using Microsoft.VisualBasic;
 
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Helper.Base;
 
 namespace evdelix.Report
 {

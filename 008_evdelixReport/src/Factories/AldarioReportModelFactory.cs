@@ -55,9 +55,9 @@ namespace evdelix.Report.Factories
 
             // Comparison layers are only opened when a prior-year date is set and a layer for that
             // date exists; otherwise the context is null and all prior-year values stay unset.
-            // Both checks use SchichtTyp.Vorjahr, for the previous and the year-before-previous
+            // Both checks use SchichtTyp.VergleichsBasisschicht, for the previous and the year-before-previous
             // date alike.
-            using (var vorjahr = prüfung.StichtagVorjahr.HasValue && KapDaten.SchichtExists(SchichtTyp.Vorjahr, prüfung.StichtagVorjahr.Value) ? new VergleichsBasisschichtContext(prüfung.StichtagVorjahr.Value) : null)
+            using (var vorjahr = prüfung.StichtagVorjahr.HasValue && KapDaten.SchichtExists(SchichtTyp.VergleichsBasisschicht, prüfung.StichtagVorjahr.Value) ? new VergleichsBasisschichtContext(prüfung.StichtagVorjahr.Value) : null)
             {
                 if (vorjahr != null)
                 {
@@ -69,7 +69,7 @@ namespace evdelix.Report.Factories
                     vorjahr.Configuration.ProxyCreationEnabled = false;
                 }
 
-                using (var vorvorjahr = prüfung.StichtagVorVorjahr.HasValue && KapDaten.SchichtExists(SchichtTyp.Vorjahr, prüfung.StichtagVorVorjahr.Value) ? new VergleichsBasisschichtContext(prüfung.StichtagVorVorjahr.Value) : null)
+                using (var vorvorjahr = prüfung.StichtagVorVorjahr.HasValue && KapDaten.SchichtExists(SchichtTyp.VergleichsBasisschicht, prüfung.StichtagVorVorjahr.Value) ? new VergleichsBasisschichtContext(prüfung.StichtagVorVorjahr.Value) : null)
                 {
                     if (vorvorjahr != null)
                     {
@@ -139,7 +139,7 @@ namespace evdelix.Report.Factories
                         if (rewiEinheit != null && (kreditnehmerArt != null || !einstellungen.Verstecke0Kunden || (rewiEinheit.Summen.Kreditbetrag > 0 && rewiEinheit.Summen.Kreditbetrag != null)))
                         {
                             AldarioReportModel model = new AldarioReportModel(prüfung, einstellungen);
-                            AutoMapper.Mapper.Map(rewiEinheit, model);
+                            Mapper.Map(rewiEinheit, model);
 
                             model.EnthalteneKunden = new List<AldarioKreditnehmerReportModel>();
                             foreach (KundeEinheit enthalteneKunde in WithIncludes(rewiEinheit.GetEnthalteneKunden(context)))
@@ -188,7 +188,7 @@ namespace evdelix.Report.Factories
         private static AldarioReportModel MakeAldarioReportModelFürKunde(KundeEinheit k, Prüfung prüfung, KreditengagementbogenEinstellungen einstellungen, KapDaten context, VergleichsBasisschichtContext vorjahr, VergleichsBasisschichtContext vorvorjahr)
         {
             AldarioReportModel model = new AldarioReportModel(prüfung, einstellungen);
-            AutoMapper.Mapper.Map(k, model);
+            Mapper.Map(k, model);
 
             model.Engagements = k.GetÜbergeordneteEngagementsMinified(context);
 
@@ -214,7 +214,7 @@ namespace evdelix.Report.Factories
                                 .Include(ko => ko.Kreditrahmen)
                                 .Include(ko => ko.Produktbereich))
             {
-                AldarioKontoReportModel kontoModel = AutoMapper.Mapper.Map<AldarioKontoReportModel>(konto);
+                AldarioKontoReportModel kontoModel = Mapper.Map<AldarioKontoReportModel>(konto);
 
                 if (kontoModel.KontoKontokorrent != null)
                 {
@@ -236,7 +236,7 @@ namespace evdelix.Report.Factories
                                              .FirstOrDefault(ko => ko.KontoNr == kontoModel.KontoNr && ko.SkontroNr == kontoModel.SkontroNr);
                     if (vorjahrKonto != null)
                     {
-                        kontoModel.VorjahresWerte = AutoMapper.Mapper.Map<AldarioKontoReportModel>(vorjahrKonto);
+                        kontoModel.VorjahresWerte = Mapper.Map<AldarioKontoReportModel>(vorjahrKonto);
                     }
                 }
 
@@ -246,7 +246,7 @@ namespace evdelix.Report.Factories
                                              .FirstOrDefault(ko => ko.KontoNr == kontoModel.KontoNr && ko.SkontroNr == kontoModel.SkontroNr);
                     if (vorvorjahrKonto != null)
                     {
-                        kontoModel.VorvorjahresWerte = AutoMapper.Mapper.Map<AldarioKontoReportModel>(vorvorjahrKonto);
+                        kontoModel.VorvorjahresWerte = Mapper.Map<AldarioKontoReportModel>(vorvorjahrKonto);
                     }
                 }
 
@@ -264,7 +264,7 @@ namespace evdelix.Report.Factories
                        .Include(s => s.VermögensArt)
                        .Include(s => s.InfoText)
                        .ToList()
-                       .Select(AutoMapper.Mapper.Map<AldarioSicherheitReportModel>)
+                       .Select(Mapper.Map<AldarioSicherheitReportModel>)
                        .ToList();
 
             IEnumerable<int> alleSicherheitenIds = sicherheiten.Select(s => s.Id);
@@ -274,7 +274,7 @@ namespace evdelix.Report.Factories
                        .Where(r => alleSicherheitenIds.Contains(r.Sicherheit_Id.Value))
                        .Include(r => r.RechtTyp)
                        .ToList()
-                       .Select(AutoMapper.Mapper.Map<AldarioRechtReportModel>)
+                       .Select(Mapper.Map<AldarioRechtReportModel>)
                        .ToList();
 
             IEnumerable<int> alleRechteIds = alleRechte.Select(r => r.Id);
@@ -283,7 +283,7 @@ namespace evdelix.Report.Factories
                 context.RechtVerteilung
                        .Where(v => alleRechteIds.Contains(v.Recht_Id.Value))
                        .ToList()
-                       .Select(AutoMapper.Mapper.Map<AldarioVerteilungReportModel>)
+                       .Select(Mapper.Map<AldarioVerteilungReportModel>)
                        .ToList();
 
             IEnumerable<int> alleVerteilungenIds = alleVerteilungen.Select(v => v.Id);

@@ -9,7 +9,6 @@ using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.Protokoll;
 using evdelix.Backend.Einstellungen;
-using evdelix.Backend.Extensions;
 using evdelix.Report.Models;
 using evdelix.Report.Models.SubModels;
 

@@ -1,5 +1,4 @@
 using evdelix.Backend;
-using evdelix.Report.Factories.CodeDtos;
 using evdelix.Report.Models;
 using evdelix.Report.Models.SubModels;
 using System;

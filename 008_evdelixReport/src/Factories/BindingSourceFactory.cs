@@ -23,7 +23,7 @@ namespace evdelix.Report.Factories
         private bool _disposed;
         private KapDaten _vergleichsContext;
 
-        internal BindingSourceFactory(SchichtTyp schichtTyp = SchichtTyp.Aktuell, 
+        internal BindingSourceFactory(SchichtTyp schichtTyp = SchichtTyp.Arbeitsschicht, 
                                       bool initVergleichsContext = false,
                                       bool basisAlsVergleich = false)
         {
@@ -108,14 +108,14 @@ namespace evdelix.Report.Factories
 
         public List<AldarioReportModel> GetR00011BindingSource()
         {
-            // This is the same ALDARIO source as R00010, restricted to the team-area format filter.
-            return AldarioReportModelFactory.AlleKreditnehmerFürAldario(_context, filterKüFormatTeambereich: true);
+            // This is the same ALDARIO source as R00010, restricted to the active (marked) borrowers.
+            return AldarioReportModelFactory.AlleKreditnehmerFürAldario(_context, alleAktiven: true);
         }
 
         public List<AldarioReportModel> GetR00012BindingSource()
         {
-            // This is the same ALDARIO source, restricted by risk group.
-            return AldarioReportModelFactory.AlleKreditnehmerFürAldario(_context, filterRisikogruppe: true);
+            // This is the same ALDARIO source, restricted to the active organ borrowers.
+            return AldarioReportModelFactory.AlleKreditnehmerFürAldario(_context, alleOrganAktiven: true);
         }
 
         public List<AuswahlkriteriumListeReportModel> GetR00030BindingSource()

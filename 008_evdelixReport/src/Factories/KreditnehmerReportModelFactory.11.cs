@@ -13,7 +13,7 @@ namespace evdelix.Report.Factories
     /// Builds report models for borrowers, each filtered from the Kreditnehmer table and mapped
     /// with AutoMapper.
     /// </summary>
-    internal static class KreditnehmerReportModelFactory
+    internal static partial class KreditnehmerReportModelFactory
     {
         public static List<KreditnehmerReportModel> MitFunktionsprüfungsAntworten(KapDaten context, string kreditnehmerNr = null, int? kreditnehmerArt = null)
         {

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Data.Entity;
-using evdelix.Backend.Core;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Report.Models.SubModels;
 
@@ -16,7 +15,7 @@ namespace evdelix.Report.Factories
         /// <returns></returns>
         public static KreditnehmerReportModel CreateModell(this WirtschaftlicheEinheit k, Backend.KapDaten context, bool ausführlich)
         {
-            var model = AutoMapper.Mapper.Map<KreditnehmerReportModel>(k);
+            var model = Mapper.Map<KreditnehmerReportModel>(k);
             // The two sets are concatenated as KreditnehmerEinheit so that one Include chain and
             // one ToList load legal units and directly attached customer units in a single query;
             // both Where filters must stay on the server side.
@@ -33,7 +32,7 @@ namespace evdelix.Report.Factories
                         // The mapping of each loaded entry runs after ToList, so the mapper works
                         // on objects with Summen, Risikogruppe and Meldewesenrelevanz already
                         // loaded.
-                        var innerModel = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uk);
+                        var innerModel = Mapper.Map<KreditnehmerReportModel>(uk);
                         // Missing completion status counts as false on both sides, so null against
                         // false is not reported as a deviation, while null against true is.
                         innerModel.AbgeschlossenAbweichungZuÜbergeordnetenKn =
@@ -50,7 +49,7 @@ namespace evdelix.Report.Factories
                                 .Include(uuk => uuk.Meldewesenrelevanz)
                                 .ToList().Select(uuk =>
                             {
-                                var n = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uuk);
+                                var n = Mapper.Map<KreditnehmerReportModel>(uuk);
                                 n.AbgeschlossenAbweichungZuÜbergeordnetenKn =
                                 (n.Abgeschlossen ?? false) != (model.Abgeschlossen ?? false);
                                 return n;
@@ -73,7 +72,7 @@ namespace evdelix.Report.Factories
         {
             // Only customer units below the given legal unit are listed, one level deep, with the
             // same null-as-false deviation rule.
-            var model = AutoMapper.Mapper.Map<KreditnehmerReportModel>(k);
+            var model = Mapper.Map<KreditnehmerReportModel>(k);
             model.EnthalteneKreditnehmer =
                 context.KundeEinheit.Where(kn => kn.RechtlicheEinheiten.Any(z => z.RechtlicheEinheit.Id == k.Id)).Include(uk => uk.Summen)
                     .Include(uk => uk.Risikogruppe)
@@ -81,7 +80,7 @@ namespace evdelix.Report.Factories
                     .ToList()
                     .Select(uk =>
                     {
-                        var n = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uk);
+                        var n = Mapper.Map<KreditnehmerReportModel>(uk);
                         n.AbgeschlossenAbweichungZuÜbergeordnetenKn =
                             (n.Abgeschlossen ?? false) != (model.Abgeschlossen ?? false);
                         return n;
@@ -103,7 +102,7 @@ namespace evdelix.Report.Factories
         {
             // Single throws if no economic unit or more than one matches number and type; a null
             // kreditnehmerArt matches only entries whose type is also null.
-            var model = AutoMapper.Mapper.Map<KreditnehmerReportModel>(context.WirtschaftlicheEinheit
+            var model = Mapper.Map<KreditnehmerReportModel>(context.WirtschaftlicheEinheit
                 .Single(k => k.KreditnehmerNr == kreditnehmerNr && k.KreditnehmerArt == kreditnehmerArt));
             // Filters by number and type instead of Id, so the same pair used for the parent
             // lookup above decides which entries are contained.
@@ -123,7 +122,7 @@ namespace evdelix.Report.Factories
                 .ToList()
                 .Select(uk =>
                 {
-                    var innerModel = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uk);
+                    var innerModel = Mapper.Map<KreditnehmerReportModel>(uk);
                     innerModel.AbgeschlossenAbweichungZuÜbergeordnetenKn =
                         (innerModel.Abgeschlossen ?? false) != (model.Abgeschlossen ?? false);
                     // When ausführlich is false, EnthalteneKreditnehmer of each contained entry
@@ -139,7 +138,7 @@ namespace evdelix.Report.Factories
                             .Include(uuk => uuk.Meldewesenrelevanz)
                             .ToList().Select(uuk =>
                             {
-                                var n = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uuk);
+                                var n = Mapper.Map<KreditnehmerReportModel>(uuk);
                                 n.AbgeschlossenAbweichungZuÜbergeordnetenKn =
                                     (n.Abgeschlossen ?? false) != (model.Abgeschlossen ?? false);
                                 return n;

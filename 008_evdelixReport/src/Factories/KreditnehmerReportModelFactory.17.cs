@@ -19,7 +19,7 @@ namespace evdelix.Report.Factories
         {
             // Comparison totals are only set when a second context is passed; otherwise they keep
             // whatever the mapping left.
-            var model = AutoMapper.Mapper.Map<KreditnehmerReportModel>(k);
+            var model = Mapper.Map<KreditnehmerReportModel>(k);
 
             #region Vergleich
             if (vglContext != null)
@@ -53,7 +53,7 @@ namespace evdelix.Report.Factories
                 .Select(uk => {
                     // Mapped before the closed-status check so the deviation flag is computed on
                     // the model's values rather than the entity's.
-                    var innerModel = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uk); // Data Mapper bereits hier nutzen, um auch genauer filtern zu können (s. unten)
+                    var innerModel = Mapper.Map<KreditnehmerReportModel>(uk); // Data Mapper bereits hier nutzen, um auch genauer filtern zu können (s. unten)
                     #region Vergleich
                     if (vglContext != null)
                     {
@@ -82,7 +82,7 @@ namespace evdelix.Report.Factories
                         .Include(uuk => uuk.Risikogruppe)
                         .ToList()
                         .Select(uuk => {
-                            var m = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uuk);
+                            var m = Mapper.Map<KreditnehmerReportModel>(uuk);
                             #region Vergleich
                             if (vglContext != null)
                             {
@@ -118,7 +118,7 @@ namespace evdelix.Report.Factories
         /// <param name="vglContext">provide a context that is not the current report data context containing vergleichs data (e.g. svorg verglichen with svorg1)</param>
         public static KreditnehmerReportModel CreateFrom(RechtlicheEinheit k, KapDaten context, KapDaten vglContext = null)
         {
-            var model = AutoMapper.Mapper.Map<KreditnehmerReportModel>(k);
+            var model = Mapper.Map<KreditnehmerReportModel>(k);
             
             #region Vergleich
             if (vglContext != null)
@@ -144,7 +144,7 @@ namespace evdelix.Report.Factories
                 .Include(uk => uk.Risikogruppe)
                 .ToList()
                 .Select(uk => {
-                    var innerModel = AutoMapper.Mapper.Map<KreditnehmerReportModel>(uk);
+                    var innerModel = Mapper.Map<KreditnehmerReportModel>(uk);
 
                     #region Vergleich
                     if (vglContext != null)

@@ -58,7 +58,7 @@ namespace evdelix.Report.Factories
 
             // Registers the map on every call; the comparison and prior-year members are ignored
             // because a removed borrower has no current counterpart.
-            AutoMapper.Mapper.CreateMap<KreditnehmerEinheit, KreditnehmerReportModel>()
+            Mapper.CreateMap<KreditnehmerEinheit, KreditnehmerReportModel>()
             .ForMember(dest => dest.SummenVergleichsPrüfung, opt => opt.Ignore())
             .ForMember(dest => dest.RisikogruppeVergleichsPrüfung, opt => opt.Ignore())
             .ForMember(dest => dest.VorjahresWerte, opt => opt.Ignore())
@@ -159,7 +159,7 @@ namespace evdelix.Report.Factories
 
             if (vergleich == null) { return new List<KreditnehmerReportModel>(); }
 
-            AutoMapper.Mapper.CreateMap<KundeEinheit, KreditnehmerReportModel>()
+            Mapper.CreateMap<KundeEinheit, KreditnehmerReportModel>()
             .ForMember(dest => dest.SummenVergleichsPrüfung, opt => opt.Ignore())
             .ForMember(dest => dest.RisikogruppeVergleichsPrüfung, opt => opt.Ignore())
             .ForMember(dest => dest.ÜbergeordneteAktiveKreditnehmer, opt => opt.Ignore())

@@ -17,7 +17,7 @@ namespace evdelix.Report.Factories
     /// that match one review state, with the navigations the report needs eagerly loaded. Results
     /// are materialized and then lazily mapped to report rows.
     /// </summary>
-    internal static class KreditnehmerReportModelFactory
+    internal static partial class KreditnehmerReportModelFactory
     {
         internal static IEnumerable<KreditnehmerReportModel> KundenAktiv(KapDaten context)
         {

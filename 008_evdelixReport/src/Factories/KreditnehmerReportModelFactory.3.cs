@@ -14,7 +14,7 @@ namespace evdelix.Report.Factories
     /// Every list here shares the base rule that Marker is set and true; a null flag counts as not
     /// set, the same as false.
     /// </summary>
-    static class KreditnehmerReportModelFactory
+    static partial class KreditnehmerReportModelFactory
     {
         /// <summary>
         /// Builds rows for marked, closed borrowers and adds the number of borrowers each one

@@ -13,7 +13,7 @@ namespace evdelix.Report.Factories
     /// Every query keeps only flagged borrowers; type "0" selects customer borrowers, any other
     /// type banks and securities.
     /// </summary>
-    static class KreditnehmerReportModelFactory
+    static partial class KreditnehmerReportModelFactory
     {
         internal static IEnumerable<KreditnehmerReportModel> KundenKrediteAktivUndAbgeschlossen(KapDaten context, long minBlankoZhI = 0)
         {

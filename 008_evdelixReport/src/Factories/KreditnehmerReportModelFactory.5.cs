@@ -10,7 +10,7 @@ using System.Data.Entity;
 
 namespace evdelix.Report.Factories
 {
-    static class KreditnehmerReportModelFactory
+    static partial class KreditnehmerReportModelFactory
     {
         /// <summary>
         /// Loads all three borrower tables with sums, branch and both risk groups eagerly, so the

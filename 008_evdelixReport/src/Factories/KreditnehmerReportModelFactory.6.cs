@@ -12,7 +12,7 @@ namespace evdelix.Report.Factories
 	/// Builds the flat, sorted list of report entries for economic groups, legal entities and
 	/// customers, each carrying its nested member borrowers.
 	/// </summary>
-	static internal class KreditnehmerReportModelFactory
+	static internal partial class KreditnehmerReportModelFactory
 	{
 		/// <summary>
 		/// When both kreditnehmerNr and kreditnehmerArt are given, only that exact borrower is read

@@ -8,7 +8,7 @@ using evdelix.Report.Models.SubModels;
 
 namespace evdelix.Report.Factories
 {
-    internal static class KreditnehmerReportModelFactory
+    internal static partial class KreditnehmerReportModelFactory
     {
         /// <summary>
         /// Alle aktiven Wirtschaftlichen Einheiten im KapDaten inkl. KN aus Rechtlichen Einheiten Kap-07Kap18Unterlagen inkl. enthalteneKreditnehmer

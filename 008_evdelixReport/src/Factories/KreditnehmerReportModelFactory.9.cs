@@ -13,7 +13,7 @@ namespace evdelix.Report.Factories
     /// Each entry runs one query for its members and, for each legal unit, one more for its
     /// sub-members.
     /// </summary>
-    internal static class KreditnehmerReportModelFactory
+    internal static partial class KreditnehmerReportModelFactory
     {
         internal static IEnumerable<KreditnehmerReportModel> AlleMitAbgeschlossenenMitNichtAbgeschlossenenEnthaltenenMitVgl(KapDaten context, KapDaten vglContext)
         {

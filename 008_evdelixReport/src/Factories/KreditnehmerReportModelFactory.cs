@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace evdelix.Report.Factories
 {
-    internal static class KreditnehmerReportModelFactory
+    internal static partial class KreditnehmerReportModelFactory
     {
         #region Alle aktiven Kreditnehmer
         internal static IEnumerable<KreditnehmerReportModel> AlleAktiv(KapDaten context)

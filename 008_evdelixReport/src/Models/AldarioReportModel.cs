@@ -1,5 +1,4 @@
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Uebernahme;
 using evdelix.Backend.Einstellungen;
 using evdelix.Report.Models.SubModels;
 using System;

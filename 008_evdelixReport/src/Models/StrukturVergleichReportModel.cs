@@ -1,6 +1,5 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Uebernahme;
 using evdelix.Report.Models.SubModels;
 using System;
 using System.Collections.Generic;

@@ -37,6 +37,14 @@ namespace evdelix.Report.Reports
             bsKreditnehmerListe.DataSource = vBindingSourcel;
         }
 
+        /// <summary>
+        /// The rows of the report; each numbered report overrides it with its BindingSourceFactory method.
+        /// </summary>
+        public virtual List<KreditnehmerListeReportModel> GetBindingSource()
+        {
+            return new List<KreditnehmerListeReportModel>();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -21,7 +21,7 @@ namespace evdelix.Report.Tools
         {
             Mapper.CreateMap<KreditnehmerEinheit, KreditnehmerReportModel>()
                 .ForMember(model => model.Funktionsprüfung, expression => expression.Ignore())
-                .ForMember(model => model.OrganText, expression => expression.ResolveUsing(k =>
+                .ForMember(model => model.OrganText, expression => expression.MapFrom((k, d) =>
                 {
                     // OrganText can only be filled for KundeEinheit sources; any other
                     // KreditnehmerEinheit gets an empty string.
@@ -39,20 +39,20 @@ namespace evdelix.Report.Tools
             Mapper.CreateMap<ReWiEinheit, AldarioKreditnehmerReportModel>()
                 .ForMember(model => model.Konten, expression => expression.Ignore())
                 .ForMember(model => model.BonitätseinstufungKredit,
-                    expression => expression.ResolveUsing(rewi => rewi.BonitätEinstufungKredit))
+                    expression => expression.MapFrom(rewi => rewi.BonitätEinstufungKredit))
                 .ForMember(model => model.SicherheitseinstufungKredit,
-                    expression => expression.ResolveUsing(rewi => rewi.SicherheitEinstufungKredit))
+                    expression => expression.MapFrom(rewi => rewi.SicherheitEinstufungKredit))
                 .ForMember(model => model.AnzahlKundenSoll,
-                    expression => expression.ResolveUsing(rewi => rewi.AnzahlKunden))
+                    expression => expression.MapFrom(rewi => rewi.AnzahlKunden))
                 .ForMember(model => model.RatingVerfahren, expression => expression.Ignore());
             Mapper.CreateMap<ReWiEinheit, AldarioReportModel>()
                 .ForMember(model => model.Konten, expression => expression.Ignore())
                 .ForMember(model => model.BonitätseinstufungKredit,
-                    expression => expression.ResolveUsing(rewi => rewi.BonitätEinstufungKredit))
+                    expression => expression.MapFrom(rewi => rewi.BonitätEinstufungKredit))
                 .ForMember(model => model.SicherheitseinstufungKredit,
-                    expression => expression.ResolveUsing(rewi => rewi.SicherheitEinstufungKredit))
+                    expression => expression.MapFrom(rewi => rewi.SicherheitEinstufungKredit))
                 .ForMember(model => model.AnzahlKundenSoll,
-                    expression => expression.ResolveUsing(rewi => rewi.AnzahlKunden))
+                    expression => expression.MapFrom(rewi => rewi.AnzahlKunden))
                 .ForMember(model => model.RatingVerfahren, expression => expression.Ignore());
             
             // The same Konto mapping is registered again at the end of this method.
@@ -76,7 +76,7 @@ namespace evdelix.Report.Tools
             Mapper.CreateMap<FunktionsprüfungEintragReportModel, FunktionsprüfungEintragReportModel>();
             
             Mapper.CreateMap<Funktionsprüfung, FunktionsPrüfungReportModel>()
-                .ForMember(model => model.FunktionsPrüfungXmlId, expression => expression.ResolveUsing(f => f.XmlId));
+                .ForMember(model => model.FunktionsPrüfungXmlId, expression => expression.MapFrom(f => f.XmlId));
 
             Mapper.CreateMap<evdelix.Backend.DbModel.StdDoku.StdDokuEintrag, StdDokuEintragReportModel>();
             // Section and entry lists of the standard documentation are ignored and must be filled

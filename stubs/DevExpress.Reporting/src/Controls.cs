@@ -137,13 +137,13 @@ namespace DevExpress.XtraReports.UI
     public class XRLine : XRControl
     {
         public LineDirection LineDirection { get; set; }
-        public int LineWidth { get; set; }
+        public float LineWidth { get; set; }
     }
 
     public class XRShape : XRControl
     {
         public Color FillColor { get; set; }
-        public int LineWidth { get; set; }
+        public float LineWidth { get; set; }
         public XtraPrinting.Shape.ShapeRectangle Shape { get; set; }
         public bool Stretch { get; set; }
     }

@@ -46,6 +46,10 @@ namespace DevExpress.Drawing
         {
         }
 
+        public DXFont(string familyName, float size, System.Drawing.FontStyle style) : this(familyName, size, (DXFontStyle)(int)style)
+        {
+        }
+
         public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties)
         {
             Name = familyName;

@@ -1,9 +1,6 @@
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Common;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Report.Common;
-using evdelix.Report.ValueConverter;
 
 namespace evdelix.Report.Models.SubModels
 {

@@ -1327,7 +1327,7 @@ namespace evdelix.Report.Reports.Report00
 			this.Eng_Kundendaten.FormattingRules.Add(this.frHideEng_Kundendaten);
 			this.Eng_Kundendaten.LocationFloat = new DevExpress.Utils.PointFloat(0F, 121.84F);
 			this.Eng_Kundendaten.Name = "Eng_Kundendaten";
-			this.Eng_Kundendaten.ReportSource = new evdelix.Report.Reports.Report00.SubReports.Engagement.Kundendaten();
+			this.Eng_Kundendaten.ReportSource = new evdelix.Report.Reports.Report00.SubReports.Kunde.Kundendaten();
 			this.Eng_Kundendaten.SizeF = new System.Drawing.SizeF(1800F, 58.42F);
 			// 
 			// frHideEng_Kundendaten
@@ -1812,7 +1812,7 @@ namespace evdelix.Report.Reports.Report00
 			this.Eng_Kwg18.FormattingRules.Add(this.frHideEng_Kwg18);
 			this.Eng_Kwg18.LocationFloat = new DevExpress.Utils.PointFloat(0F, 472.3598F);
 			this.Eng_Kwg18.Name = "Eng_Kwg18";
-			this.Eng_Kwg18.ReportSource = new evdelix.Report.Reports.Report00.SubReports.Engagement.Kwg18();
+			this.Eng_Kwg18.ReportSource = new evdelix.Report.Reports.Report00.SubReports.Kunde.Kwg18();
 			this.Eng_Kwg18.SizeF = new System.Drawing.SizeF(1800F, 58.42F);
 			// 
 			// bookmarkKreditnehmer

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Filtering;
 using evdelix.Backend.DbModel;
 
 using evdelix.Report.Factories;
@@ -236,7 +235,7 @@ namespace evdelix.Report.Reports.Report00
         {
             // The factory is disposed when this block exits. The list is returned from inside the
             // block, so nothing here reads from the factory after disposal.
-            using (var factory = new BindingSourceFactory(SchichtTyp.KlubErfassung, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 // Both a borrower number and a borrower kind are needed to load a single borrower.
                 // If either is missing, as with the parameterless constructor, the report falls

@@ -16,7 +16,7 @@ namespace evdelix.Report.Reports.Report00
         {
             // The factory is disposed as soon as the list is returned, so the rows must not depend
             // on it staying open.
-            using (BindingSourceFactory bf = new BindingSourceFactory(SchichtTyp.Alle, false, false))
+            using (BindingSourceFactory bf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bf.GetR00012BindingSource();
             }

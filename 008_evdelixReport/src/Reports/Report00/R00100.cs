@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using evdelix.Backend;
-using evdelix.Backend.Common;
 using evdelix.Backend.DbModel;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
@@ -33,7 +32,7 @@ namespace evdelix.Report.Reports.Report00
         {
             // The factory is disposed as soon as this block ends, so the returned list has to stay
             // usable after its factory is gone.
-            using (var bf = new BindingSourceFactory(SchichtTyp.foSchicht, false, false))
+            using (var bf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bf.GetR00100BindingSource();
             }

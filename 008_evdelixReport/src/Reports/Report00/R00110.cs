@@ -82,7 +82,7 @@ namespace evdelix.Report.Reports.Report00
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var bsf = new Factories.BindingSourceFactory(SchichtTyp.Basis, false, false))
+            using (var bsf = new Factories.BindingSourceFactory(SchichtTyp.Basisschicht, false, false))
             {
                 return bsf.GetR00110BindingSource();
             }

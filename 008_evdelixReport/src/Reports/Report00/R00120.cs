@@ -66,7 +66,7 @@ namespace evdelix.Report.Reports.Report00
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var factory = new BindingSourceFactory(SchichtTyp.Jahresultimo, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return factory.GetR00120BindingSource();
             }

@@ -16,7 +16,7 @@ namespace evdelix.Report.Reports.Report00
     /// then number ascending and type descending.
     /// </summary>
     [ReportNummer("00130")]
-    public class R00130 : Report.Reports.Report00.BaseReportHochKnListe
+    public class R00130 : evdelix.Report.Reports.BaseReportHochKnListe
     {
         private DevExpress.XtraReports.UI.XRPanel pnlColHeaders;
         private DevExpress.XtraReports.UI.XRLabel lblBlankoIna;
@@ -89,7 +89,7 @@ namespace evdelix.Report.Reports.Report00
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (BindingSourceFactory bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Fünf, false, false))
+            using (BindingSourceFactory bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindingSourceFactory.GetR00130BindingSource();
             }

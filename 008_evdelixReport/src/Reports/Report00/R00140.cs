@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 
 using evdelix.Backend.DbModel;
 
@@ -96,7 +95,7 @@ namespace evdelix.Report.Reports.Report00
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var c = new BindingSourceFactory(evdelix.Backend.DbModel.SchichtTyp.EVDELIXSchicht, false, false))
+            using (var c = new BindingSourceFactory(evdelix.Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
                 return c.GetR00140BindingSource();
         }
 

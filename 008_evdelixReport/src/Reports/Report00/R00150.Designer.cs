@@ -15,7 +15,7 @@ namespace evdelix.Report.Reports.Report00
 
         public override System.Collections.Generic.List<Models.KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var bsf = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Berechnungsschicht, false, false))
+            using (var bsf = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bsf.GetR00150BindingSource();
             }

@@ -92,9 +92,8 @@ namespace evdelix.Report.Reports.Report00
 
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            // SchichtTyp.Alle loads every layer, so the footer count and totals cover all
-            // borrowers, not one layer.
-            using (var factory = new BindingSourceFactory(SchichtTyp.Alle))
+            // The rows come from the working layer (SchichtTyp.Arbeitsschicht).
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
             {
                 // This report reuses the binding source built for R00100; the list is fully
                 // materialized before the factory is disposed, so it must not rely on lazy loading

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 using evdelix.Report.Tools;
-using evdelix.Backend.Exceptions;
-using evdelix.Report.BusinessLogic;
-using evdelix.Report.Helpers;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DataAccessLayer;
 
 namespace evdelix.Report.Reports.Report00
 {
@@ -25,7 +21,7 @@ namespace evdelix.Report.Reports.Report00
         {
             // The factory is disposed once the list is built, even on exceptions, so the returned
             // list must not rely on it staying open.
-            using (var factory = new BindingSourceFactory(SchichtTyp.GO, false, false)) return factory.GetR00300BindingSource();
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false)) return factory.GetR00300BindingSource();
         }
     }
 }

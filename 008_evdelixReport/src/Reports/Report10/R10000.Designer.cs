@@ -50,7 +50,7 @@ namespace evdelix.Report.Reports.Report10
 
         public override System.Collections.Generic.List<Models.KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var bindingSourceFactory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Versuch, false, false))
+            using (var bindingSourceFactory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindingSourceFactory.GetR10000BindingSource();
             }

@@ -19,7 +19,7 @@ namespace evdelix.Report.Reports.Report10
         {
             // The factory is disposed when this block exits, so the returned list must be fully
             // built by GetR10010BindingSource, not lazily loaded.
-            using (var bindingSourceFac = new BindingSourceFactory(SchichtTyp.Medizin, false, false))
+            using (var bindingSourceFac = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindingSourceFac.GetR10010BindingSource();
             }

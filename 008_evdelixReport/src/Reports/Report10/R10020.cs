@@ -16,7 +16,7 @@ namespace evdelix.Report.Reports.Report10
         {
             // The factory is disposed on leaving the block, so the list must be fully built before
             // return.
-            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Frueh, false, false))
+            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindingSourceFactory.GetR10020BindingSource();
             }

@@ -73,13 +73,13 @@ namespace evdelix.Report.Reports.Report10
         }
 
         /// <summary>
-        /// Rows come from a factory built for SchichtTyp.Spaetschicht with both flags false; the
+        /// Rows come from a factory built for SchichtTyp.Arbeitsschicht with both flags false; the
         /// factory is disposed when this method returns, so the returned list must not depend on it
         /// staying open.
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using BindingSourceFactory bindingSourceFactory = new(SchichtTyp.Spaetschicht, false, false);
+            using BindingSourceFactory bindingSourceFactory = new(SchichtTyp.Arbeitsschicht, false, false);
             return bindingSourceFactory.GetR10110BindingSource();
         }
 

@@ -1,7 +1,6 @@
 using evdelix.Backend.DbModel;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
-using evdelix.Report.Reports.Base;
 using evdelix.Report.Tools;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -24,7 +23,7 @@ namespace evdelix.Report.Reports.Report10
         {
             // The factory is disposed right after the call, so the returned list must not rely on
             // it staying open.
-            using (var bsf = new BindingSourceFactory(SchichtTyp.Tag, false, false))
+            using (var bsf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bsf.GetR10200BindingSource();
             }

@@ -65,7 +65,7 @@ namespace evdelix.Report.Reports.Report10
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
             using (var factory = new BindingSourceFactory
-                (evdelix.Backend.DbModel.SchichtTyp.Tag, false, false))
+                (evdelix.Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
             {
                 // The factory is disposed as soon as this returns, so the returned list must
                 // already hold all the data the report binds to and must not depend on the factory

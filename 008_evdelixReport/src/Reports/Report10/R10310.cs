@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using evdelix.Backend.DbModel;
-using evdelix.Backend.Extensions;
-using evdelix.Backend.Factories;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
@@ -24,7 +22,7 @@ namespace evdelix.Report.Reports.Report10
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
             // The factory is disposed on return, so the returned list must stay usable after that.
-            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Tag, false, false))
+            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindingSourceFactory.GetR10310BindingSource();
             }

@@ -30,7 +30,7 @@ namespace evdelix.Report.Reports.Report10
 		public override List<KreditnehmerListeReportModel> GetBindingSource()
 		{
 			// The factory is disposed right after the list is built.
-			using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Kernarbeitszeit, false, false))
+			using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
 				return bindingSourceFactory.GetR10350BindingSource();
 		}
 	}

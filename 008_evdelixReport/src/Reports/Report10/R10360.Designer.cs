@@ -16,7 +16,7 @@ namespace evdelix.Report.Reports.Report10 {
 		}
 
 		public override List<KreditnehmerListeReportModel> GetBindingSource() {
-			using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Original, false, false)) {
+			using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Basisschicht, false, false)) {
 				return bindingSourceFactory.GetR10360BindingSource();
 			}
 		}

@@ -18,7 +18,7 @@ namespace evdelix.Report.Reports.Report10 {
         public override List<KreditnehmerListeReportModel> GetBindingSource() {
             // The factory is disposed as soon as this block returns, so the rows must be fully
             // loaded here; returning a List ensures nothing is read lazily afterwards.
-            using (var bsf = new BindingSourceFactory(SchichtTyp.Eom, false, false)) {
+            using (var bsf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false)) {
                 return bsf.GetR10400BindingSource();
             }
         }

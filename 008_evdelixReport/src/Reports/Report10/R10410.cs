@@ -31,7 +31,7 @@ namespace evdelix.Report.Reports.Report10
       {
          // The factory is disposed as soon as the list is returned, so the rows must not need it
          // afterwards.
-         using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Verbuchung, false, false))
+         using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
          {
             return factory.GetR10410BindingSource();
          }

@@ -9,9 +9,7 @@ namespace evdelix.Report.Reports.Report10 {
         public override System.Collections.Generic.List<Models.KreditnehmerListeReportModel> GetBindingSource() {
             using(Factories.BindingSourceFactory factory =
                     new Factories.BindingSourceFactory(
-                    Backend.DbModel.SchichtTyp.Hochrechnung,
-                    params_FilterMelde: false,
-                    params_Union: false)) {
+                    Backend.DbModel.SchichtTyp.Arbeitsschicht)) {
                 return factory.GetR10500BindingSource();
             }
         }

@@ -25,7 +25,7 @@ namespace evdelix.Report.Reports.Report10
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var factory = new BindingSourceFactory(SchichtTyp.Kredit, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return factory.GetR10600BindingSource();
             }

@@ -30,7 +30,7 @@ namespace evdelix.Report.Reports.Report20
 
         protected virtual void OnDataSourceDemanded(object sender, EventArgs e)
         {
-            using (var f = new BindingSourceFactory(SchichtTyp.Ultimo, false, false))
+            using (var f = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 // The factory is disposed after this block, so the returned source must stay
                 // usable without it.

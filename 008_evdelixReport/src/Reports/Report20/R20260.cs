@@ -130,7 +130,7 @@ namespace evdelix.Report.Reports.Report20
         /// </summary>
         protected virtual void OnDataSourceDemanded(object sender, EventArgs e)
         {
-            using var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Standardprüfung, false, false);
+            using var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false);
             var riskoGruppeListe = bindingSourceFactory.GetR20260BindingSource(_kreditnehmerTyp);
 
             // Both binding sources get the same list. The header and footer bind through

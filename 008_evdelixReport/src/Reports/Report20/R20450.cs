@@ -3,15 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using DevExpress.Printing;
-using DevExpress.Data.Browsing;
 using DevExpress.XtraReports.UI;
-using evdelix.Backend.Globals;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.Helper;
 using evdelix.Backend;
-using evdelix.Report.Extensions;
-using evdelix.Report.Reporting;
 using evdelix.Report.Factories;
 using System.Collections.Generic;
 using evdelix.Report.Tools;
@@ -42,7 +36,7 @@ namespace evdelix.Report.Reports.Report20
 
 		protected override void OnDataSourceDemanded(object sender, EventArgs e)
 		{
-			using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Stapel,false,false))
+			using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht,false,false))
 			{
 				var _mybindingSource = factory.GetR20450BindingSource("0");
 				bsHeaderFooter.DataSource = _mybindingSource;

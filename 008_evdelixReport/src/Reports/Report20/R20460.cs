@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 using evdelix.Backend.DbModel;
-using evdelix.Report.ExtensionMethods;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
@@ -44,7 +43,7 @@ namespace evdelix.Report.Reports.Report20
         {
             // The factory is disposed at the end of this block, so only the returned list is used
             // after it.
-            using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.SeVv, false, false))
+            using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 List<RisikoGruppeListeReportModel> datasource = factory.GetR20460BindingSource();
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using evdelix.Backend.DbModel;
-using evdelix.Report.Extensions;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using evdelix.Report.Tools;
-using evdelix.Report.DataMappers;
 
 namespace evdelix.Report.Reports.Report20
 {
@@ -18,7 +17,7 @@ namespace evdelix.Report.Reports.Report20
 
 		}
 		protected override void OnDataSourceDemanded(object sender, EventArgs e) {
-			using(Factories.BindingSourceFactory factory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Tagschicht, false, false)) {
+			using(Factories.BindingSourceFactory factory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false)) {
 				var res = factory.GetR20610BindingSource();
 				this.bsHeaderFooter.DataSource = res;
 				this.bsRisikoGruppeListe.DataSource = res;

@@ -11,7 +11,7 @@ namespace evdelix.Report.Reports.Report20
 
 		}
 		protected override void OnDataSourceDemanded(object sender, EventArgs e) {
-			using(Factories.BindingSourceFactory factory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Tagschicht, false, false)) {
+			using(Factories.BindingSourceFactory factory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false)) {
 				var res = factory.GetR21030BindingSource();
 				this.bsHeaderFooter.DataSource = res;
 				this.bsRisikoGruppeListe.DataSource = res;

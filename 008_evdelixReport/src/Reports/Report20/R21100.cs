@@ -74,7 +74,7 @@ namespace evdelix.Report.Reports.Report20
         {
             // The factory is disposed when this block ends, so the returned object is bound and
             // read after disposal.
-            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Firmenkundenbereich, false, false))
+            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 var riskGrps = bindingSourceFactory.GetR21100BindingSource();
 

@@ -78,7 +78,7 @@ namespace evdelix.Report.Reports.Report20
         /// </summary>
         protected virtual void OnDataSourceDemanded(object sender, System.EventArgs e)
         {
-            using (BindingSourceFactory fac = new BindingSourceFactory(SchichtTyp.Hoch, false, false))
+            using (BindingSourceFactory fac = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 List<RisikoGruppeListeReportModel> lst = fac.GetR21500BindingSource();
 

@@ -113,7 +113,7 @@ namespace evdelix.Report.Reports.Report30
         /// </summary>
         protected virtual void OnDataSourceDemanded(object sender, EventArgs e)
         {
-            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Stichtag, false, false))
+            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 // The filter string goes to the factory unparsed. The parameter text lists -1 for
                 // all credits, 0 for customer credits, 1 for securities and 2 for credit

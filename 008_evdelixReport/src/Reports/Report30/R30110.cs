@@ -9,9 +9,7 @@ namespace evdelix.Report.Reports.Report30
 	using System.Collections.Generic;
 	using evdelix.Report.Models;
 	using evdelix.Backend.DbModel;
-	using evdelix.Common;
 	using evdelix.Report.Tools;
-	using evdelix.Report.Templates;
 	using evdelix.Report.Factories;
 
 	#endregion
@@ -147,7 +145,7 @@ namespace evdelix.Report.Reports.Report30
         {
             // The factory is disposed as soon as the data source is built. The returned object has
             // to stay usable after that, because the report reads it later while printing.
-            using (var factory = new BindingSourceFactory(SchichtTyp.Meldestichtag, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 // The filter goes through as the raw string. The default "-1" selects all credits;
                 // 0, 1 and 2 narrow it to one borrower type, as the parameter prompt lists.

@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using evdelix.Report.CustomControls;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
@@ -115,7 +114,7 @@ namespace evdelix.Report.Reports.Report30
             List<RisikoGruppeListeReportModel> liste;
             // The factory is disposed right after the call, so the returned list must be fully
             // materialized; lazy navigation loaded later would run against a disposed context.
-            using (var bsFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Marktfolge))
+            using (var bsFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht))
             {
                 liste = bsFactory.GetR30500BindingSource();
 

@@ -107,7 +107,7 @@ namespace evdelix.Report.Reports.Report30
             List<RisikoGruppeListeReportModel> r30510;
             // The factory is disposed as soon as the list is fetched; the report keeps only the
             // returned list.
-            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Periodisch, _issueEinzelkredit: false, _issueZinssatz: false))
+            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
             {
                 r30510 = bsFactory.GetR30510BindingSource();
             }

@@ -1,7 +1,7 @@
 namespace evdelix.Report.Reports.Report30
 {
-    [kap.Report.Tools.ReportNummer("30900")]
-    public class R30900 : kap.Report.Base.BaseReportHochKnListe
+    [evdelix.Report.Tools.ReportNummer("30900")]
+    public class R30900 : evdelix.Report.Reports.BaseReportHochKnListe
     {
         private DevExpress.XtraReports.UI.XRPanel pnlColHeaders;
         private DevExpress.XtraReports.UI.XRLabel lblKnSiBemerkung;
@@ -27,12 +27,12 @@ namespace evdelix.Report.Reports.Report30
             InitializeComponent();
         }
 
-                public override System.Collections.Generic.List<kap
+                public override System.Collections.Generic.List<evdelix
                 .Report.Models.KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var bindingSourceFactory = new kap
-            .Report.Factories.BindingSourceFactory(kap
-            .Backend.DbModel.SchichtTyp.Wertaufhellung, false, false))
+            using (var bindingSourceFactory = new evdelix
+            .Report.Factories.BindingSourceFactory(evdelix
+            .Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
             {
                 var bindingSource = bindingSourceFactory.GetR30900BindingSource();
                 return bindingSource;

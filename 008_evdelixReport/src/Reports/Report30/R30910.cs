@@ -1,7 +1,5 @@
-using evdelix.Report.Controls;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
-using evdelix.Shared.Helper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -48,7 +46,7 @@ namespace evdelix.Report.Reports.Report30
 			// The factory is disposed as soon as the list is returned, so the list must be fully
 			// materialized before the using block ends; a deferred query would fail once the
 			// factory is gone.
-			using (Factories.BindingSourceFactory bindigSourceFactory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Ultimo, false, false))
+			using (Factories.BindingSourceFactory bindigSourceFactory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
 			{
 				return bindigSourceFactory.GetR30910BindingSource();
 			}

@@ -73,7 +73,7 @@ namespace evdelix.Report.Reports.Report40
         {
             // The factory is disposed as soon as the list is built, so the returned list must not
             // depend on it staying open.
-            using (var factory = new BindingSourceFactory(SchichtTyp.EndOfDay, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return factory.GetR40000BindingSource(_minInanspruchnahme);
             }

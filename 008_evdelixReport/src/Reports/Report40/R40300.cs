@@ -41,7 +41,7 @@ namespace evdelix.Report.Reports.Report40
         {
             // The factory is disposed once the list is built, so the returned list must not depend
             // on the factory staying open.
-            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Einzel, false, false))
+            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
                 return bsFactory.GetR40300BindingSource(_minÜberziehung);
         }
 

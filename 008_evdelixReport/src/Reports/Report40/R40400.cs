@@ -14,7 +14,7 @@ namespace evdelix.Report.Reports.Report40 {
     /// <summary>
     /// The report number links this class to the "40400" entry and also appears in the printout.
     /// </summary>
-    [ReportNummer(nummer: "40400")]
+    [ReportNummer("40400")]
     public class R40400 : BaseReportHochKnListe
     {
         private readonly Int64 _minBlankoZusage;
@@ -23,8 +23,8 @@ namespace evdelix.Report.Reports.Report40 {
         /// The threshold is entered in thousands of euros and defaults to 100. The value is passed
         /// to the factory unchanged, so any scaling to euros happens there.
         /// </summary>
-        public R40400([ReportParameter(caption: "Bitte geben Sie die Blankoanteile in TEUR als untere Grenze ein:",
-                            defaultValue: "100")]
+        public R40400([ReportParameter("Bitte geben Sie die Blankoanteile in TEUR als untere Grenze ein:",
+                            "100")]
                         Int64 minBlankoZusage) :
             this()
         {
@@ -41,7 +41,7 @@ namespace evdelix.Report.Reports.Report40 {
         {
             // The factory is disposed as soon as the list has been returned. The list must
             // therefore be fully materialised and must not rely on an open data context.
-            using (var f = new BindingSourceFactory(SchichtTyp.Dispo, false, false)) {
+            using (var f = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false)) {
                 return f.GetR40400BindingSource(_minBlankoZusage);
             }
         }

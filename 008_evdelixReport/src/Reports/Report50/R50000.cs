@@ -29,7 +29,7 @@ namespace evdelix.Report.Reports.Report50
         /// </summary>
         protected virtual List<Kwg18CodeListeReportModel> GetBindingSource()
         {
-            using (BindingSourceFactory bindingSourceFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Hc, false, false))
+            using (BindingSourceFactory bindingSourceFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindingSourceFactory.GetR50000BindingSource();
             }

@@ -165,7 +165,7 @@ namespace evdelix.Report.Reports.Report50
         /// </summary>
         protected virtual void OnDataSourceDemanded(object sender, EventArgs e)
         {
-            using (var factory = new BindingSourceFactory(SchichtTyp.Aktuell, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 // The factory is created per data request and disposed right after the query, so
                 // nothing from this call is kept open between report runs.

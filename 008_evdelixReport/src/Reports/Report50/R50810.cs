@@ -96,7 +96,7 @@ namespace evdelix.Report.Reports.Report50
     protected virtual void OnDataSourceDemanded(object sender, EventArgs e)
     {
       // The factory is disposed when this block ends; only the list it returned is kept.
-      using (BindingSourceFactory sourceFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Preröffnung, true, false))
+      using (BindingSourceFactory sourceFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, true, false))
       {
         List<StrukturVergleichReportModel> bindingSource = sourceFactory.GetR50810BindingSource();
         // Header/footer and body get the same list instance, so both show the same rows.

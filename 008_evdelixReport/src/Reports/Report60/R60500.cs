@@ -100,7 +100,7 @@ namespace evdelix.Report.Reports.Report60
             List<RisikoGruppeListeReportModel> risikoGruppeListeReportModels;
             // The factory is disposed as soon as the list is returned, so the returned list has to
             // be complete by then; bands must not reach back into the factory afterwards.
-            using (BindingSourceFactory bsFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Aktuell, false, false))
+            using (BindingSourceFactory bsFactory = new BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false))
                 risikoGruppeListeReportModels = bsFactory.GetR60500BindingSource();
             // The header and footer source gets the same list instance as the detail bands, so
             // both show the same fetch.

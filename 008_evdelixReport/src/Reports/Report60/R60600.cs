@@ -119,7 +119,7 @@ namespace evdelix.Report.Reports.Report60
         {
             // The factory is disposed right after the sources are assigned, so the returned data
             // must not depend on the factory staying alive.
-            using (var factory = new BindingSourceFactory(SchichtTyp.Custom, true, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
             {
                 var ds = factory.GetR60600BindingSource();
                 bsHeaderFooter.DataSource = ds;

@@ -110,7 +110,7 @@ namespace evdelix.Report.Reports.Report60
 
         protected virtual void OnDataSourceDemanded(object sender, System.EventArgs e)
         {
-            using (var fab = new BindingSourceFactory(SchichtTyp.Kompakt, true, false))
+            using (var fab = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
             {
                 var liste = fab.GetR60700BindingSource();
 

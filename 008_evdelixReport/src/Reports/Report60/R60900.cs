@@ -10,13 +10,13 @@ namespace evdelix.Report.Reports.Report60
 
     /// <summary>Summary description for R60900.</summary>
     [ReportNummer("60900")]
-    public partial class R60900 : evdelix.Report.Reports.Report60.BaseReportHoch
+    public partial class R60900 : evdelix.Report.Reports.BaseReportHoch
     {
         protected virtual void OnDataSourceDemanded(object sender, EventArgs e)
         {
             // The factory is disposed when the block ends, after the items have been handed to the
             // binding sources.
-            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Braeuer1, false, false))
+            using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 var items = bindingSourceFactory.GetR60900BindingSource();
                 // Both binding sources get the same items list, so the shared header and footer

@@ -33,7 +33,7 @@ namespace evdelix.Report.Reports.Report60
         {
             // The factory is disposed once the binding source is built, so it must not be kept or
             // used after this block.
-            using (var bsFactory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Quartal, true, false))
+            using (var bsFactory = new Factories.BindingSourceFactory(Backend.DbModel.SchichtTyp.Arbeitsschicht, true, false))
             {
                 var dataSource = bsFactory.GetR61100BindingSource();
                 // Header/footer and borrower list share one source, so the reporting and

@@ -12,7 +12,6 @@ namespace evdelix.Report.Reports.Report60
     using evdelix.Backend.DbModel;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Parameters;
     #endregion Using Directives
 
     /// <summary>
@@ -66,7 +65,7 @@ namespace evdelix.Report.Reports.Report60
         {
             // The factory is disposed as soon as both binding sources hold the model. The model
             // must therefore stay readable without the factory.
-            using(var factory = new BindingSourceFactory(SchichtTyp.Gesamtobligo, useWeb: true))
+            using(var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
 			{
                 // All bindings and calculated fields expect this model to expose Stichtag,
                 // StichtagVergleichsPrüfung and a Kreditnehmer list. Each borrower needs Summen,

@@ -22,7 +22,7 @@ namespace evdelix.Report.Reports.Report60
             List<KreditnehmerListeReportModel> data;
             // The factory is disposed before rendering, so the returned list must not need it
             // afterwards.
-            using (var factory = new BindingSourceFactory(SchichtTyp.Report, true, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
             {
                 data = factory.GetR61200BindingSource();
             }

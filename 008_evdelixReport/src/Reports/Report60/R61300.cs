@@ -67,9 +67,9 @@ namespace evdelix.Report.Reports.Report60
         /// </returns>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            // The two flags passed after SchichtTyp.KreditExternTyp are shown only as literals
+            // The two flags passed after SchichtTyp.Arbeitsschicht are shown only as literals
             // here; their meaning is defined by BindingSourceFactory.
-            using (var factory = new BindingSourceFactory(SchichtTyp.KreditExternTyp, true, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
             {
                 // Returning inside the using block still disposes the factory, so the result must
                 // be fully materialized before the factory is released.

@@ -4,7 +4,7 @@ namespace evdelix.Report.Reports.Report60 {
     /// <summary>
     /// Summary description for R61400.
     /// </summary>
-    public partial class R61400 : global::evdelix.Report.Reports.Report60.BaseReportHochKnListe {
+    public partial class R61400 : global::evdelix.Report.Reports.BaseReportHochKnListe {
         private DevExpress.XtraReports.UI.XRPanel pnlColHeaders;
         private DevExpress.XtraReports.UI.XRLabel lblBlankoZusage;
         private DevExpress.XtraReports.UI.XRLabel lblBlankoIna;

@@ -37,7 +37,7 @@ namespace evdelix.Report.Reports.Report60
 			// Factory is disposed right after building the list, so the returned models must not
 			// depend on it staying open.
 			using (var factory =
-				   new BindingSourceFactory(SchichtTyp.Heute, true, false))
+				   new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
 			{
 				return factory.GetR61400BindingSource(_minGrenze);
 			}

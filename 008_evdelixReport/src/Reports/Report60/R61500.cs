@@ -47,7 +47,7 @@ namespace evdelix.Report.Reports.Report60
         {
             // The factory is disposed as soon as the list is built, so the returned models must
             // not depend on it afterwards.
-            using (var factory = new BindingSourceFactory(SchichtTyp.AktuelleSicht, true, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
             {
                 // The threshold goes to the factory unchanged as whole percent; filtering happens
                 // there, this report only lays out the returned rows.

@@ -102,7 +102,7 @@ namespace evdelix.Report.Reports.Report60 {
 
         private void OnDataSourceDemanded(object sender, System.EventArgs e) {
             System.Collections.Generic.List<evdelix.Report.Models.KreditnehmerListeReportModel> kreditnehmer;
-            using(evdelix.Report.Factories.BindingSourceFactory factory = new evdelix.Report.Factories.BindingSourceFactory(evdelix.Backend.DbModel.SchichtTyp.Tagesschnitt, true, false))
+            using(evdelix.Report.Factories.BindingSourceFactory factory = new evdelix.Report.Factories.BindingSourceFactory(evdelix.Backend.DbModel.SchichtTyp.Arbeitsschicht, true, false))
             {
                 kreditnehmer = factory.GetR61600BindingSource();
             }

@@ -1,6 +1,5 @@
 using evdelix.Backend.DbModel;
 using evdelix.Report.Factories;
-using evdelix.Report.Interfaces;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
 using System;
@@ -21,7 +20,7 @@ namespace evdelix.Report.Reports.Report60
 			List<KreditnehmerListeReportModel> Models;
 			// The factory is disposed right after loading, so the returned list must not depend on
 			// it staying open.
-			using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Inlandsobligo, true, false))
+			using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
 			{
 				Models = factory.GetR61700BindingSource();
 			}

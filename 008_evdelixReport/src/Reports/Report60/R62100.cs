@@ -8,7 +8,7 @@ using System.ComponentModel;
 
 namespace evdelix.Report.Reports.Report60;
 
-[ReportNummer(nummer: "62100")]
+[ReportNummer("62100")]
 public class R62100 : R62000
 {
     private readonly string _auswahlkriterium;
@@ -16,7 +16,7 @@ public class R62100 : R62000
     /// <summary>
     /// The number is passed on as entered, unparsed; the prompt offers "0" as default.
     /// </summary>
-    public R62100([ReportParameter(question: "Bitte geben Sie die Nummer des gewünschten Auswahlkriteriums an:", standard: "0")] string auswahlkriterium) : this() => _auswahlkriterium = auswahlkriterium;
+    public R62100([ReportParameter("Bitte geben Sie die Nummer des gewünschten Auswahlkriteriums an:", "0")] string auswahlkriterium) : this() => _auswahlkriterium = auswahlkriterium;
     private IContainer components = null;
 
     /// <summary>
@@ -27,9 +27,9 @@ public class R62100 : R62000
 
     protected override List<AuswahlkriteriumListeReportModel> GetBindingSource()
     {
-        // Rows come from both data layers (SchichtTyp.Beide); the factory is disposed once the
+        // Rows come from the working layer (SchichtTyp.Arbeitsschicht); the factory is disposed once the
         // list is returned, so the returned list must not depend on it staying open.
-        using var bsFactory = new BindingSourceFactory(SchichtTyp.Beide);
+        using var bsFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht);
         return bsFactory.GetR62100BindingSource(_auswahlkriterium);
     }
     protected override void Dispose(bool disposing)

@@ -59,7 +59,7 @@ public class R63057 : BaseReportHoch
     protected virtual List<KreditnehmerListeReportModel> GetBindingSource()
     {
         // The factory is disposed when this method returns, so only the returned list outlives it.
-        using var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Normal, false, false);
+        using var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false);
         return bindingSourceFactory.GetR63055BindingSource(null, null);
     }
 

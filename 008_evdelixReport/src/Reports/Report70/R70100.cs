@@ -71,7 +71,7 @@ namespace evdelix.Report.Reports.Report70
         {
             // Data comes from the year-end layer. The factory is disposed when the using block
             // ends, so the returned list must not depend on it afterwards.
-            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Jahresabschluss))
+            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
             {
                 return bsFactory.GetR70100BindingSource();
             }

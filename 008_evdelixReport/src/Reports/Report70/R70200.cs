@@ -23,7 +23,7 @@ namespace evdelix.Report.Reports.Report70
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var bFactory = new BindingSourceFactory(SchichtTyp.Hochstandsliste, isMitRisikoAenderung: true))
+            using (var bFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
                 return bFactory.GetR70200BindingSource();
         }
 	}

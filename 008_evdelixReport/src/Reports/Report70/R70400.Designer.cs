@@ -1022,7 +1022,7 @@ namespace evdelix.Report.Reports.Report70 {
         }
 
         public override System.Collections.Generic.List<Report.Models.KreditnehmerListeReportModel> GetBindingSource() {
-            using (Factories.BindingSourceFactory bsrc = new Factories.BindingSourceFactory(evdelix.Backend.DbModel.SchichtTyp.Frei, false, false)) {
+            using (Factories.BindingSourceFactory bsrc = new Factories.BindingSourceFactory(evdelix.Backend.DbModel.SchichtTyp.Arbeitsschicht, false, false)) {
                 return bsrc.GetR70400BindingSource();
             }
         }

@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 
 using evdelix.Backend.DbModel;
 using evdelix.Report.Factories;
-using evdelix.Report.Models.kapGlobal;
 using evdelix.Report.Tools;
 
 namespace evdelix.Report.Reports.Report70 {
@@ -22,7 +21,7 @@ namespace evdelix.Report.Reports.Report70 {
         public override List<evdelix.Report.Models.KreditnehmerListeReportModel> GetBindingSource() {
             // The factory is disposed as soon as the list is returned, and also when the call
             // throws.
-            using (var factory = new BindingSourceFactory(SchichtTyp.Hochrechnung)) {
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht)) {
                 return factory.GetR70600BindingSource();
             }
         }

@@ -38,7 +38,7 @@ namespace evdelix.Report.Reports.Report70
         private void OnDataSourceDemanded(object sender, EventArgs e)
         {
             List<KreditnehmerListeReportModel> model;
-            using (var factory = new BindingSourceFactory(SchichtTyp.Tagesultimo, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 model = factory.GetR70700BindingSource();
             }

@@ -27,7 +27,7 @@ namespace evdelix.Report.Reports.Report80
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var factory = new BindingSourceFactory(SchichtTyp.Heute, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return factory.GetR80100BindingSource();
             }

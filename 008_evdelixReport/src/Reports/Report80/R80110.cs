@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using evdelix.Backend.DbModel;
 using evdelix.Report.Factories;
-using evdelix.Report.Services;
 using evdelix.Report.Tools;
 
 namespace evdelix.Report.Reports.Report80
@@ -39,7 +38,7 @@ namespace evdelix.Report.Reports.Report80
         {
             // The factory is disposed as soon as the list is returned, so the returned list must
             // not depend on the factory staying open.
-            using (var handleBindingSource = new BindingSourceFactory(SchichtTyp.Standard, false, false))
+            using (var handleBindingSource = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return handleBindingSource.GetR80100BindingSource();
             }

@@ -22,7 +22,7 @@ namespace evdelix.Report.Reports.Report80
         {
             // The factory is disposed on leaving this block, so the returned list must already be
             // fully built; the flags and layer type select which data the factory reads.
-            using (var factory = new BindingSourceFactory(SchichtTyp.JJJJ, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return factory.GetR80200BindingSource();
             }

@@ -36,7 +36,7 @@ namespace evdelix.Report.Reports.Report80
 		{
 			// Unset arguments are passed through as null when the parameterless constructor was
 			// used.
-			using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Neu, true, false))
+			using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
 				return bindingSourceFactory.GetR80300BindingSource(_kreditnehmerNr, _kreditnehmerArt);
 		}
 

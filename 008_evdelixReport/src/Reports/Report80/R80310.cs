@@ -29,7 +29,7 @@ namespace evdelix.Report.Reports.Report80
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
             // The factory is disposed as soon as the list is built.
-            using (var bsf = new BindingSourceFactory(SchichtTyp.BatchImport, true, false))
+            using (var bsf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, true, false))
             {
                 return bsf.GetR80300BindingSource(_kreditnehmerNr, _kreditnehmerArt);
             }

@@ -8,7 +8,6 @@ using DevExpress.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.Exceptions;
 
 namespace evdelix.Report.Reports.Report80;
 
@@ -28,7 +27,7 @@ public class R80600 : BaseReportHochKnListe
     /// </summary>
     public override List<KreditnehmerListeReportModel> GetBindingSource()
     {
-        using var factory = new BindingSourceFactory(SchichtTyp.Report, false, false);
+        using var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false);
         return factory.GetR80600BindingSource();
     }
 

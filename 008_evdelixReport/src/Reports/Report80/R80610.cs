@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using evdelix.Backend.DbModel;
-using evdelix.Helper.Tools.Localisation;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
@@ -71,7 +70,7 @@ namespace evdelix.Report.Reports.Report80
         {
             // The factory is disposed as soon as the list is returned, so the list must not depend
             // on it staying open.
-            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Monatsmeldung478, false, false))
+            using (var bsFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bsFactory.GetR80600BindingSource();
             }

@@ -69,12 +69,12 @@ namespace evdelix.Report.Reports.Report90
         }
 
         /// <summary>
-        /// Builds the rows from today's layer (SchichtTyp.Heute). The factory is disposed as soon
+        /// Builds the rows from the working layer (SchichtTyp.Arbeitsschicht). The factory is disposed as soon
         /// as the list is returned, so the list must be complete by then.
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (var bindFac = new BindingSourceFactory(SchichtTyp.Heute, false, false))
+            using (var bindFac = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bindFac.GetR90000BindingSource();
             }

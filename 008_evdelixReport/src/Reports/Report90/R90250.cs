@@ -78,7 +78,7 @@ namespace evdelix.Report.Reports.Report90
         private void OnDataSourceDemanded(object sender, EventArgs e)
         {
             List<KreditnehmerListeReportModel> lstKreditnehmer;
-            using (var factory = new BindingSourceFactory(SchichtTyp.Hoch, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 // The list is read inside the using block but bound after the factory is disposed,
                 // so it must already hold every row.

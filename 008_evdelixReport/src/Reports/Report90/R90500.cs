@@ -30,7 +30,7 @@ namespace evdelix.Report.Reports.Report90
         {
             // The list is returned before the factory is disposed, so only the materialized rows
             // may outlive this call.
-            using (BindingSourceFactory bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Normal, isTranche: false, isEinzel: false))
+            using (BindingSourceFactory bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
                 return bindingSourceFactory.GetR90500BindingSource();
         }
 

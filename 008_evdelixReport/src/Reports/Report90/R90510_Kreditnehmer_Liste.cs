@@ -26,7 +26,7 @@ namespace evdelix.Report.Reports.Report90
         {
             // The factory is disposed as soon as the list is returned, so the report binds to the
             // materialized list only.
-            using (BindingSourceFactory bsFactory = new BindingSourceFactory(SchichtTyp.Neu, false, false))
+            using (BindingSourceFactory bsFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bsFactory.GetR90510BindingSource();
             }

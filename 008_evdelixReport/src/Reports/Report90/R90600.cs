@@ -69,7 +69,7 @@ namespace evdelix.Report.Reports.Report90
         {
             // The factory is disposed as soon as the list is returned. The result is a List, so it
             // is already filled and stays usable after disposal.
-            using (var source = new BindingSourceFactory(SchichtTyp.Spaetschicht, false, false))
+            using (var source = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return source.GetR90600BindingSource();
             }

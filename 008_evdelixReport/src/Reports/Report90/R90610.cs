@@ -23,7 +23,7 @@ namespace evdelix.Report.Reports.Report90
         {
             // Reads the weekly snapshot. The factory is disposed on return, so the list must be
             // fully loaded before the block ends.
-            using (var bf = new BindingSourceFactory(SchichtTyp.WOCHE, false, false))
+            using (var bf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bf.GetR90610BindingSource();
             }

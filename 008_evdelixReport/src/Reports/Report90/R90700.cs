@@ -72,7 +72,7 @@ namespace evdelix.Report.Reports.Report90
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
         {
-            using (BindingSourceFactory bsf = new BindingSourceFactory(SchichtTyp.Histo, false, false))
+            using (BindingSourceFactory bsf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return bsf.GetR90700BindingSource();
             }

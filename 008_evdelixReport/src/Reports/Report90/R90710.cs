@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using evdelix.Report.Bo;
 using evdelix.Report.Factories;
 using evdelix.Report.Models;
 using evdelix.Report.Tools;
@@ -75,7 +74,7 @@ namespace evdelix.Report.Reports.Report90
         {
             // Reads end-of-day closing data. The factory is disposed once the list is returned, so
             // the list must not depend on it afterwards.
-            using (var factory = new BindingSourceFactory(SchichtTyp.TAGESABSCHLUSS, false, false))
+            using (var factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 return factory.GetR90710BindingSource();
             }

@@ -58,7 +58,7 @@ namespace evdelix.Report.Reports.Report90
 		/// </summary>
 		public override List<KreditnehmerListeReportModel> GetBindingSource()
 		{
-			using (var bsf = new BindingSourceFactory(SchichtTyp.Live))
+			using (var bsf = new BindingSourceFactory(SchichtTyp.Arbeitsschicht))
 			{
 				return bsf.GetR91350BindingSource();
 			}

@@ -47,7 +47,7 @@ namespace evdelix.Report.Reports.Report90
         /// </summary>
         private void R99000_DataSourceDemanded(object sender, EventArgs e)
         {
-            using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Vollzeit, false, false))
+            using (BindingSourceFactory factory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
             {
                 var bindingSourceNachrichten = factory.GetR99000BindingSource();
 

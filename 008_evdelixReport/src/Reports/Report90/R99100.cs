@@ -39,7 +39,7 @@ namespace evdelix.Report.Reports.Report90
 
 				// The factory is disposed before the data is bound. This works only because the
 				// result is already a materialized List, not a deferred query.
-				using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Kap3_Acht, false, false))
+				using (var bindingSourceFactory = new BindingSourceFactory(SchichtTyp.Arbeitsschicht, false, false))
 				{
 					bindingSource = bindingSourceFactory.GetR99100BindingSource();
 				}

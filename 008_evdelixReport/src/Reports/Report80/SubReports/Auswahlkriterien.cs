@@ -4,17 +4,9 @@ using System.Windows.Forms;
 
 using DevExpress.Drawing;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Utils;
 using System.Collections.Generic;
-using evdelix.Report.Diagramms;
-using evdelix.Report.Objects;
-using kap.Classes;
-using DevExpress.XtraPrinting.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing;
-using DevExpress.Utils.DPIAwareness;
-using kapBackend;
-using kapBackend.Extensions;
 
 namespace evdelix.Report.Reports.Report80.SubReports
 {

@@ -1,13 +1,11 @@
 using System.ComponentModel;
 using System.Drawing;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using evdelix.Crypto;
 using evdelix.Helper;
-using evdelix.Report.Reports.Subreports;
-using evdelix.Report.Helper;
 using System.Data.Entity;
 
 namespace evdelix.Report.Reports.Report80.SubReports {

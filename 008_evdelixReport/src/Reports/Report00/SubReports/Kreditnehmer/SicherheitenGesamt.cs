@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using evdelix.Helper.DevExpress.XtraReports;
 
 #endregion
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using evdelixBackend;
-using evdelixBackend.Common;
 
 namespace evdelix.Report.Reports.Report00.SubReports.Kunde
 {

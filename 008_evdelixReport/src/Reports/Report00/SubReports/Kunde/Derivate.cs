@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 
 namespace evdelix.Report.Reports.Report00.SubReports.Kunde {
     /// <summary>

@@ -1,12 +1,9 @@
-using DevExpress.Data.Extensions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 
-using evdelix.AppBase;
-using evdelix.AppBase.Kapital.Enumerable;
 
 namespace evdelix.Report.Reports.Report00.SubReports.Kunde
 {

@@ -1,6 +1,4 @@
 using evdelix.Backend;
-using evdelix.Backend.Domain_Klassen;
-using kapReport.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

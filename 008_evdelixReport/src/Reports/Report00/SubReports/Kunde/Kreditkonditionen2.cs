@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using evdelix.Backend.Datenbank;
-using evdelix.Backend.Datenbank.Entitäten;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

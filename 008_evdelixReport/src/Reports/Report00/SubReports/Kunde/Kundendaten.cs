@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.Parameters;
 using System.Windows.Forms;
 using evdelix.Report;
 using System;

@@ -1,7 +1,4 @@
 using DevExpress.XtraReports.UI;
-using evdelix.Backend.Business.Service.Report;
-using evdelix.Helper.Utils;
-using evdelix.Report.Utils.Bookmarking;
 
 namespace evdelix.Report.Reports.Report00.SubReports.Kunde
 {

@@ -1,0 +1,14 @@
+namespace evdelix.Report.Reports.Report00.SubReports.Kunde
+{
+    /// <summary>
+    /// Section of the borrower sheet (R00010) that no layout was written for: it prints its bookmark
+    /// caption for the row R00010 hands it, nothing else.
+    /// </summary>
+    public class KontokorrentRetouren : BaseSubReport
+    {
+        public KontokorrentRetouren()
+        {
+            this.lblBookmark.Text = "Kontoführung Kontokorrent Retouren:";
+        }
+    }
+}
