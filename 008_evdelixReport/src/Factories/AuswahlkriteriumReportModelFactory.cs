@@ -87,7 +87,7 @@ namespace evdelix.Report.Factories
       // Only direct customers are loaded; Summen and the criteria are included so the in-memory
       // filter and the mapping do not lazy-load per customer.
       var alleKunden = arbeit.Kreditnehmer
-                             .Where(k => k.KreditnehmerArt == KreditnehmerArten.DIREKT)
+                             .Where(k => k.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde)
                              .Include(k => k.Summen)
                              .Include(k => k.Auswahlkriterien)
                              .Include(k => k.Auswahlkriterien
@@ -121,7 +121,7 @@ namespace evdelix.Report.Factories
                                     .OrderBy(s => int.Parse(s.Wert));
 
       var alleKunden = context.Kreditnehmer
-                              .Where(k => k.KreditnehmerArt == KreditnehmerArten.DIREKT
+                              .Where(k => k.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde
                                         && (k.Marker == true
                                             || k.IndirektAktivAnzahl > 0))
                               .Include(k => k.Summen)

@@ -194,7 +194,7 @@ namespace evdelix.Report.Factories
 				var report = new ProtokolleListeReportModel(
 					_context, "Protokolle", "", "",
 					grandContext.Protokoll
-					.Where(p => p.Stufe > Protokolllevel.NormalesPrüfprotokoll)
+					.Where(p => p.Stufe > Backend.DbModel.Protokoll.ProtokollEintragStufe.Intern)
 					.ToList());
 				return new List<ProtokolleListeReportModel> { report };
 			}
@@ -248,7 +248,7 @@ namespace evdelix.Report.Factories
 				.Include(k => k.Kwg18Prüfung!.CodeBank)
 				.Include(k => k.Meldewesenrelevanz)
 				.Where(kreditnehmerFilter).ToList()
-				.Select(kreditnehmer => new KreditnehmerReportModel(_context, einstellungen, kreditnehmer, keineFunktionsPrüfungId, alleBenutzer, _vergleichsContext, 80));
+				.Select(kreditnehmer => ErstelleKreditnehmerReportModel(kreditnehmer, keineFunktionsPrüfungId, einstellungen, stddokuModels));
 
 			var result = new KreditnehmerListeReportModel(_context, "Ergebnis der Einzelkreditprüfung", "", "",
                 itemSource.ToList())

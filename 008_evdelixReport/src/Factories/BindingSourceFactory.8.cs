@@ -15,7 +15,7 @@ namespace evdelix.Report.Factories
 {
     internal partial class BindingSourceFactory
     {
-        public KreditnehmerReportModel ErstelleKreditnehmerReportModel(KreditnehmerEinheit k)
+        public KreditnehmerReportModel ErstelleKreditnehmerReportModel(KreditnehmerEinheit k, int keineFunktionsPrüfungId, AnwendungsEinstellungen einstellungen, List<StdDokuReportModel> stddokuModels)
         {
             var kreditnehmerReportModel = Mapper.Map<KreditnehmerReportModel>(k);
             // This is true only when an Id is set and it differs from keineFunktionsPrüfungId. A

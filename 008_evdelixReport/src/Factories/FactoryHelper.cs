@@ -17,11 +17,11 @@ namespace evdelix.Report.Factories
         {
             switch (kn.KreditnehmerArt)
             {
-                case (int)Kreditnehmerart.RechtlicheEinheit:
+                case (int)KreditnehmerArt.RechtlicheEinheit:
                     // Returns the totals of every customer unit linked to this legal unit; an
                     // empty sequence if none is linked.
                     return arbeit.KundenEinheitZuRechtlicheEinheit.Where(kdRe => kdRe.RechtlicheEinheit.Id == kn.Id).Select(kdRe => kdRe.KundenEinheit.Summen);
-                case (int)Kreditnehmerart.WirtschaftlicheEinheit:
+                case (int)KreditnehmerArt.WirtschaftlicheEinheit:
                     return arbeit.KundenEinheitZuWirtschaftlicheEinheit.Where(kdWe => kdWe.WirtschaftlicheEinheit.Id == kn.Id)
                         .Select(kdRe => kdRe.KundenEinheit.Summen);
                 // Any other borrower type is treated as a single customer unit and yields its own
@@ -39,11 +39,11 @@ namespace evdelix.Report.Factories
         {
             switch (kn.KreditnehmerArt)
             {
-                case (int)Kreditnehmerart.RechtlicheEinheit:
+                case (int)KreditnehmerArt.RechtlicheEinheit:
                     // Only customer units whose borrower-type key value is "0" contribute, so a
                     // legal unit may yield fewer totals than GetEnthalteneKundenSummen, or none.
                     return arbeit.KundenEinheitZuRechtlicheEinheit.Where(kdRe => kdRe.RechtlicheEinheit.Id == kn.Id && kdRe.KundenEinheit.KreditnehmerTyp.Wert == "0").Select(kdRe => kdRe.KundenEinheit.Summen);
-                case (int)Kreditnehmerart.WirtschaftlicheEinheit:
+                case (int)KreditnehmerArt.WirtschaftlicheEinheit:
                     return arbeit.KundenEinheitZuWirtschaftlicheEinheit.Where(kdWe => kdWe.WirtschaftlicheEinheit.Id == kn.Id && kdWe.KundenEinheit.KreditnehmerTyp.Wert == "0")
                         .Select(kdRe => kdRe.KundenEinheit.Summen);
                 // Unlike GetEnthalteneKundenSummen, this queries the customer set instead of using
@@ -67,9 +67,9 @@ namespace evdelix.Report.Factories
             // data context only when enumerated.
             switch (kn.KreditnehmerArt)
             {
-                case (int)Kreditnehmerart.RechtlicheEinheit:
+                case (int)KreditnehmerArt.RechtlicheEinheit:
                     return arbeit.KundeEinheit.Where(k => k.RechtlicheEinheiten.Any(r => r.RechtlicheEinheit.Id == kn.Id));
-                case (int)Kreditnehmerart.WirtschaftlicheEinheit:
+                case (int)KreditnehmerArt.WirtschaftlicheEinheit:
                     return arbeit.KundeEinheit.Where(k => k.WirtschaftlicheEinheiten.Any(w => w.WirtschaftlicheEinheit.Id == kn.Id));
                 // Any type other than legal or economic unit is matched by its own Id, giving at
                 // most one customer.
@@ -90,9 +90,9 @@ namespace evdelix.Report.Factories
             // economic unit exactly when its customer is linked to that unit.
             switch (kn.KreditnehmerArt)
             {
-                case (int)Kreditnehmerart.RechtlicheEinheit:
+                case (int)KreditnehmerArt.RechtlicheEinheit:
                     return arbeit.Konto.Where(k => k.Kunde.RechtlicheEinheiten.Any(r => r.RechtlicheEinheit.Id == kn.Id));
-                case (int)Kreditnehmerart.WirtschaftlicheEinheit:
+                case (int)KreditnehmerArt.WirtschaftlicheEinheit:
                     return arbeit.Konto.Where(k => k.Kunde.WirtschaftlicheEinheiten.Any(w => w.WirtschaftlicheEinheit.Id == kn.Id));
                 default:
                     return arbeit.Konto.Where(k => k.Kunde.Id == kn.Id);
@@ -118,7 +118,7 @@ namespace evdelix.Report.Factories
         {
             // Any value other than legal unit or customer, including unknown ones, is labelled as
             // economic unit; e.g. an economic unit's value followed by " - Wirtsch. Einheit".
-            return $"{kreditnehmerArt} - {((kreditnehmerArt == (int)Kreditnehmerart.RechtlicheEinheit) ? "Rechtl. Einheit" : ((kreditnehmerArt == (int)Kreditnehmerart.Kunde) ? "Kunde" : "Wirtsch. Einheit"))}";
+            return $"{kreditnehmerArt} - {((kreditnehmerArt == (int)KreditnehmerArt.RechtlicheEinheit) ? "Rechtl. Einheit" : ((kreditnehmerArt == (int)KreditnehmerArt.Kunde) ? "Kunde" : "Wirtsch. Einheit"))}";
         }
     }
 }

@@ -37,7 +37,7 @@ namespace evdelix.Report.Factories
 
                     // Only non-customer units contain other borrowers. A plain customer gets an
                     // empty list and its own criteria instead.
-                    if (k.KreditnehmerArt != KreditnehmerArtKeys.Kunde)
+                    if (k.KreditnehmerArt != (int)KreditnehmerArt.Kunde)
                     {
                         // Customer navigations must be included here because they are read after
                         // ToList. Without the Include, reading them would need lazy loading.
@@ -96,7 +96,7 @@ namespace evdelix.Report.Factories
 
                     // The branching follows AlleAktiveMitEnthaltenenKunden, but without the Marker
                     // filter and without Funktionsprüfung.
-                    if (k.KreditnehmerArt != KreditnehmerArtKeys.Kunde)
+                    if (k.KreditnehmerArt != (int)KreditnehmerArt.Kunde)
                     {
                         res.EnthalteneKreditnehmer = FactoryHelper.GetEnthalteneKunden(res, context)
                             .Include(ek => ek.Summen)
@@ -170,7 +170,7 @@ namespace evdelix.Report.Factories
             // qualifies with exactly one such unit if its own Marker is set as well, so it counts
             // twice.
             return context.Kreditnehmer
-                .Where(k => k.KreditnehmerArt == KreditnehmerArtKeys.Kunde && (k.IndirektAktivAnzahl > 1 || (k.IndirektAktivAnzahl == 1 && k.Marker == true)))
+                .Where(k => k.KreditnehmerArt == (int)KreditnehmerArt.Kunde && (k.IndirektAktivAnzahl > 1 || (k.IndirektAktivAnzahl == 1 && k.Marker == true)))
                 .Include(k => k.Summen)
                 .Include(k => k.Risikogruppe)
                 .ToList()

@@ -79,6 +79,26 @@ namespace evdelix.Report.Factories
             return kunden;
         }
 
+        /// <summary>
+        /// Maps a customer; with a comparison dataset it also takes the comparison sums of the unit
+        /// with the same number and type there (left unset when there is none).
+        /// </summary>
+        private static KreditnehmerReportModel KundeMitSicherheitenVergleich(KundeEinheit k, KapDaten arbeit, KapDaten vergleich)
+        {
+            var model = Mapper.Map<KreditnehmerReportModel>(k);
+            if (vergleich != null)
+            {
+                var vergleichsKreditnehmer = vergleich.Kreditnehmer
+                    .Include(s => s.Summen)
+                    .FirstOrDefault(s => s.KreditnehmerNr == k.KreditnehmerNr && s.KreditnehmerArt == k.KreditnehmerArt);
+                if (vergleichsKreditnehmer != null)
+                {
+                    model.SummenVergleichsPrüfung = vergleichsKreditnehmer.Summen;
+                }
+            }
+            return model;
+        }
+
         static internal IEnumerable<KreditnehmerReportModel> KundenMitObligoÄnderungen(KapDaten arbeit, KapDaten vergleich)
         {
             var arbeitKunden = arbeit.KundeEinheit

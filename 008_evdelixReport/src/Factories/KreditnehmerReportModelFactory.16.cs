@@ -21,7 +21,7 @@ namespace evdelix.Report.Factories
         public static List<KreditnehmerReportModel> ToBogReportModels(this List<RechtlicheEinheit> rechtlicheEinheiten)
         {
             // One context for the current session is shared by every query in this call.
-            KapDaten context = new KapDaten(Core.Account.Instance.AktuelleSitzung.SitzungId);
+            KapDaten context = new ArbeitsschichtContext();
             return rechtlicheEinheiten.Select(k =>
             {
                 KreditnehmerReportModel model = Mapper.Map<KreditnehmerReportModel>(k);
@@ -53,11 +53,11 @@ namespace evdelix.Report.Factories
         /// </summary>
         public static List<KreditnehmerReportModel> ToWlReportModels(this List<WirtschaftlicheEinheit> wirtschaftlicheEinheiten)
         {
-            KapDaten context = new KapDaten(Core.Account.Instance.AktuelleSitzung.SitzungId);
+            KapDaten context = new ArbeitsschichtContext();
             return wirtschaftlicheEinheiten.Select(k =>
             {
                 KreditnehmerReportModel model = Mapper.Map<KreditnehmerReportModel>(k);
-                model.EnthalteneKreditnehmer = k.EnthalteneKreditnehmer
+                model.EnthalteneKreditnehmer = k.RechtlicheEinheiten.Select(z => z.RechtlicheEinheit)
                                                 .Select(uk =>
                                                 {
                                                     KreditnehmerReportModel innerModel = Mapper.Map<KreditnehmerReportModel>(uk);
@@ -94,11 +94,11 @@ namespace evdelix.Report.Factories
         /// </summary>
         public static List<KreditnehmerReportModel> ToReportModels(this List<WirtschaftlicheEinheit> wirtschaftlicheEinheiten, bool ausführlich)
         {
-            KapDaten context = new KapDaten(Core.Account.Instance.AktuelleSitzung.SitzungId);
+            KapDaten context = new ArbeitsschichtContext();
             return wirtschaftlicheEinheiten.Select(k =>
             {
                 KreditnehmerReportModel model = Mapper.Map<KreditnehmerReportModel>(k);
-                model.EnthalteneKreditnehmer = k.EnthalteneKreditnehmer
+                model.EnthalteneKreditnehmer = k.RechtlicheEinheiten.Select(z => z.RechtlicheEinheit)
                                                 .Select(uk =>
                                                 {
                                                     KreditnehmerReportModel innerModel = Mapper.Map<KreditnehmerReportModel>(uk);
@@ -231,10 +231,11 @@ namespace evdelix.Report.Factories
         public static KreditnehmerReportModel ToReportModel(this KreditnehmerEinheit k, bool ausführlich = true)
         {
             KreditnehmerReportModel innerModel = Mapper.Map<KreditnehmerReportModel>(k);
-            // ÜbergeordneteEinheit must be loaded and non-null here, or this line throws before
-            // any query runs.
-            innerModel.AbgeschlossenAbweichungZuÜbergeordnetenKn = (innerModel.Abgeschlossen.HasValue && innerModel.Abgeschlossen.Value) != (k.ÜbergeordneteEinheit.Abgeschlossen.HasValue && k.ÜbergeordneteEinheit.Abgeschlossen.Value);
-            KapDaten context = new KapDaten(Core.Account.Instance.AktuelleSitzung.SitzungId);
+            // The unit above is the customer's first legal unit, which must be loaded and non-null
+            // here, or this line throws before any query runs.
+            var übergeordneteEinheit = ((KundeEinheit)k).RechtlicheEinheiten.First().RechtlicheEinheit;
+            innerModel.AbgeschlossenAbweichungZuÜbergeordnetenKn = (innerModel.Abgeschlossen.HasValue && innerModel.Abgeschlossen.Value) != (übergeordneteEinheit.Abgeschlossen.HasValue && übergeordneteEinheit.Abgeschlossen.Value);
+            KapDaten context = new ArbeitsschichtContext();
             if (ausführlich)
             {
                 innerModel.EnthalteneKreditnehmer = context.KundeEinheit
@@ -263,7 +264,7 @@ namespace evdelix.Report.Factories
             // an empty list. When it belongs to several, only the first one's closed status is
             // compared.
             innerModel.AbgeschlossenAbweichungZuÜbergeordnetenKn = (innerModel.Abgeschlossen.HasValue && innerModel.Abgeschlossen.Value) != (k.WirtschaftlicheEinheiten.First().WirtschaftlicheEinheit.Abgeschlossen.HasValue && k.WirtschaftlicheEinheiten.First().WirtschaftlicheEinheit.Abgeschlossen.Value);
-            KapDaten context = new KapDaten(Core.Account.Instance.AktuelleSitzung.SitzungId);
+            KapDaten context = new ArbeitsschichtContext();
             // The context is created even when ausführlich is false and no query uses it.
             if (ausführlich)
             {

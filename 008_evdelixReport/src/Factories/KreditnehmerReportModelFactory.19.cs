@@ -22,7 +22,7 @@ namespace evdelix.Report.Factories
 
             switch (k.KreditnehmerArt)
             {
-                case EnumKreditnehmerArt.KUNDE:
+                case (int)KreditnehmerArt.Kunde:
                     {
                             var ret = Mapper.Map<KreditnehmerReportModel>(k);
                             // ToList runs the query with Summen and Risikogruppe included, so the
@@ -36,8 +36,8 @@ namespace evdelix.Report.Factories
                             ret.EnthalteneKreditnehmer.AddRange(wiu);
                             return ret;   
                     }
-                        case EnumKreditnehmerArt.WIRTSCHAFTLICHEEINHEIT:
-                        case EnumKreditnehmerArt.RECHTLICHEEINHEIT:
+                        case (int)KreditnehmerArt.WirtschaftlicheEinheit:
+                        case (int)KreditnehmerArt.RechtlicheEinheit:
                         {
                             return Mapper.Map<KreditnehmerReportModel>(k);
                         }
@@ -56,13 +56,11 @@ namespace evdelix.Report.Factories
             // empty.
             if (vergleich == null) { return new List<KreditnehmerReportModel>(); }
 
-            // Registers the map on every call; the comparison and prior-year members are ignored
+            // Registers the map on every call; the comparison members are ignored
             // because a removed borrower has no current counterpart.
             Mapper.CreateMap<KreditnehmerEinheit, KreditnehmerReportModel>()
             .ForMember(dest => dest.SummenVergleichsPrüfung, opt => opt.Ignore())
-            .ForMember(dest => dest.RisikogruppeVergleichsPrüfung, opt => opt.Ignore())
-            .ForMember(dest => dest.VorjahresWerte, opt => opt.Ignore())
-            .ForMember(dest => dest.VorvorjahresWerte, opt => opt.Ignore());
+            .ForMember(dest => dest.RisikogruppeVergleichsPrüfung, opt => opt.Ignore());
 
             var basisKreditnehmer = arbeit.Kreditnehmer.ToList();
             // Borrowers match only on both number and kind, so the same number with another kind
@@ -162,11 +160,9 @@ namespace evdelix.Report.Factories
             Mapper.CreateMap<KundeEinheit, KreditnehmerReportModel>()
             .ForMember(dest => dest.SummenVergleichsPrüfung, opt => opt.Ignore())
             .ForMember(dest => dest.RisikogruppeVergleichsPrüfung, opt => opt.Ignore())
-            .ForMember(dest => dest.ÜbergeordneteAktiveKreditnehmer, opt => opt.Ignore())
-            .ForMember(dest => dest.VorjahresWerte, opt => opt.Ignore())
-            .ForMember(dest => dest.VorvorjahresWerte, opt => opt.Ignore());
+            .ForMember(dest => dest.ÜbergeordneteAktiveKreditnehmer, opt => opt.Ignore());
 
-            var x = arbeit.Kunde
+            var x = arbeit.KundeEinheit
                 .Where(k => k.Marker == true)
                 .ToList()
                 .Where(k => ÄnderungenVorhandenArt2(k, vergleich))

@@ -12,7 +12,7 @@ namespace evdelix.Report.Factories
         {
             // Borrowers without comparison figures are skipped entirely, including their members.
             if (kreditnehmer.SummenVergleichsPrüfung == null) return;
-            if (kreditnehmer.KreditnehmerArt != Backend.DbModel.Enums.KreditnehmerArt.EINZELPERSON)
+            if (kreditnehmer.KreditnehmerArt != (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde)
             {
                 // Members are filled in first so that the group's unsecured sums below read values
                 // already computed for each member.
@@ -52,9 +52,9 @@ namespace evdelix.Report.Factories
             // A single person's unsecured part is clamped at 0. Example: own share 100, collateral
             // 70 gives 30, while collateral 130 gives 0. For groups, the members' values are
             // summed instead.
-            if(!kreditnehmer.SummenVergleichsPrüfung.BlankoZusage.HasValue) kreditnehmer.SummenVergleichsPrüfung.BlankoZusage = (kreditnehmer.KreditnehmerArt == Backend.DbModel.Enums.KreditnehmerArt.EINZELPERSON) ? Math.Max(kreditnehmer.SummenVergleichsPrüfung.EigenanteilZusage.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.SicherheitZusage.GetValueOrDefault(), 0) : kreditnehmer.SummeÜberEnthalteneKunden(k => k.SummenVergleichsPrüfung.BlankoZusage);
-            if (!kreditnehmer.SummenVergleichsPrüfung.BlankoInanspruchnahme.HasValue) kreditnehmer.SummenVergleichsPrüfung.BlankoInanspruchnahme = (kreditnehmer.KreditnehmerArt == Backend.DbModel.Enums.KreditnehmerArt.EINZELPERSON) ? Math.Max(kreditnehmer.SummenVergleichsPrüfung.EigenanteilInanspruchnahme.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.SicherheitInanspruchnahme.GetValueOrDefault(), 0) : kreditnehmer.SummeÜberEnthalteneKunden(k => k.SummenVergleichsPrüfung.BlankoInanspruchnahme);
-            if (!kreditnehmer.SummenVergleichsPrüfung.BlankoKreditbetrag.HasValue) kreditnehmer.SummenVergleichsPrüfung.BlankoKreditbetrag = (kreditnehmer.KreditnehmerArt == Backend.DbModel.Enums.KreditnehmerArt.EINZELPERSON) ? Math.Max(kreditnehmer.SummenVergleichsPrüfung.Kreditbetrag.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.SicherheitZusage.GetValueOrDefault(), 0) : kreditnehmer.SummeÜberEnthalteneKunden(k => k.SummenVergleichsPrüfung.BlankoKreditbetrag);
+            if(!kreditnehmer.SummenVergleichsPrüfung.BlankoZusage.HasValue) kreditnehmer.SummenVergleichsPrüfung.BlankoZusage = (kreditnehmer.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde) ? Math.Max(kreditnehmer.SummenVergleichsPrüfung.EigenanteilZusage.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.SicherheitZusage.GetValueOrDefault(), 0) : kreditnehmer.SummeÜberEnthalteneKunden(k => k.SummenVergleichsPrüfung.BlankoZusage);
+            if (!kreditnehmer.SummenVergleichsPrüfung.BlankoInanspruchnahme.HasValue) kreditnehmer.SummenVergleichsPrüfung.BlankoInanspruchnahme = (kreditnehmer.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde) ? Math.Max(kreditnehmer.SummenVergleichsPrüfung.EigenanteilInanspruchnahme.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.SicherheitInanspruchnahme.GetValueOrDefault(), 0) : kreditnehmer.SummeÜberEnthalteneKunden(k => k.SummenVergleichsPrüfung.BlankoInanspruchnahme);
+            if (!kreditnehmer.SummenVergleichsPrüfung.BlankoKreditbetrag.HasValue) kreditnehmer.SummenVergleichsPrüfung.BlankoKreditbetrag = (kreditnehmer.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde) ? Math.Max(kreditnehmer.SummenVergleichsPrüfung.Kreditbetrag.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.SicherheitZusage.GetValueOrDefault(), 0) : kreditnehmer.SummeÜberEnthalteneKunden(k => k.SummenVergleichsPrüfung.BlankoKreditbetrag);
             // The surplus is the mirror of the unsecured amount. For groups, it comes from the
             // group's own figures, not from summing the members.
             if (!kreditnehmer.SummenVergleichsPrüfung.SicherheitÜberhangZusage.HasValue) kreditnehmer.SummenVergleichsPrüfung.SicherheitÜberhangZusage = Math.Max(kreditnehmer.SummenVergleichsPrüfung.SicherheitZusage.GetValueOrDefault() - kreditnehmer.SummenVergleichsPrüfung.EigenanteilZusage.GetValueOrDefault(), 0);

@@ -43,7 +43,7 @@ namespace evdelix.Report.Models.SubModels
         /// or overdraft in either the current or the comparison review.
         /// </summary>
         public List<KreditnehmerReportModel> RelevanteKunden => EnthalteneKreditnehmer
-            .Where(k => k.KreditnehmerArt == KreditnehmerArten.Kunde
+            .Where(k => k.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde
                         && (k.Summen.Kreditbetrag > 0
                             || k.Summen.EigenanteilInanspruchnahme > 0
                             || k.Summen.Überziehung > 0
@@ -57,7 +57,7 @@ namespace evdelix.Report.Models.SubModels
             .ToList();
 
         public SchlüsselProblemKredit ProblemKredit { get; set; }
-        public int IstKundeAlsZahl => KreditnehmerArt == KreditnehmerArten.Kunde ? 1 : 0;
+        public int IstKundeAlsZahl => KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde ? 1 : 0;
         /// <summary>
         /// With Marker set, one indirect activity already counts as multiple activity; otherwise
         /// more than one is needed. IndirektAktivAnzahl 1 gives true with Marker and false without.
@@ -122,7 +122,7 @@ namespace evdelix.Report.Models.SubModels
         /// <summary>
         /// Any type other than the two unit kinds is shown as a customer.
         /// </summary>
-        public string KreditnehmerArtUndTyp => $"{(KreditnehmerArt == KreditnehmerArten.WirtschaftlicheEinheit ? "Wirtschaftliche Einheit" : KreditnehmerArt == KreditnehmerArten.RechtlicheEinheit ? "Rechtliche Einheit" : "Kunde")} - {KreditnehmerTyp.Text}";
+        public string KreditnehmerArtUndTyp => $"{(KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.WirtschaftlicheEinheit ? "Wirtschaftliche Einheit" : KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.RechtlicheEinheit ? "Rechtliche Einheit" : "Kunde")} - {KreditnehmerTyp.Text}";
 
         public FunktionsPrüfungReportModel Funktionsprüfung { get; set; }
         public StdDokuReportModel StdDoku { get; set; }
