@@ -32,7 +32,7 @@ namespace evdelix.Import
         private readonly List<ImportContainer> _mergedVergleichsArbeitsschichtContainers = new List<ImportContainer>();
         private readonly List<ImportContainer> _mergedVergleichsBasisschichtContainers = new List<ImportContainer>();
 
-        public ImportContainerList(IEnumerable<string> fileNames, bool datenbasisErweitern)
+        public ImportContainerList(IEnumerable<string> fileNames, bool datenbasisErweitern = false)
         {
             _fileNames = fileNames.ToArray();
             _datenbasisErweitern = datenbasisErweitern;
@@ -216,7 +216,7 @@ namespace evdelix.Import
             DateTime? prüfungsStichtag = StichTag;
             // When extending an existing base layer, its reference date is the base date. Import
             // data newer than it is rejected, and a different institution needs confirmation.
-            if (_datenbasisErweitern && KapDaten.SchichtExists(SchichtTyp.Basis))
+            if (_datenbasisErweitern && KapDaten.SchichtExists(SchichtTyp.Basisschicht))
             {
                 using (BasisschichtContext ctx = new BasisschichtContext())
                 {
@@ -299,12 +299,12 @@ namespace evdelix.Import
             bool foundBasisschicht = false;
             if (_mergedBasisschichtContainer != null)
             {
-                SaveContainerToSchichtProcess save1 = new SaveContainerToSchichtProcess(_mergedBasisschichtContainer, SchichtTyp.Basis, false);
+                SaveContainerToSchichtProcess save1 = new SaveContainerToSchichtProcess(_mergedBasisschichtContainer, SchichtTyp.Basisschicht, false);
                 save1.KlassifizierungsArt = KlassifizierungsArt;
                 save1.MajorStep += OnMajorStep;
                 save1.MinorStep += OnMinorStep;
                 save1.Execute();
-                SaveContainerToSchichtProcess save2 = new SaveContainerToSchichtProcess(_mergedBasisschichtContainer, SchichtTyp.AktuelleBasis, false);
+                SaveContainerToSchichtProcess save2 = new SaveContainerToSchichtProcess(_mergedBasisschichtContainer, SchichtTyp.Arbeitsschicht, false);
                 save2.KlassifizierungsArt = KlassifizierungsArt;
                 save2.MajorStep += OnMajorStep;
                 save2.MinorStep += OnMinorStep;
@@ -313,7 +313,7 @@ namespace evdelix.Import
             }
             foreach (ImportContainer container in _mergedVergleichsArbeitsschichtContainers.OrderByDescending(c => c.StichTag))
             {
-                SaveContainerToSchichtProcess save = new SaveContainerToSchichtProcess(container, SchichtTyp.ArbeitsschichtVglPrf, false);
+                SaveContainerToSchichtProcess save = new SaveContainerToSchichtProcess(container, SchichtTyp.VergleichsArbeitsschicht, false);
                 save.KlassifizierungsArt = KlassifizierungsArt;
                 save.MajorStep += OnMajorStep;
                 save.MinorStep += OnMinorStep;
@@ -321,7 +321,7 @@ namespace evdelix.Import
             }
             foreach (ImportContainer container in _mergedVergleichsBasisschichtContainers.OrderByDescending(c => c.StichTag))
             {
-                SaveContainerToSchichtProcess save = new SaveContainerToSchichtProcess(container, SchichtTyp.VergleichsBasis, false);
+                SaveContainerToSchichtProcess save = new SaveContainerToSchichtProcess(container, SchichtTyp.VergleichsBasisschicht, false);
                 save.KlassifizierungsArt = KlassifizierungsArt;
                 save.MajorStep += OnMajorStep;
                 save.MinorStep += OnMinorStep;

@@ -28,9 +28,9 @@ namespace evdelix.Import
                     }
 
                     if (algmFormat)
-                        return new SaveCsvToSchichtProcess2(fileNames, SchichtTyp.Algm, false, 1000);
+                        return new SaveCsvToSchichtProcess2(fileNames, SchichtTyp.Arbeitsschicht, false, 1000);
                     else
-                        return new SaveCsvToSchichtProcess(fileNames, SchichtTyp.Algm, false, 1000);
+                        return new SaveCsvToSchichtProcess(fileNames, SchichtTyp.Arbeitsschicht, false, 1000);
                     
                 }
             }

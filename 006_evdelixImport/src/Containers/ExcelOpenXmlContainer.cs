@@ -135,7 +135,7 @@ namespace evdelix.Import.Containers
                             {
                                 if (System.Diagnostics.Debugger.IsAttached)
                                 {
-                                    Logger.LogWarnung(LogThema.ExcelImport.ToString(), $"Fehler in Excel-Sheet {tableName}-{sheetId}: unerwartete Spalten [{mappingResult}]");
+                                    Logger.LogWarnung(LogThema.Import.ToString(), $"Fehler in Excel-Sheet {tableName}-{sheetId}: unerwartete Spalten [{mappingResult}]");
                                     System.Diagnostics.Debugger.Break();
                                 }
                             }

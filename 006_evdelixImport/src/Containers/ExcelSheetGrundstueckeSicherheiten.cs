@@ -72,6 +72,11 @@ namespace evdelix.Import.Containers
             set;
         }
 
+
+        public override object[] KeyCluster
+        {
+            get { return null; }
+        }
     }
 
     [ExcelSheet("GrdStBelast")]
@@ -102,6 +107,11 @@ namespace evdelix.Import.Containers
         [ExcelSheetColumn("VornameInt")]
         public string VornameGläubiger { get; set; }
 
+
+        public override object[] KeyCluster
+        {
+            get { return null; }
+        }
     }
 
     [ExcelSheet("andSi")]
@@ -139,6 +149,11 @@ namespace evdelix.Import.Containers
         public string VermögensArt { get; set; }
         [ExcelSheetColumn("Prod")]
         public string Produkt { get; set; }
+
+        public override object[] KeyCluster
+        {
+            get { return null; }
+        }
     }
 
     [ExcelSheet("Si")]

@@ -4,7 +4,6 @@ namespace evdelix.Import.Containers
     using System.Xml.Serialization;
     using evdelix.Import.Utility;
     using evdelix.Import.Utility.Attributes;
-    using evdelix.Import.Models;
 
     /// <summary>
     /// Record for one borrower unit, read from flat file "03" or the XML type "Engagements". Its

@@ -24,6 +24,12 @@ namespace evdelix.Import.Containers
         public string DlkKz { get; set; }
 
         /// <summary>
+        /// Collateral group of the split this share belongs to; the importers copy it from there.
+        /// </summary>
+        [XmlIgnore]
+        public int? SiGrp { get; set; }
+
+        /// <summary>
         /// Six parts: the right, then borrower, account and subaccount it is allotted to.
         /// </summary>
         public override object[] KeyCluster => new object[] { KdNrSig, SiNr, ReNr, KdNrSin, KtoNrSin, SktoNrSin };

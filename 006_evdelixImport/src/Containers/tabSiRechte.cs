@@ -37,6 +37,11 @@ namespace evdelix.Import.Containers
         public string GlbName { get; set; }
 
         /// <summary>
+        /// Type of the collateral item the right belongs to; the importers copy it from that item.
+        /// </summary>
+        public string SiTypSl { get; set; }
+
+        /// <summary>
         /// A right is identified within its collateral item, which is itself keyed by customer and
         /// SiNr.
         /// </summary>

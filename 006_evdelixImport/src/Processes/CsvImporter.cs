@@ -828,6 +828,7 @@ namespace evdelix.Import.Processes
                             ReNr = rechtNr,
                             TWaehrung = "TEUR",
                             ReTypSl = null,
+                            SiTypSl = CsvImportConverters.ConvertToSicherheitenTyp(csvSicherheit.Sicherheit_Sicherheitenart ?? 0),
                             EinNomWert = Math.Round((csvSicherheit.Sicherheit_Nominalwert ?? 0) / 1000m),
                             BnkReBew = sicherheitenBewertung,
                             RevReBew = sicherheitenBewertung,
@@ -870,6 +871,7 @@ namespace evdelix.Import.Processes
                             ReNr = rechtNr,
                             TWaehrung = "TEUR",
                             ReTypSl = null,
+                            SiTypSl = CsvImportConverters.ConvertToSicherheitenTyp(csvSicherheit.Sicherheit_Sicherheitenart ?? 0),
                             EinNomWert = Math.Round((csvRecht.Sicherheit_Nominalwert ?? 0) / 1000),
                             BnkReBew = sicherheitenBewertung,
                             RevReBew = sicherheitenBewertung,
@@ -925,6 +927,7 @@ namespace evdelix.Import.Processes
                         SktoNrSin = "000",
                         ReAntBet = verteilungHoehe,
                         ReAntMax = verteilungHoehe,
+                        SiGrp = CsvImportConverters.CalculateSicherheitenGruppe(csvSicherheit.Sicherheit_Sicherheitenart.ToString())
                     });
                 }
             }

@@ -155,7 +155,7 @@ namespace evdelix.Import.Processes
                         if (dbfTypeName.StartsWith("tmp"))
                             dbfTypeName = dbfTypeName.Substring(3);
                         string protocol = $@"Datei {dbfFile} ({dbfTypeName}) kann nicht ausgelesen werden.";
-                        Logger.LogWarnung(LogThema.Unkategorisiert.ToString(), protocol);
+                        Logger.LogWarnung(LogThema.Import.ToString(), protocol);
                         Logger.LogFehler(ex, true);
                         _importContainer.Nachrichten.Add(protocol);
                         // ReSharper disable once InconsistentNaming
@@ -170,7 +170,7 @@ namespace evdelix.Import.Processes
                 }
             }
             Process();
-            Logger.LogInformation(LogThema.Allgemein, $"Die Rohdaten wurden erfolgreich aus der Datei {dbfFileInfo.Name} eingelesen.");
+            Logger.LogInformation(LogThema.Import, $"Die Rohdaten wurden erfolgreich aus der Datei {dbfFileInfo.Name} eingelesen.");
             return _importContainer;
         }
 
@@ -811,12 +811,16 @@ namespace evdelix.Import.Processes
         /// </summary>
         private void HandleVerteilungen()
         {
+            foreach (var recht in _importContainer.SiRechte)
+                recht.SiTypSl = _importContainer.Sicherheiten.FirstOrDefault(s => s.SiNr == recht.SiNr && s.KdNrSig == recht.KdNrSig)?.SiTypSl;
             foreach (var verteilung in _importContainer.SiReVerteilung)
             {
                 // A missing collateral or right is passed on as null.
                 var si = _importContainer.Sicherheiten.FirstOrDefault(s => s.SiNr == verteilung.SiNr && s.KdNrSig == verteilung.KdNrSig);
                 var re = _importContainer.SiRechte.FirstOrDefault(s => s.SiNr == verteilung.SiNr && s.KdNrSig == verteilung.KdNrSig && s.ReNr == verteilung.ReNr);
                 verteilung.SiGrp = DbfImportConverters.CalculateSicherheitenGruppe(si, re);
+                foreach (var vwzKonto in _importContainer.SiReVwzKonten.Where(k => k.ReNr == verteilung.ReNr && k.SiNr == verteilung.SiNr && k.KdNrSig == verteilung.KdNrSig && k.KdNrSin == verteilung.KdNrSin))
+                    vwzKonto.SiGrp = verteilung.SiGrp;
             }
         }
 

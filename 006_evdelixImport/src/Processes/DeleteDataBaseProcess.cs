@@ -17,13 +17,13 @@ namespace evdelix.Import.Processes {
 
             this.MajorStep?.Invoke(this, "Lösche Datenbank.", null, null);
 
-            using ( var c = new EvdelixContext() ) {
+            using ( var c = new KapContext() ) {
                 c.Database.Delete();
             }
 
             // The database must be recreated after the delete so the following import starts on an
             // empty schema.
-            EvdelixDatabase.Initialize();
+            KapDatabase.Initialize();
         }
     }
 }

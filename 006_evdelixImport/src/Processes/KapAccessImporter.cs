@@ -85,10 +85,13 @@ namespace evdelix.Import.Processes
 
         /// <summary>
         /// Sets each distribution's collateral group from its matching collateral (SiNr, KdNrSig)
-        /// and right (SiNr, KdNrSig, ReNr).
+        /// and right (SiNr, KdNrSig, ReNr), and hands the group on to the distribution's account
+        /// shares; each right first takes the type of its collateral.
         /// </summary>
         private void HandleVerteilungen()
         {
+            foreach (var recht in _importContainer.SiRechte)
+                recht.SiTypSl = _importContainer.Sicherheiten.FirstOrDefault(s => s.SiNr == recht.SiNr && s.KdNrSig == recht.KdNrSig)?.SiTypSl;
             foreach (var verteilung in _importContainer.SiReVerteilung)
             {
                 var sicherheit = _importContainer.Sicherheiten
@@ -99,6 +102,8 @@ namespace evdelix.Import.Processes
                 // If no collateral matches, sicherheit is null here; recht may also be null when
                 // passed in.
                 verteilung.SiGrp = sicherheit.CalculateSicherheitenGruppe(recht);
+                foreach (var vwzKonto in _importContainer.SiReVwzKonten.Where(k => k.ReNr == verteilung.ReNr && k.SiNr == verteilung.SiNr && k.KdNrSig == verteilung.KdNrSig && k.KdNrSin == verteilung.KdNrSin))
+                    vwzKonto.SiGrp = verteilung.SiGrp;
             }
         }
 

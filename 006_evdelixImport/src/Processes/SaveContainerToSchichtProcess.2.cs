@@ -4,16 +4,9 @@ using System.Data.Common;
 using System.Data.Entity.Migrations;
 using System.Linq;
 using evdelix.Backend;
-using evdelix.Backend.Context;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.BelastungsartenTypen;
-using evdelix.Backend.DbModel.Kontoverbund;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.KreditProdukt;
-using evdelix.Backend.DbModel.StammTabellen;
-using evdelix.Backend.DbModel.VerfahrensTypen;
 using evdelix.Helper;
-using evdelix.Import.AlleTabellen.TübasDateien;
 using evdelix.Import.Containers;
 using evdelix.Import.Utility;
 

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using evdelix.Import.Helper;
 using evdelix.Import.Containers;
 using evdelix.Backend.DbModel;
 using evdelix.Backend;
-using kap.ZhlStammUndMapping;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using kap.Zhl.Mapping;
 using evdelix.Backend.DbModel.Kwg;
 using System.Globalization;
 

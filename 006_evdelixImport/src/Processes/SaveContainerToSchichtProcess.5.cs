@@ -117,7 +117,7 @@ namespace evdelix.Import.Processes
                         GeprüftAm = tabKunde.RevPrüfDatum,
                         ProblemKreditOriginal = tabKunde.KdSlZrPik,
                         RisikogruppeBankOriginal = tabKunde.KdRiskSl.ToString(),
-                        KreditnehmerTypOriginal = (int)KreditnehmerTyp.Einzelkunde,
+                        KreditnehmerTypOriginal = (int)KreditnehmerArt.Kunde,
                         EinzelwertberichtigungKennzeichen = kdSum == null ? null : kdSum.EwbKz,
                         KundenberaterVorname = tabKunde.KdPBerVorn,
                         KundenberaterNachname = tabKunde.KdPBerName,

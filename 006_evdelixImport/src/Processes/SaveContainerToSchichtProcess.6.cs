@@ -6,8 +6,6 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.Protokoll;
-using evdelix.Backend.DbModel.Richtlinien;
-using evdelix.Backend.DbModel.Terminteamkonditionen;
 using evdelix.Helper;
 using evdelix.Import.Containers;
 

@@ -91,7 +91,7 @@ namespace evdelix.Import.Processes
       get { return 9; }
     }
 
-    protected virtual void OnMajorStep(string message, int? numberOfMinorSteps)
+    protected virtual void OnMajorStep(string message, int? numberOfMinorSteps = null)
     {
       _currentStep++;
       if (MajorStep != null) MajorStep(this, message, _currentStep, numberOfMinorSteps);

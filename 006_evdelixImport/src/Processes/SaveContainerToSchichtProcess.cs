@@ -1,4 +1,4 @@
-using AutoMapper;
+using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.Kwg;
@@ -43,11 +43,11 @@ namespace evdelix.Import.Processes
         _currentStep = 0;
         // Only comparison layers are checked against existing raw data; a basis or raw import
         // skips this block and may run without any stored Prüfung.
-        if (_schichtTyp == SchichtTyp.VergleichsSchicht || _schichtTyp == SchichtTyp.VorjahresVergleichsSchicht)
+        if (_schichtTyp == SchichtTyp.VergleichsBasisschicht || _schichtTyp == SchichtTyp.VergleichsArbeitsschicht)
         {
           // A comparison layer needs a stored raw data layer and at least one Prüfung row,
           // otherwise there is no institute or reference date to compare against.
-          if (KapDaten.SchichtExists(SchichtTyp.RohdatenSchicht) == false
+          if (KapDaten.SchichtExists(SchichtTyp.Basisschicht) == false
               || new BasisschichtContext().Prüfung.Any() == false)
           {
             throw new Exception("Keine RZ-Daten vorhanden");
@@ -173,7 +173,7 @@ namespace evdelix.Import.Processes
         // Import der Vorjahresschicht kommt. Dadurch wird dann aber auch versucht, weitere Vorjahresdaten
         // zu importieren (sofern enthalten). Das ist im Prinzip sauberer als gleich zu Beginn alle Importschichten
         // nacheinander zu importieren.
-        if (_schichtTyp != SchichtTyp.BasisSchicht
+        if (_schichtTyp != SchichtTyp.Basisschicht
             && _container.VorjahresContainer != null)
         {
           // Vorjahresschichten importieren.
@@ -182,8 +182,8 @@ namespace evdelix.Import.Processes
             // Den ImportProcess erstellen.
             var process = new SaveContainerToSchichtProcess(containerVorjahr,
                                                             _container.ImportUrsprung == ImportType.KapAccess
-                                                              ? SchichtTyp.VorjahresVergleichsSchicht
-                                                              : SchichtTyp.VergleichsSchicht);
+                                                              ? SchichtTyp.VergleichsArbeitsschicht
+                                                              : SchichtTyp.VergleichsBasisschicht);
             // Den process manuell ausführen
             process.Execute();
           }
@@ -211,7 +211,7 @@ namespace evdelix.Import.Processes
           {
             Text = nachricht,
             Stufe = ProtokollEintragStufe.Information,
-            Quelle = NachrichtQuelle.Regelwerk
+            Quelle = NachrichtQuelle.System
           });
 
           // Die Importroutine mit einem neuen Kontext fortsetzen
@@ -248,7 +248,7 @@ namespace evdelix.Import.Processes
           var kunde = kap.KundeEinheit.FirstOrDefault(k => k.KreditnehmerNr == kdEng.KdNr);
           // Customer units are excluded so a customer number equal to an engagement number cannot
           // be picked as the engagement.
-          var engagement = kap.Kreditnehmer.FirstOrDefault(k => k.KreditnehmerArt != KreditnehmerArt.KundeEinheit
+          var engagement = kap.Kreditnehmer.FirstOrDefault(k => k.KreditnehmerArt != (int)KreditnehmerArt.Kunde
                                                                  && k.KreditnehmerNr == kdEng.EngNr);
           
           // Sollte die Zuordnung vom Kunden abgeschlossen sein,
@@ -323,7 +323,7 @@ namespace evdelix.Import.Processes
       var knArt = -1;
       // The checks run in order, so a type matching several of them gets the last matching kind; a
       // type matching none keeps -1 and finds no memo.
-      if (kreditnehmer is KundeEinheit) knArt = (int)KreditnehmerArt.KundeEinheit;
+      if (kreditnehmer is KundeEinheit) knArt = (int)KreditnehmerArt.Kunde;
       if (kreditnehmer is RechtlicheEinheit) knArt = (int)KreditnehmerArt.RechtlicheEinheit;
       if (kreditnehmer is WirtschaftlicheEinheit) knArt = (int)KreditnehmerArt.WirtschaftlicheEinheit;
 
@@ -422,7 +422,7 @@ namespace evdelix.Import.Processes
           {
             // The template path is resolved per institute via Helper.ToInstitut before the file is
             // checked.
-            var templatePath = kap.Helper.Helper.ToInstitut(Path.Combine(KapDatabase.Datapath, "KnBericht.html"), true);
+            var templatePath = evdelix.Helper.Helper.ToInstitut(Path.Combine(KapDatabase.Datapath, "KnBericht.html"), true);
             var fiTbdLnk = new FileInfo(templatePath);
             if (fiTbdLnk.Exists)
             {

@@ -38,7 +38,7 @@ namespace evdelix.Import.Processes
         public event MinorStepHandler MinorStep;
         private int _currentStep = 0;
 
-        public SaveCsvToSchichtProcess(string[] fileNames, SchichtTyp schichtTyp = SchichtTyp.Bearbeitung, bool alsPrimäreVergleichsSchicht = false, ushort csvBlockSize = 1000)
+        public SaveCsvToSchichtProcess(string[] fileNames, SchichtTyp schichtTyp = SchichtTyp.Arbeitsschicht, bool alsPrimäreVergleichsSchicht = false, ushort csvBlockSize = 1000)
         {
             _fileNames = fileNames;
             _schichtTyp = schichtTyp;
@@ -194,12 +194,12 @@ namespace evdelix.Import.Processes
                 kalk.AktualisiereWirtschaftlicheEinheitenZuordnungen();
             }
 
-            if (_schichtTyp == SchichtTyp.Bearbeitung)
+            if (_schichtTyp == SchichtTyp.Arbeitsschicht)
             {
                 // Switching the type changes which database GetContext opens. The recursive call
                 // therefore writes the same files into Basis, and its own check stops any further
                 // recursion.
-                _schichtTyp = SchichtTyp.Basis;
+                _schichtTyp = SchichtTyp.Basisschicht;
                 Save();
                 return true;
             }
@@ -314,15 +314,15 @@ namespace evdelix.Import.Processes
 
                 knIds.AddRange(
                     wirtschaftlicheEinheiten
-                        .Select(k => new ExistingKn(k.KreditnehmerNr, (int) KreditnehmerTyp.WiE, k.Id, new List<int>())));
+                        .Select(k => new ExistingKn(k.KreditnehmerNr, (int) KreditnehmerArt.WirtschaftlicheEinheit, k.Id, new List<int>())));
 
                 knIds.AddRange(
                     rechtlicheEinheiten
-                        .Select(k => new ExistingKn(k.KreditnehmerNr, (int) KreditnehmerTyp.ReE, k.Id, new List<int>())));
+                        .Select(k => new ExistingKn(k.KreditnehmerNr, (int) KreditnehmerArt.RechtlicheEinheit, k.Id, new List<int>())));
 
                 knIds.AddRange(
                     kundeEinheiten
-                        .Select(k => new ExistingKn(k.KreditnehmerNr, (int)KreditnehmerTyp.KuE, k.Id, new List<int>())));
+                        .Select(k => new ExistingKn(k.KreditnehmerNr, (int)KreditnehmerArt.Kunde, k.Id, new List<int>())));
 
                 // Uses knIds, which now contains the units from this block, so links to customers
                 // created in the same block resolve.
@@ -344,7 +344,7 @@ namespace evdelix.Import.Processes
             foreach (var csvWe in csvWes)
             {
                 string weNr = CsvImportConverters.ConvertKdNr(csvWe.Key);
-                var existingKn = knIds.FirstOrDefault(k => k.KnNr == weNr && k.KnArt == (int)KreditnehmerTyp.WiE);
+                var existingKn = knIds.FirstOrDefault(k => k.KnNr == weNr && k.KnArt == (int)KreditnehmerArt.WirtschaftlicheEinheit);
                 if (existingKn == null)
                 {
                     var csvRow = csvWe.First();
@@ -396,7 +396,7 @@ namespace evdelix.Import.Processes
             foreach (var csvRe in csvEinheiten)
             {
                 var reNr = CsvImportConverters.ConvertKdNr(csvRe.Key);
-                var existingKn = knIds.FirstOrDefault(k => k.KnNr == reNr && k.KnArt == (int)KreditnehmerTyp.ReE);
+                var existingKn = knIds.FirstOrDefault(k => k.KnNr == reNr && k.KnArt == (int)KreditnehmerArt.RechtlicheEinheit);
 
                 if (existingKn == null)
                 {
@@ -459,7 +459,7 @@ namespace evdelix.Import.Processes
             {
                 var csvKd = csvKdBlock[0];
                 var kdNr = CsvImportConverters.ConvertKdNr(csvKd.Person_Personennummer);
-                var existingKn = knIds.FirstOrDefault(k => k.KnNr == kdNr && k.KnArt == (int)KreditnehmerTyp.KuE);
+                var existingKn = knIds.FirstOrDefault(k => k.KnNr == kdNr && k.KnArt == (int)KreditnehmerArt.Kunde);
 
                 // An existing customer gets no new accounts or collateral from this file.
                 if (existingKn != null)
@@ -503,7 +503,7 @@ namespace evdelix.Import.Processes
                     BundesbankKreditnehmerNr = csvKd.Person_KundenIdentNummer_der_LZB,
                     WirtschaftszweigOriginal = (int?)csvKd.Person_Wirtschaftszweigschlüssel,
                     RisikogruppeBankOriginal = CsvImportConverters.ConvertToRisikoGrp(csvKd.Person_Ratingschlüssel).ToString(),
-                    KreditnehmerTypOriginal = (int)KreditnehmerTyp.KuE,
+                    KreditnehmerTypOriginal = (int)KreditnehmerArt.Kunde,
                     Risikorelevant = csvKd.Risikorelevanz_MaRisk == 2,
                     MitarbeiterOriginal = csvKd.Person_Mitarbeiterkennzeichen?.ToString(),
                     OrganOriginal = csvKd.Person_Organschlüssel?.ToString(),
@@ -1041,14 +1041,14 @@ namespace evdelix.Import.Processes
             foreach (var csvZusammenführung in csvZusammenführungen)
             {
                 string weNr = CsvImportConverters.ConvertKdNr(csvZusammenführung.Key);
-                var existingWe = knIds.FirstOrDefault(k => k.KnNr == weNr && k.KnArt == (int)KreditnehmerTyp.WiE);
+                var existingWe = knIds.FirstOrDefault(k => k.KnNr == weNr && k.KnArt == (int)KreditnehmerArt.WirtschaftlicheEinheit);
                 if (existingWe == null)
                     continue;
                 // Person numbers are converted in the same way as customer numbers were stored, so
                 // the lookup in knIds matches.
                 foreach (var kdNr in csvZusammenführung.Select(r => r.Person_Personennummer).Distinct().Select(CsvImportConverters.ConvertKdNr))
                 {
-                    var kdId = knIds.FirstOrDefault(k => k.KnNr == kdNr && k.KnArt == (int)KreditnehmerTyp.KuE)?.Id;
+                    var kdId = knIds.FirstOrDefault(k => k.KnNr == kdNr && k.KnArt == (int)KreditnehmerArt.Kunde)?.Id;
                     if (!kdId.HasValue || existingWe.EnthalteneKnIds.Contains(kdId.Value))
                         continue;
                     kap.AddWithSchlüsselReferences(new KundenEinheitZuWirtschaftlicheEinheit()
@@ -1068,12 +1068,12 @@ namespace evdelix.Import.Processes
             foreach (var csvEinheit in csvEinheiten)
             {
                 var reNr = CsvImportConverters.ConvertKdNr(csvEinheit.Key);
-                var existingRe = knIds.FirstOrDefault(k => k.KnNr == reNr && k.KnArt == (int)KreditnehmerTyp.ReE);
+                var existingRe = knIds.FirstOrDefault(k => k.KnNr == reNr && k.KnArt == (int)KreditnehmerArt.RechtlicheEinheit);
                 if (existingRe == null)
                     continue;
                 foreach (var kdNr in csvEinheit.Select(r => r.Person_Personennummer).Distinct().Select(CsvImportConverters.ConvertKdNr))
                 {
-                    var kdId = knIds.FirstOrDefault(k => k.KnNr == kdNr && k.KnArt == (int)KreditnehmerTyp.KuE).Id;
+                    var kdId = knIds.FirstOrDefault(k => k.KnNr == kdNr && k.KnArt == (int)KreditnehmerArt.Kunde).Id;
                     if (kdId == default || existingRe.EnthalteneKnIds.Contains(kdId))
                         continue;
                     kap.AddWithSchlüsselReferences(new KundenEinheitZuRechtlicheEinheit()
@@ -1126,9 +1126,9 @@ namespace evdelix.Import.Processes
         /// </summary>
         private void ValidateAndCreateSchicht()
         {
-            if (_schichtTyp == SchichtTyp.Vergleichs || _schichtTyp == SchichtTyp.Kurzmitteilung)
+            if (_schichtTyp == SchichtTyp.VergleichsBasisschicht || _schichtTyp == SchichtTyp.VergleichsArbeitsschicht)
             {
-                if (!KapDaten.SchichtExists(SchichtTyp.Basis))
+                if (!KapDaten.SchichtExists(SchichtTyp.Basisschicht))
                     throw new Exception("Keine Basisdaten vorhanden");
 
                 using (var context = new BasisschichtContext())

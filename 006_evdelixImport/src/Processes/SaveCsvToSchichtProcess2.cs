@@ -27,7 +27,7 @@ namespace evdelix.Import.Processes
         private const long BytesPerLine = 650;
 
         public SaveCsvToSchichtProcess2(string[] fileNames,
-            SchichtTyp schichtTyp = SchichtTyp.Aktuell, bool alsPrimäreVergleichsSchicht = false, ushort csvBlockSize = 1000)
+            SchichtTyp schichtTyp = SchichtTyp.Arbeitsschicht, bool alsPrimäreVergleichsSchicht = false, ushort csvBlockSize = 1000)
         {
             _fileNames = fileNames;
             _schichtTyp = schichtTyp;
@@ -151,11 +151,11 @@ namespace evdelix.Import.Processes
             }
 
             // falls aktuelle Schicht, dann auch noch als Basisschicht speichern:
-            if (_schichtTyp == SchichtTyp.Aktuell)
+            if (_schichtTyp == SchichtTyp.Arbeitsschicht)
             {
                 // Changing this field also changes what GetContext returns, so every later context
                 // in this instance points at the Basis layer.
-                _schichtTyp = SchichtTyp.Basis;
+                _schichtTyp = SchichtTyp.Basisschicht;
                 Save();
                 return true;                
             }
@@ -957,9 +957,9 @@ namespace evdelix.Import.Processes
         {
             // Comparison layers need an existing Basis layer from the same institute with a later
             // reporting date; a different institute may be accepted after a confirmation dialog.
-            if (_schichtTyp == SchichtTyp.Pre1 || _schichtTyp == SchichtTyp.Pre2)
+            if (_schichtTyp == SchichtTyp.VergleichsBasisschicht || _schichtTyp == SchichtTyp.VergleichsArbeitsschicht)
             {
-                if (!KapDaten.SchichtExists(SchichtTyp.Basis, null))
+                if (!KapDaten.SchichtExists(SchichtTyp.Basisschicht, null))
                     throw new Exception("Keine Basisdaten vorhanden");
                 // prüfen, dass Vergleichsdaten älter als die Basisdaten und im selben Institut sind
                 using (var ctx = new BasisschichtContext())

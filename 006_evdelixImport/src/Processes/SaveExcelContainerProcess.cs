@@ -143,10 +143,10 @@ namespace evdelix.Import.Processes
             arbeitPrüfung.StichtagVorjahr = _stichtagVorjahr;
 
 
-            // The prior-year and pre-prior-year layers both use SchichtTyp.Vorjahr. Only the
+            // The prior-year and pre-prior-year layers both use SchichtTyp.VergleichsBasisschicht. Only the
             // reporting date tells them apart, here and in GetVorjahrsSchicht and
             // GetVorvorjahrsSchicht.
-            const SchichtTyp schichtTypVorjahr = SchichtTyp.Vorjahr;
+            const SchichtTyp schichtTypVorjahr = SchichtTyp.VergleichsBasisschicht;
 
             // 2. 
             if (!KapDaten.SchichtExists(schichtTypVorjahr, _stichtagVorjahr))
@@ -187,7 +187,7 @@ namespace evdelix.Import.Processes
 
             // Same layer type as the prior year. Only _stichtagVorvorjahr selects the
             // pre-prior-year layer.
-            const SchichtTyp schichtTypVorjahr = SchichtTyp.Vorjahr;
+            const SchichtTyp schichtTypVorjahr = SchichtTyp.VergleichsBasisschicht;
 
             // 2. 
             if (!KapDaten.SchichtExists(schichtTypVorjahr, _stichtagVorvorjahr))
@@ -1280,7 +1280,7 @@ namespace evdelix.Import.Processes
       if (!_stichtagVorjahr.HasValue)
         return null;
 
-      const SchichtTyp schichtTypVorjahr = SchichtTyp.Vorjahr;
+      const SchichtTyp schichtTypVorjahr = SchichtTyp.VergleichsBasisschicht;
       return KapDaten.GetKapDatenByType(schichtTypVorjahr, _stichtagVorjahr);
     }
 
@@ -1293,7 +1293,7 @@ namespace evdelix.Import.Processes
       if (!_stichtagVorvorjahr.HasValue)
         return null;
 
-      const SchichtTyp schichtTypVorjahr = SchichtTyp.Vorjahr;
+      const SchichtTyp schichtTypVorjahr = SchichtTyp.VergleichsBasisschicht;
       return KapDaten.GetKapDatenByType(schichtTypVorjahr, _stichtagVorvorjahr);
     }
 

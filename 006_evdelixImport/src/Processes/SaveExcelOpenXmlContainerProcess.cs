@@ -137,7 +137,7 @@ namespace evdelix.Import.Processes
                     dbPrüfungBase.StichtagVorjahr = _stichtagVorjahr;
                     dbPrüfungWork.StichtagVorjahr = _stichtagVorjahr;
 
-                    const SchichtTyp schichtTyp = SchichtTyp.Vergleichsschicht;
+                    const SchichtTyp schichtTyp = SchichtTyp.VergleichsBasisschicht;
                     // The comparison layer must exist before GetVorjahrsSchicht can open it. It is
                     // created with the prior-year reporting date as its key.
                     if (!KapDaten.SchichtExists(schichtTyp, _stichtagVorjahr))
@@ -177,7 +177,7 @@ namespace evdelix.Import.Processes
                     dbPrüfungBase.StichtagVorVorjahr = _stichtagVorvorjahr;
                     dbPrüfungWork.StichtagVorVorjahr = _stichtagVorvorjahr;
 
-                    const SchichtTyp schichtTyp = SchichtTyp.Vergleichsschicht;
+                    const SchichtTyp schichtTyp = SchichtTyp.VergleichsBasisschicht;
                     if (!KapDaten.SchichtExists(schichtTyp, _stichtagVorvorjahr))
                     {
                         KapDaten.CreateSchicht(schichtTyp, _stichtagVorvorjahr, false);
@@ -1452,7 +1452,7 @@ namespace evdelix.Import.Processes
         {
             if (!_stichtagVorjahr.HasValue)
                 return null;
-            const SchichtTyp schichtTyp = SchichtTyp.Vergleichsschicht;
+            const SchichtTyp schichtTyp = SchichtTyp.VergleichsBasisschicht;
             return KapDaten.GetKapDatenByType(schichtTyp, _stichtagVorjahr.Value);
         }
 
@@ -1460,7 +1460,7 @@ namespace evdelix.Import.Processes
         {
             if (!_stichtagVorvorjahr.HasValue)
                 return null;
-            const SchichtTyp schichtTyp = SchichtTyp.Vergleichsschicht;
+            const SchichtTyp schichtTyp = SchichtTyp.VergleichsBasisschicht;
             return KapDaten.GetKapDatenByType(schichtTyp, _stichtagVorvorjahr.Value);
         }
 

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
-using evdelix.Backend.DbModel.Import;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.Kwg;
 using evdelix.Backend.DbModel.StdDoku;
@@ -16,9 +13,6 @@ using evdelix.Helper;
 namespace evdelix.Import.Processes
 {
   using System.Data.Entity;
-
-  using evdelix.Backend.DbModel.Konzentrationssteuerung;
-  using evdelix.Backend.DbModel.Risikoobergrenze;
 
   using Funktionsprüfung = evdelix.Backend.DbModel.Funktionsprüfung;
 
@@ -143,7 +137,7 @@ namespace evdelix.Import.Processes
         }
       }
 
-      Logger.LogInformation(LogThema.Klonen, $"{_sourceSchicht.ToText()}{(_sourceStichtag.HasValue ? $" ({_sourceStichtag.Value.ToShortDateString()})" : string.Empty)} wurden in {_targetSchicht.ToText()}{(_targetStichtag.HasValue ? $" ({_targetStichtag.Value.ToShortDateString()})" : string.Empty)} geklont.");
+      Logger.LogInformation(LogThema.Datenbank, $"{_sourceSchicht.ToText()}{(_sourceStichtag.HasValue ? $" ({_sourceStichtag.Value.ToShortDateString()})" : string.Empty)} wurden in {_targetSchicht.ToText()}{(_targetStichtag.HasValue ? $" ({_targetStichtag.Value.ToShortDateString()})" : string.Empty)} geklont.");
     }
     
     private void KlonePrüfung()
@@ -1149,63 +1143,14 @@ namespace evdelix.Import.Processes
     }
 
     /// <summary>
-    /// Maps are registered on the static AutoMapper.Mapper. Each is a same-type copy that uses the
-    /// reference filter.
+    /// The maps are the process-wide same-type maps of AutoMapperKonfiguration: each copies only
+    /// plain values. Navigation properties to other entities, collections, "Id" and the foreign
+    /// keys are skipped, so a mapped entity gets a fresh identity; each Klone step then sets its
+    /// links to target entities by hand.
     /// </summary>
     private static void CreateMappings()
-    {      
-      // filter optional nullable references
-      Func<AutoMapper.ResolutionContext, bool> ingoreReferenceProperty = c =>
-      {
-        // This condition decides per member whether AutoMapper copies it. Navigation properties to
-        // other entities, collections and members named "Id" are skipped, so a mapped entity
-        // carries only scalar values and gets a fresh identity. Each Klone step then sets its
-        // links to target entities by hand.
-        return c.SourceType.IsSubclassOf(typeof(EntityBase)) == false
-               && AutoMapper.PrimitiveExtensions.IsCollectionType(c.SourceType) == false
-               && c.SourceType.Name != "Id";
-      };
-
-      AutoMapper.Mapper.CreateMap<Prüfung, Prüfung>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KundeEinheit, KundeEinheit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KreditnehmerSummen, KreditnehmerSummen>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KundeBlankoAnteilErmittlung, KundeBlankoAnteilErmittlung>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Rating, Rating>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Scoring, Scoring>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg18Kunde, Kwg18Kunde>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg18Unterlage, Kwg18Unterlage>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KundeAuswahlkriterium, KundeAuswahlkriterium>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Verhältnis, Verhältnis>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Bilanzjahr, Bilanzjahr>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Vermögen, Vermögen>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Konto, Konto>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KontoKredit, KontoKredit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KontoDarlehen, KontoDarlehen>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KontoKontokorrent, KontoKontokorrent>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KontoKontokorrentRetoure, KontoKontokorrentRetoure>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KontoKontokorrentSaldo, KontoKontokorrentSaldo>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Sicherheit, Sicherheit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Recht, Recht>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<RechtVerteilung, RechtVerteilung>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<VerwendungszweckKonto, VerwendungszweckKonto>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<RechtlicheEinheit, RechtlicheEinheit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<WirtschaftlicheEinheit, WirtschaftlicheEinheit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg13RechtlicheEinheit, Kwg13RechtlicheEinheit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg13Kunde, Kwg13Kunde>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg14RechtlicheEinheit, Kwg14RechtlicheEinheit>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg14Kunde, Kwg14Kunde>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Funktionsprüfung.Funktionsprüfung, Funktionsprüfung.Funktionsprüfung>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Funktionsprüfung.FunktionsprüfungSektion, Funktionsprüfung.FunktionsprüfungSektion>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Funktionsprüfung.FunktionsprüfungEintragFrage, Funktionsprüfung.FunktionsprüfungEintragFrage>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Funktionsprüfung.FunktionsprüfungEintragÜberschrift, Funktionsprüfung.FunktionsprüfungEintragÜberschrift>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Funktionsprüfung.FunktionsprüfungAntwortSet, Funktionsprüfung.FunktionsprüfungAntwortSet>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Funktionsprüfung.KreditnehmerFrageAntwort, Funktionsprüfung.KreditnehmerFrageAntwort>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<StdDoku, StdDoku>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<StdDokuSektion, StdDokuSektion>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<StdDokuEintrag, StdDokuEintrag>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<StdDokuAntwortSet, StdDokuAntwortSet>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<KreditnehmerStdDokuEintragAntwort, KreditnehmerStdDokuEintragAntwort>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
-      AutoMapper.Mapper.CreateMap<Kwg18Prüfung, Kwg18Prüfung>().ForAllMembers(p => p.Condition(ingoreReferenceProperty));
+    {
+      AutoMapperKonfiguration.Initialisiere();
     }
 
     /// <summary>

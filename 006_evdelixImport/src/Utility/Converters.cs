@@ -7,7 +7,7 @@ namespace evdelix.Import.Utility
         public const int KtoGrpKk = 1;
         public const int KtoGrpDar = 2;
 
-        public static int CalculateKontoGrp(tabKonten konto)
+        public static int CalculateKontoGrp(this tabKonten konto)
         {
             var gsaSl = konto.GsaSl;
             return ConvertGsaSlToKontoGrp(gsaSl);

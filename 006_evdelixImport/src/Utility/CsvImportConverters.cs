@@ -2,8 +2,6 @@ namespace evdelix.Import.Utility
 {
 	using System;
 
-	using kap.Utility;
-
 	internal static class CsvImportConverters
 	{
 		internal static string ConvertKdNr(string kdNr)

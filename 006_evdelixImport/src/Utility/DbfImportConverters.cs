@@ -16,7 +16,7 @@ namespace evdelix.Import.Utility
             return memoString;
         }
 
-        internal static int CalculateSicherheitenGruppe(tabSicherheiten sicherheit, tabSiRechte recht)
+        internal static int CalculateSicherheitenGruppe(this tabSicherheiten sicherheit, tabSiRechte recht)
         {
             string sicherheitenArt = null;
             string sicherheitenTyp = null;

@@ -85,7 +85,9 @@ namespace evdelix.Import.Utility
 
 		internal static void RestoreDatabase(SqlConnection connection, string fileName, string databaseToRestore, string logToRestore, string newDatabaseName)
 		{
-			var serverConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(connection);
+			// SMO takes a Microsoft.Data.SqlClient connection; it is opened to the same server and database
+			// with the credentials KapDatabase gives every connection.
+			var serverConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(KapDatabase.GetConnectionString(connection.DataSource, connection.Database)));
 			var server = new Microsoft.SqlServer.Management.Smo.Server(serverConnection);
 
 			// Empty default paths fall back to the master database folder.
@@ -145,7 +147,7 @@ namespace evdelix.Import.Utility
 
 		public static void CopyDatabaseLocal(SqlConnection conn, string databaseName, string newDatabaseName)
 		{
-			var serverConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(conn);
+			var serverConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(KapDatabase.GetConnectionString(conn.DataSource, conn.Database)));
 			var server = new Microsoft.SqlServer.Management.Smo.Server(serverConnection);
 			var backupDir = string.IsNullOrEmpty(server.Settings.BackupDirectory) ? server.BackupDirectory : server.Settings.BackupDirectory;
 			// A fresh GUID name keeps concurrent copies from overwriting each other's backup file.
@@ -197,7 +199,7 @@ EXECUTE master.dbo.xp_delete_file 0, '{0}', '{1}', @DeleteDate, 0", backupDir, "
 
 	public static class TolerantParsers
 	{
-		public static long? LongTolerantParser(string longValue)
+		public static long? LongTolerantParser(this string longValue)
 		{
 			if (long.TryParse(longValue, System.Globalization.NumberStyles.Any, new System.Globalization.CultureInfo("de-DE"), out long longResult))
 			{
@@ -207,7 +209,7 @@ EXECUTE master.dbo.xp_delete_file 0, '{0}', '{1}', @DeleteDate, 0", backupDir, "
 			return null;
 		}
 
-		public static DateTime? DateTimeTolerantParser(string dateTime)
+		public static DateTime? DateTimeTolerantParser(this string dateTime)
 		{
 			if (dateTime == null) return null;
 
@@ -224,7 +226,7 @@ EXECUTE master.dbo.xp_delete_file 0, '{0}', '{1}', @DeleteDate, 0", backupDir, "
 			return null;
 		}
 
-		public static bool? BoolTolerantParser(string boolValue)
+		public static bool? BoolTolerantParser(this string boolValue)
 		{
 			if (boolValue == null) return null;
 			if (boolValue.ToLower() == "j") return true;

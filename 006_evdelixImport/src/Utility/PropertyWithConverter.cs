@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using evdelix.Import.Containers;
 using evdelix.Import.Utility.Attributes;
-using AutoMapper;
 
 namespace evdelix.Import.Utility
 {
