@@ -21,3 +21,9 @@ public partial class textbausteinhelperTextbausteine {
         }
     }
 }
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public partial class textbausteinhelperTextbausteineTextbaustein {
+}

@@ -3,6 +3,7 @@
 // ReSharper disable once CheckNamespace
 namespace evdelix.Main.Annotations {
   using System;
+  using JetBrains.Annotations;
 
   /// <summary>
   ///   Indicates that marked element should be localized or not.
@@ -210,7 +211,7 @@ namespace evdelix.Main.Annotations {
   /// ASP.NET MVC attribute. Indicates that a parameter is an MVC partial view.
   /// </summary>
   [AttributeUsage(AttributeTargets.Method | AttributeTargets.Parameter)]
-  public sealed class AspMvcPartialViewAttribute : PathReferenceAttribute {
+  public sealed class AspMvcPartialViewAttribute : Attribute {
     /// <summary>
     /// Initializes a new instance of the <see cref="AspMvcPartialViewAttribute"/> class.
     /// </summary>
@@ -258,7 +259,7 @@ namespace evdelix.Main.Annotations {
   /// ASP.NET MVC attribute. Indicates that a parameter is an MVC template.
   /// </summary>
   [AttributeUsage(AttributeTargets.Method | AttributeTargets.Parameter)]
-  public sealed class AspMvcViewAttribute : PathReferenceAttribute {
+  public sealed class AspMvcViewAttribute : Attribute {
     /// <summary>
     /// Initializes a new instance of the <see cref="AspMvcViewAttribute"/> class.
     /// </summary>

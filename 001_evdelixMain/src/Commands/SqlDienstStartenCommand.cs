@@ -2,8 +2,6 @@ using System;
 using System.ServiceProcess;
 using System.Windows.Input;
 using evdelix.Backend.DbModel;
-using evdelix.Helper.MessageBox;
-using evdelix.Helper.Utils;
 using evdelix.Main.ViewModel.Wizards;
 
 namespace evdelix.Main.Commands

@@ -4,7 +4,6 @@ using evdelix.Helper;
 using evdelix.Import.Utility;
 using evdelix.Main.Messaging;
 using evdelix.Main.Classes;
-using evdelix.Main.Properties;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Wizards;
 using evdelix.Sync;
@@ -16,9 +15,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
 using evdelix.Import;
-using evdelix.Import.Validation;
 using evdelix.Main.Kalkulation.Kalkulationen;
-using evdelix.Import.WorkerTasks;
 using backend = evdelix.Backend;
 
 namespace evdelix.Main.Commands

@@ -19,7 +19,6 @@ using evdelix.Backend.Einstellungen;
 using System.Globalization;
 using CsvHelper;
 using CsvHelper.Configuration;
-using evdelix.Main.Classes.StdDoku;
 using System.IO.Compression;
 using System.Collections.Generic;
 

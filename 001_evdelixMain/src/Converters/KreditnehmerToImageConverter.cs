@@ -1,4 +1,3 @@
-using kap.BatchExport;
 using evdelix.Main.ViewModel.Shared;
 using System;
 using System.Collections.Generic;

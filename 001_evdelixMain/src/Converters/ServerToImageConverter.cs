@@ -1,7 +1,6 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Main.Kalkulation.Handlers;
-using kapHelper;
 using System;
 using System.Globalization;
 using System.Windows.Data;

@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Grid.TreeList;
-using kap.Domain.Derivate.Beschriebungen;
-using kap.Domain.Kredit.Interfaces;
-using kap.Domain.Kredit.Interfaces.Dbos;
 using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.Tools

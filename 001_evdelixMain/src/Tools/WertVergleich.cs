@@ -1,6 +1,6 @@
 using System;
 using evdelix.Backend.DbModel.Keys;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Tools;

@@ -1,6 +1,5 @@
 using evdelix.Backend;
 using evdelix.Helper.Properties;
-using evdelix.Main.Shared;
 using System;
 using System.IO;
 using System.Windows;

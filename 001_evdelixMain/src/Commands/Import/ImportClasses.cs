@@ -1,7 +1,5 @@
 using evdelix.Backend;
 using evdelix.Backend.Einstellungen;
-using evdelix.Import.Konten.Element;
-using evdelix.Import.Sicherheiten.Element;
 
 namespace evdelix.Main.Commands.Import
 {

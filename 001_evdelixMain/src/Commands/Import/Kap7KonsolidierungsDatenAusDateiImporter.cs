@@ -1,8 +1,6 @@
-using evdelix.Backend.Constants;
 using evdelix.Backend.DbModel;
 using evdelix.Backend;
 using evdelix.Helper;
-using evdelix.Import.Helper;
 using evdelix.Import.Processes;
 using evdelix.Import;
 using System.Windows;

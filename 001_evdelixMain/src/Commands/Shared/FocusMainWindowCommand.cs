@@ -8,8 +8,6 @@ using evdelix.Backend;
 using CsvHelper;
 using System.Data.Entity;
 using evdelix.Main.Messaging;
-using evdelix.Backend.DbModel.Verarbeitung;
-using evdelix.Backend.DbModel.Zeitsimulation;
 
 namespace evdelix.Main.Commands.Shared
 {

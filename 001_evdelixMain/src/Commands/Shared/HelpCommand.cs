@@ -9,10 +9,7 @@ using CsvHelper;
 using System.Data.Entity;
 using System.Windows;
 using evdelix.Main.Messaging;
-using evdelix.Backend.DbModel.Verarbeitung;
-using evdelix.Backend.DbModel.Zeitsimulation;
 using evdelix.Main.Tools;
-using evdelix.Backend.DbModel.Basistabellen;
 
 namespace evdelix.Main.Commands.Shared
 {

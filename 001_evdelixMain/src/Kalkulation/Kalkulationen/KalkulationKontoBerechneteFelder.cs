@@ -7,10 +7,8 @@ using System.Threading.Tasks;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.Sync;
 using evdelix.Helper;
 using evdelix.Main.Messaging;
-using evdelix.Main.Schichten;
 
 namespace evdelix.Main.Kalkulation.Kalkulationen
 {

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.Exceptions;
-using evdelix.Backend.Sync;
 using evdelix.Main.Kalkulation.Handlers;
 using evdelix.Main.Kalkulation.Utility;
 using evdelix.Main.Messaging;

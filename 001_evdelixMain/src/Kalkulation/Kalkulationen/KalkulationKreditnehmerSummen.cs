@@ -1,8 +1,6 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Operativ;
 using evdelix.Helper;
-using evdelix.Main.Kalkulation.JobLogic.KundenJobs;
 using evdelix.Main.Kalkulation.Utility;
 using evdelix.Main.Messaging;
 using System;

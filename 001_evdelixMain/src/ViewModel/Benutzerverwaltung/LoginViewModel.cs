@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.Einstellungen;
-using kap.License;
 using evdelix.Main.Commands;
 using evdelix.Main.Commands.Login;
 using evdelix.Main.Messaging;

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Tools;
 using Microsoft.Xaml.Behaviors.Core;
 

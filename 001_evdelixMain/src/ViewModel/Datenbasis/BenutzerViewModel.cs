@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 
 namespace evdelix.Main.ViewModel.Datenbasis
 {

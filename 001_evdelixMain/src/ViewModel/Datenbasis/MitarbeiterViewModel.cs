@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 
 namespace evdelix.Main.ViewModel.Datenbasis
 {

@@ -12,7 +12,7 @@ using Microsoft.Win32;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Mitarbeiterverwaltung;
 using evdelix.Helper;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using Microsoft.Xaml.Behaviors.Core;

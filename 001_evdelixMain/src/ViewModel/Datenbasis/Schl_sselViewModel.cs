@@ -95,7 +95,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
         /// <summary>
         /// Publiziert die Wert-Eigenschaft.
         /// </summary>
-        [MappedProperty(SchichtTyp.Datenbasis)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Wert
         {
             get { return _wert; }
@@ -111,7 +111,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
         /// <summary>
         /// Publiziert die Text-Eigenschaft.
         /// </summary>
-        [MappedProperty(SchichtTyp.Datenbasis)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Text
         {
             get { return _text; }

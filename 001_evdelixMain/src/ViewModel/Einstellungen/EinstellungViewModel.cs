@@ -72,7 +72,7 @@ namespace evdelix.Main.ViewModel.Einstellungen
             Mediator.Instance.NotifyColleagues(this, new EinstellungenSavedMessage(), true);
         }
 
-        [MappedProperty(SchichtTyp.Frage)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Name
         {
             get { return _name; }
@@ -84,7 +84,7 @@ namespace evdelix.Main.ViewModel.Einstellungen
             }
         }
 
-        [MappedProperty(SchichtTyp.Frage)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Label
         {
             get { return _label; }
@@ -96,7 +96,7 @@ namespace evdelix.Main.ViewModel.Einstellungen
             }
         }
 
-        [MappedProperty(SchichtTyp.Frage)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Wert
         {
             get { return _wert; }
@@ -108,7 +108,7 @@ namespace evdelix.Main.ViewModel.Einstellungen
             }
         }
 
-        [MappedProperty(SchichtTyp.Frage)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public bool Editierbar
         {
             get { return _editierbar; }
@@ -120,7 +120,7 @@ namespace evdelix.Main.ViewModel.Einstellungen
             }
         }
 
-        [MappedProperty(SchichtTyp.Frage)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public bool Sichtbar
         {
             get { return _sichtbar; }
@@ -132,7 +132,7 @@ namespace evdelix.Main.ViewModel.Einstellungen
             }
         }
 
-        [MappedProperty(SchichtTyp.Frage)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Beschreibung
         {
             get { return _beschreibung; }

@@ -9,7 +9,7 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.Kwg;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Converters;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;

@@ -8,7 +8,7 @@ using System.Windows.Media;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Converters;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;

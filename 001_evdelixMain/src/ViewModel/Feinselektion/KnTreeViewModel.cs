@@ -8,7 +8,7 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Backend.Einstellungen;
 using evdelix.Helper;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Shared;
 

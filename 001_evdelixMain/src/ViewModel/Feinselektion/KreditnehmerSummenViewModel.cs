@@ -1,8 +1,5 @@
 using evdelix.Backend;
-using evdelix.Backend.Config;
-using evdelix.Backend.DbModel.Feinselektion;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.Dto.Tools.Compare;
 using evdelix.Main.Commands;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
@@ -10,8 +7,6 @@ using evdelix.Main.Validation;
 using System;
 using System.Data.Entity;
 using System.Linq;
-using evdelix.Backend.DbModel.Shared;
-using evdelix.Main.ViewModel.Tools;
 using System.ComponentModel.DataAnnotations;
 
 namespace evdelix.Main.ViewModel.Feinselektion

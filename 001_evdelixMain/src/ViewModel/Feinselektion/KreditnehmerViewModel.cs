@@ -38,7 +38,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         private SicherheitenVerteilungViewModel _selectedVerteilung;
         private ViewModelBase _selectedSicherheitModel;
 
-        [MappedProperty("Abgeschlossen", SchichtTyp.Arbeits)]
+        [MappedProperty("Abgeschlossen", SchichtTyp.Arbeitsschicht)]
         public override bool ReadOnly
         {
             get { return base.ReadOnly; }
@@ -151,7 +151,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
 
         private bool _druckFlag = false;
 
-        [MappedProperty(SchichtTyp.Arbeits), UsedImplicitly]
+        [MappedProperty(SchichtTyp.Arbeitsschicht), UsedImplicitly]
         public bool DruckFlag
         {
             get { return _druckFlag; }
@@ -194,10 +194,10 @@ namespace evdelix.Main.ViewModel.Feinselektion
             get { return KreditnehmerArtHelper.GetText((int)KreditnehmerArt); }
         }
 
-        [MappedProperty(SchichtTyp.Arbeits), UsedImplicitly]
+        [MappedProperty(SchichtTyp.Arbeitsschicht), UsedImplicitly]
         public int IndirektAktivAnzahl { get; set; }
 
-        [MappedProperty(SchichtTyp.Arbeits), UsedImplicitly]
+        [MappedProperty(SchichtTyp.Arbeitsschicht), UsedImplicitly]
         public int? Funktionsprüfung_Id { get; set; }
 
         public int? RisikogruppeAlsZahl
@@ -218,7 +218,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         private bool _abgeschlossen;
 
         [CustomValidation(typeof(KreditnehmerValidation), "ValidateKreditnehmerAbgeschlossen")]
-        [MappedProperty(SchichtTyp.Arbeits), UsedImplicitly]
+        [MappedProperty(SchichtTyp.Arbeitsschicht), UsedImplicitly]
         [TriggersRecalculation(true, false)]
         public bool Abgeschlossen
         {
@@ -232,7 +232,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         }
 
         [CustomValidation(typeof(KreditnehmerValidation), "ValidateKreditnehmerDurchsichtAbgeschlossen")]
-        [MappedProperty(SchichtTyp.Arbeits), UsedImplicitly]
+        [MappedProperty(SchichtTyp.Arbeitsschicht), UsedImplicitly]
         [TriggersRecalculation(true, false)]
         public WertVergleichBool DurchsichtAbgeschlossen { get; set; }
 
@@ -256,7 +256,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         [MappedProperty, UsedImplicitly]
         public WertVergleichString QsAnmerkung { get; set; }
 
-        [MappedProperty(SchichtTyp.Arbeits), UsedImplicitly]
+        [MappedProperty(SchichtTyp.Arbeitsschicht), UsedImplicitly]
         public bool IstFehlerhaft { get; set; }
 
         private bool _istAbweichung;

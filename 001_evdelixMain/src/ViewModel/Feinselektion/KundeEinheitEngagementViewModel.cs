@@ -5,7 +5,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
     using System.Text;
     using System.Windows.Media;
     using evdelix.Main.Tools;
-    using Annotations;
+    using JetBrains.Annotations;
     using Backend.DbModel.Kreditnehmer;
     using Backend.DbModel.Keys;
     using Converters;

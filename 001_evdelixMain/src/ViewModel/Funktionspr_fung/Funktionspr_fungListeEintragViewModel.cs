@@ -63,7 +63,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
             }
         }
 
-        [MappedProperty(SchichtTyp.Kreditprüfung)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Label
         {
             get => _label;
@@ -75,7 +75,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
             }
         }
 
-        [MappedProperty(SchichtTyp.Kreditprüfung)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Text
         {
             get => _text;

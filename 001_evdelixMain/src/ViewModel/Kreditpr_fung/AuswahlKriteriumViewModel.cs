@@ -2,19 +2,11 @@ using System;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kwg;
-using evdelix.Backend.DbModel.Kwg.Kwg18Prüfung;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Kreditnehmer.Intervall;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit.KontoKredit;
-using evdelix.Backend.DbModel.Kwg.Kwg18Beteiligte;
 using evdelix.Main.Tools;
 using evdelix.Main.Windows;
-using evdelix.Main.Windows.Kreditnehmer;
-using evdelix.Main.Windows.Kreditnehmer.Konten;
-using evdelix.Main.Windows.Kreditnehmer.Konditionen;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

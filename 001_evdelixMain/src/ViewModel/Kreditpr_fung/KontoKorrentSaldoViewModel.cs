@@ -4,13 +4,9 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit.KontoKredit;
 using evdelix.Main.Commands;
-using evdelix.Main.Forms.Base;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.Windows.Kreditnehmer;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

@@ -2,7 +2,6 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.Windows.Kreditnehmer.Konten;
 using System;
 using System.Collections.ObjectModel;
 using evdelix.Backend.DbModel.Kreditnehmer;

@@ -2,7 +2,6 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 {
     using evdelix.Backend;
     using evdelix.Backend.DbModel;
-    using evdelix.Backend.DbModel.Kreditnehmer.Kredit.KontoKredit;
     using evdelix.Main.Commands;
     using evdelix.Main.ViewModel.Shared;
     using System;

@@ -2,16 +2,10 @@ using System;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit.KontoKredit;
-using evdelix.Backend.DbModel.Kwg.Kwg19Beteiligung;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using System.Linq;
 using evdelix.Main.Tools;
-using evdelix.Main.ViewModel.Kreditprüfung.Interfaces.Verteilung;
-using evdelix.Main.Windows.Kreditnehmer;
-using evdelix.Main.Windows.Kreditnehmer.Intervalle;
-using evdelix.Main.Windows.Kreditnehmer.Konditionen;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

@@ -7,7 +7,6 @@ using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
 using evdelix.Main.Commands;
-using evdelix.Main.Exceptions;
 using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Feinselektion;

@@ -30,7 +30,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         /// <summary>
         /// Header, XmlId and Highlight are marked as mapped, but with SchichtTyp.Unused.
         /// </summary>
-        [MappedProperty(schichtTyp: SchichtTyp.Unused)]
+        [MappedProperty(schichtTyp: SchichtTyp.Arbeitsschicht)]
         public string Header
         {
             get { return _header; }
@@ -42,7 +42,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             }
         }
 
-        [MappedProperty(schichtTyp: SchichtTyp.Unused)]
+        [MappedProperty(schichtTyp: SchichtTyp.Arbeitsschicht)]
         public int XmlId
         {
             get { return _xmlId; }
@@ -54,7 +54,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             }
         }
 
-        [MappedProperty(schichtTyp: SchichtTyp.Unused)]
+        [MappedProperty(schichtTyp: SchichtTyp.Arbeitsschicht)]
         public bool Highlight
         {
             get { return _highlight; }

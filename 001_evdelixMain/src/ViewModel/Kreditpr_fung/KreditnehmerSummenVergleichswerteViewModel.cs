@@ -3,7 +3,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using evdelix.Backend;
 using DDNs = evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

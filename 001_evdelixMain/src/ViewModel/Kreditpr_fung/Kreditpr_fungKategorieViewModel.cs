@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Windows;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Kategorien;
-using evdelix.Main.Behaviors;
 using evdelix.Main.Commands;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Shared;

@@ -15,14 +15,8 @@ using evdelix.Main.Converters;
 using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using evdelix.Main.Validation;
-using evdelix.Main.ViewModel.Dialog.Einstellungen;
 using evdelix.Main.ViewModel.Feinselektion;
-using evdelix.Main.ViewModel.Kreditprüfung.Kwgerfüllung;
-using evdelix.Main.ViewModel.Kreditprüfung.Kwgerfüllung.GrKrPrüfung;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.ViewModel.Topdown;
-using evdelix.Main.Views.Kreditprüfung.Kwgerfüllung;
-using evdelix.WordExport.UI.ViewModel;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

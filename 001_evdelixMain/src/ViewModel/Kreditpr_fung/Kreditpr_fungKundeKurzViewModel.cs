@@ -1,7 +1,6 @@
 using System;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.Models;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 

@@ -6,7 +6,6 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
-using evdelix.Main.ViewModel.Kreditprüfung.Charts;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

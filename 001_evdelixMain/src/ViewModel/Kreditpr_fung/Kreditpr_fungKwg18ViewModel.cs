@@ -2,20 +2,12 @@ using System;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kwg;
-using evdelix.Backend.DbModel.Kwg.Kwg18Prüfung;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using System.Linq;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Kreditnehmer.Intervall;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit;
-using evdelix.Backend.DbModel.Kreditnehmer.Kredit.KontoKredit;
-using evdelix.Backend.DbModel.Kwg.Kwg18Beteiligte;
 using evdelix.Main.Tools;
 using evdelix.Main.Windows;
-using evdelix.Main.Windows.Kreditnehmer;
-using evdelix.Main.Windows.Kreditnehmer.Konten;
-using evdelix.Main.Windows.Kreditnehmer.Konditionen;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {
@@ -79,7 +71,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         private bool? _isNullKn;
 
         [MappedProperty]
-        [TriggersRecalculation(recalculate: true, usePauseDependencies: true)]
+        [TriggersRecalculation]
         public WertVergleichSchlüssel Code { get; set; }
 
         /// <summary>
@@ -123,7 +115,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         [MappedProperty]
         public WertVergleichBool UnterGrenze { get; set; }
         [MappedProperty]
-        [TriggersRecalculation(recalculate: true, usePauseDependencies: false)]
+        [TriggersRecalculation]
         public WertVergleichBool HatUnterlagen { get; set; }
         [MappedProperty]
         public WertVergleichBool IstGerechtfertigt { get; set; }

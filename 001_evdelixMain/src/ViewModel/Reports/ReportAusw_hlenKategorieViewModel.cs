@@ -4,7 +4,7 @@ namespace evdelix.Main.ViewModel.Reports
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Input;
-    using Annotations;
+    using JetBrains.Annotations;
 
     /// <summary>
     /// ViewModel-Klasse für Kategorien im <see cref="ReportAuswählenView"/>

@@ -3,7 +3,7 @@ namespace evdelix.Main.ViewModel.Reports
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using Annotations;
+    using JetBrains.Annotations;
 
     /// <summary>
     /// ViewModel-Klasse für Berichte im <see cref="ReportAuswählenView"/>

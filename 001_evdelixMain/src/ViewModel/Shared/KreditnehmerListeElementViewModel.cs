@@ -6,7 +6,6 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.Meldewesen;
 using evdelix.Backend.DbModel.StdDoku;
 using evdelix.Main.Commands.Batch;
 using evdelix.Main.Commands.Reports;

@@ -12,7 +12,7 @@ using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Kalkulation;
 using evdelix.Main.Kalkulation.Handlers;
 using evdelix.Main.Messaging;
@@ -46,6 +46,8 @@ namespace evdelix.Main.ViewModel.Shared
     public bool Async { get; set; }
 
     public bool BlockUi { get; set; }
+
+    public bool Summen { get; set; }
   }
 
   /// <summary>

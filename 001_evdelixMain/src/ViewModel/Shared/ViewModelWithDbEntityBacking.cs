@@ -26,7 +26,7 @@ namespace evdelix.Main.ViewModel.Shared
     public abstract partial class ViewModelWithDbEntityBacking : ViewModelBase
     {
         WertVergleichIntNotNull _id;
-        [MappedProperty(SchichtTyp.Equivalent)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public WertVergleichIntNotNull Id {
             get { return _id; }
             set {

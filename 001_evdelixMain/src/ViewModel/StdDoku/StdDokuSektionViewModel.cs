@@ -41,13 +41,13 @@ namespace evdelix.Main.ViewModel.StdDoku
             OnPropertyChanged(nameof(EintragOnPropertyChanged));
         }
 
-        [MappedProperty(SchichtTyp.Bankenansicht)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Label { get; set; }
 
-        [MappedProperty(SchichtTyp.Bankenansicht)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public string Text { get; set; }
 
-        [MappedProperty(SchichtTyp.Bankenansicht)]
+        [MappedProperty(SchichtTyp.Arbeitsschicht)]
         public int XmlId { get; set; }
 
         internal void VglVisibleChanged(bool vglVisible)

@@ -16,7 +16,6 @@ using evdelix.Main.Tools;
 using evdelix.Main.Validation;
 using evdelix.Main.ViewModel.Feinselektion;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.ViewModel.TreeView;
 using Microsoft.Xaml.Behaviors.Core;
 
 namespace evdelix.Main.ViewModel.StdDoku

@@ -8,7 +8,7 @@ using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Import;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using evdelix.Main.Commands;
 using evdelix.Main.Tools;
 using evdelix.Main.Windows;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using Microsoft.Xaml.Behaviors.Core;
 using evdelix.Main.Windows;
 

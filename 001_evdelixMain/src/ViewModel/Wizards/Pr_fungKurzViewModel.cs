@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 
 namespace evdelix.Main.ViewModel.Wizards
 {

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Main.Annotations;
+using JetBrains.Annotations;
 using Microsoft.Xaml.Behaviors.Core;
 
 namespace evdelix.Main.ViewModel.Wizards

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.Einstellungen;
-using evdelix.Helper.Exception;
 using evdelix.Import;
 using evdelix.Import.Utility;
 using evdelix.Main.Commands;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.Model;
 using evdelix.Main.Commands;
 using evdelix.Main.Commands.Shared.ErstelleKreditnehmer;
 using evdelix.Main.Tools;

@@ -1,0 +1,7 @@
+namespace evdelix.Main.Messaging
+{
+    public abstract class MediatorMessageBase
+    {
+        public object Sender { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace evdelix.Main.ViewModel.Shared
+{
+    public enum DbConnectionTestResult
+    {
+        Ungetestet,
+        Fehler,
+        Erfolg
+    }
+}

@@ -1,0 +1,9 @@
+namespace evdelix.Main.ViewModel.StdDoku
+{
+    public enum StdDokuSektionBearbeitungFortschritt
+    {
+        Unbearbeitet,
+        InArbeit,
+        AlleBearbeitet
+    }
+}
