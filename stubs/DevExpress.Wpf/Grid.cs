@@ -111,15 +111,11 @@ namespace DevExpress.Xpf.Grid
         public bool Handled { get; set; }
     }
 
-    /// <summary>Shows the rows of <see cref="ItemsControl.ItemsSource"/>; CustomRowFilter decides which rows stay visible.</summary>
-    public class GridControl : ItemsControl
+    /// <summary>Lists the rows of <see cref="ItemsControl.ItemsSource"/>; CustomRowFilter decides which rows stay visible.</summary>
+    public class GridControl : ListBox
     {
         public static readonly DependencyProperty CurrentItemProperty = DependencyProperty.Register(
             nameof(CurrentItem), typeof(object), typeof(GridControl),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
-
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(
-            nameof(SelectedItem), typeof(object), typeof(GridControl),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         public ObservableCollection<GridColumn> Columns { get; } = new ObservableCollection<GridColumn>();
@@ -129,12 +125,6 @@ namespace DevExpress.Xpf.Grid
         {
             get => GetValue(CurrentItemProperty);
             set => SetValue(CurrentItemProperty, value);
-        }
-
-        public object SelectedItem
-        {
-            get => GetValue(SelectedItemProperty);
-            set => SetValue(SelectedItemProperty, value);
         }
 
         public event RowFilterEventHandler CustomRowFilter;
@@ -158,7 +148,7 @@ namespace DevExpress.Xpf.Grid
         /// <summary>Writes the value into the field of the focused row.</summary>
         public void SetFocusedRowCellValue(string fieldName, object value)
         {
-            var row = CurrentItem ?? Items.CurrentItem;
+            var row = CurrentItem ?? SelectedItem;
             if (row == null) return;
             new GridColumn {FieldName = fieldName}.SetValue(row, value);
         }
@@ -272,15 +262,11 @@ namespace DevExpress.Xpf.Grid
         }
     }
 
-    /// <summary>Shows the rows of <see cref="ItemsControl.ItemsSource"/> as a tree; column filters hide rows.</summary>
-    public class TreeListControl : ItemsControl
+    /// <summary>Lists the rows of <see cref="ItemsControl.ItemsSource"/> and keeps them as a tree of nodes; column filters hide rows.</summary>
+    public class TreeListControl : ListBox
     {
         public static readonly RoutedEvent FilterChangedEvent = EventManager.RegisterRoutedEvent(
             nameof(FilterChanged), RoutingStrategy.Direct, typeof(RoutedEventHandler), typeof(TreeListControl));
-
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register(
-            nameof(SelectedItem), typeof(object), typeof(TreeListControl),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         private readonly Dictionary<ColumnBase, CriteriaOperator> _columnFilters = new Dictionary<ColumnBase, CriteriaOperator>();
         private readonly List<CriteriaOperator> _mergedFilters = new List<CriteriaOperator>();
@@ -298,12 +284,6 @@ namespace DevExpress.Xpf.Grid
             }
         }
 
-        public object SelectedItem
-        {
-            get => GetValue(SelectedItemProperty);
-            set => SetValue(SelectedItemProperty, value);
-        }
-
         public event RoutedEventHandler FilterChanged
         {
             add => AddHandler(FilterChangedEvent, value);
@@ -314,6 +294,14 @@ namespace DevExpress.Xpf.Grid
         {
             base.OnItemsSourceChanged(oldValue, newValue);
             RefreshData();
+        }
+
+        /// <summary>The selected row's node becomes the view's focused node.</summary>
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            if (View != null)
+                View.FocusedNode = All(View.Nodes).FirstOrDefault(n => Equals(n.Content, SelectedItem));
         }
 
         /// <summary>Rebuilds the nodes from the rows and filters them again.</summary>
