@@ -9,7 +9,6 @@ using evdelix.Backend;
 using evdelix.Helper.Properties;
 using kap.License;
 using DevExpress.XtraSpellChecker.Native;
-using evdelix.Backend.DbModel;
 
 namespace evdelix.Main
 {

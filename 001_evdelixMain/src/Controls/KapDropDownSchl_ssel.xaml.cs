@@ -7,9 +7,8 @@ using System.Windows;
 using System.Windows.Controls;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
-using evdelix.Backend.Einstellungen;
-using evdelix.Main.Annotations;
 using evdelix.Main.Tools;
+using JetBrains.Annotations;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Controls

@@ -3,10 +3,10 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Main.Annotations;
 using evdelix.Main.Kalkulation.Handlers;
-using evdelix.Main.ViewModel.Shared;
 using evdelix.Main.Tools;
+using JetBrains.Annotations;
+using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Controls
 {

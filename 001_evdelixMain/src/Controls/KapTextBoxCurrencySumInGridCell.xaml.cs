@@ -4,10 +4,10 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using evdelix.Main.Annotations;
 using evdelix.Main.Kalkulation.Handlers;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
+using JetBrains.Annotations;
 
 namespace evdelix.Main.Controls
 {

@@ -2,8 +2,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Main.Annotations;
 using evdelix.Main.Tools;
+using JetBrains.Annotations;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Controls

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using evdelix.Main.Annotations;
 using evdelix.Main.Tools;
+using JetBrains.Annotations;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Controls

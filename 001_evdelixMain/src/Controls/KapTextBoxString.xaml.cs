@@ -3,9 +3,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Helper;
-using evdelix.Main.Annotations;
 using evdelix.Main.Tools;
+using JetBrains.Annotations;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Controls

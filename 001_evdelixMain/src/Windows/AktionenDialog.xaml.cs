@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using evdelix.Helper;
-using evdelix.Backend.DbModel;
 
 namespace evdelix.Main.Windows
 {

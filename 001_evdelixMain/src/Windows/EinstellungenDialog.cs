@@ -1,9 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using evdelix.Helper;
 using evdelix.Helper.Properties;
-using evdelix.Backend.DbModel;
 
 
 namespace evdelix.Main.Windows

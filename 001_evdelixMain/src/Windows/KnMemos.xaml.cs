@@ -10,7 +10,6 @@ using evdelix.Backend.Einstellungen;
 using System.Globalization;
 using evdelix.Main.Tools;
 using DevExpress.XtraRichEdit.API.Native;
-using evdelix.Helper;
 using evdelix.Backend;
 using System.IO;
 using System.Windows.Input;
@@ -82,7 +81,7 @@ namespace evdelix.Main.Windows
 
             var customDictionaryAppDataDE = new SpellCheckerCustomDictionary()
             {
-                DictionaryPath = Path.Combine(EvdelixDatabase.GetLocalAppPath(), EvdelixDatabase.Datapath, "Custom_de.dic"),
+                DictionaryPath = Path.Combine(KapDatabase.GetLocalAppPath(), KapDatabase.Datapath, "Custom_de.dic"),
                 Culture = new CultureInfo("de-DE")
             };
 

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Helper.Properties;
-using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.View.Anwendung
 {

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Helper;
-using evdelix.Helper.Properties;
-using evdelix.Main.ViewModel.StdDoku;
 
 namespace evdelix.Main.View.Anwendung
 {

@@ -2,9 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using evdelix.Helper;
 using evdelix.Helper.Properties;
-using evdelix.Main.ViewModel.Datenbasis;
 
 namespace evdelix.Main.View.Datenbasis
 {

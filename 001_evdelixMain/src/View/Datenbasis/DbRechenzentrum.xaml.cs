@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Main.ViewModel.Datenbasis;
 
 
 namespace evdelix.Main.View.Datenbasis

@@ -6,7 +6,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.TreeList;
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Kalkulation.Handlers;

@@ -1,6 +1,4 @@
 using System.Windows.Controls;
-using evdelix.Main.Tools;
-using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.View.Kreditprüfung
 {

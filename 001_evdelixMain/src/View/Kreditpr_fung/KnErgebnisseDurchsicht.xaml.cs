@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.View.Kreditprüfung
 {

@@ -1,4 +1,3 @@
-using evdelix.Main.ViewModel.Kreditprüfung;
 using System.Windows.Controls;
 
 namespace evdelix.Main.View.Kreditprüfung

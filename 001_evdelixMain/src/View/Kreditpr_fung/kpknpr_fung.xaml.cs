@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Helper;
 
 namespace evdelix.Main.View.Kreditprüfung;
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using evdelix.Main.Commands;
 
 namespace evdelix.Main.View.Wizards
 {

@@ -1,4 +1,3 @@
-using evdelix.Main.Commands;
 using System.Windows;
 using System.Windows.Controls;
 using MsgBox = System.Windows.MessageBox;

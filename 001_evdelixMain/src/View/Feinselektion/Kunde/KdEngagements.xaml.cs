@@ -7,7 +7,6 @@ using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Kalkulation.Handlers;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Feinselektion;
-using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.View.Feinselektion.Kunde
 {

@@ -1,6 +1,4 @@
 using System.Windows.Controls;
-using evdelix.Main.ViewModel.Feinselektion;
-using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.View.Feinselektion.Kunde
 {

@@ -1,5 +1,3 @@
-using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Main.Messaging;
 using System.Windows;
 using System.Windows.Controls;
