@@ -40,8 +40,8 @@ namespace evdelix.Import
             // 1 for the "Verarbeiten" step raised after all reads. Example: two .csv and one .kap
             // gives 2*Csv + 1*Kap + 1. Extensions not counted here still reach ReadFiles and fail
             // there.
-            TotalReadSteps = _fileNames.Count(f => f.ToLower().EndsWith(".csv")) * CsvImporter.TotalStepsStatic
-                             + _fileNames.Count(f => f.ToLower().EndsWith(".dbf") || f.ToLower().EndsWith(".txt")) * DbfImporter.TotalStepsStatic
+            TotalReadSteps = _fileNames.Count(f => f.ToLower().EndsWith(".csv") || f.ToLower().EndsWith(".txt")) * CsvImporter.TotalStepsStatic
+                             + _fileNames.Count(f => f.ToLower().EndsWith(".dbf")) * DbfImporter.TotalStepsStatic
                              + _fileNames.Count(f => f.ToLower().EndsWith(".kap")) * KapAccessImporter.TotalStepsStatic + 1;
         }
 
