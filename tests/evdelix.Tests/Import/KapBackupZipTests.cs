@@ -3,6 +3,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
+using evdelix.Backend;
+using evdelix.Import;
 using evdelix.Import.Serialization;
 using Xunit;
 
@@ -57,6 +59,15 @@ namespace evdelix.Tests.Import
 
             Assert.Equal(new DateTime(2023, 12, 31), info.Stichtag);
             Assert.Equal("6127", info.Institut);
+
+            // Restore (Datenbank wiederherstellen) reads a backup written with the program's own
+            // zip password as a serialized backup and names the new database after its audit.
+            string kap7 = Path.Combine(NeuesVerzeichnis(), "sicherung.kap7");
+            KapZipper.Zip(quelle, kap7, KapDatabase.ZipPassword);
+            KapBackupFile backup = KapBackupFile.ReadFile(kap7, null);
+            Assert.IsType<KapSerializedBackupFile>(backup);
+            Assert.Equal("20231231", backup.Stichtag);
+            Assert.Equal("6127", backup.Institut);
         }
     }
 }
