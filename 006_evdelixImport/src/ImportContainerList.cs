@@ -289,7 +289,7 @@ namespace evdelix.Import
         }
 
         /// <summary>
-        /// The base container is written to both the Basis and the AktuelleBasis layer, then the
+        /// The base container is written to both the Basisschicht and the Arbeitsschicht, then the
         /// comparisons newest first. Returns false when there was no base container, yet
         /// comparisons are still saved.
         /// </summary>

@@ -108,7 +108,7 @@ namespace evdelix.Import.Processes
         }
 
         /// <summary>
-        /// Writes all files into the current layer. When the layer is Bearbeitung, the whole import
+        /// Writes all files into the current layer. When the layer is Arbeitsschicht, the whole import
         /// runs a second time into the Basis layer. The outer call returns true and the inner call
         /// returns false. Progress steps restart at zero for each pass.
         /// </summary>

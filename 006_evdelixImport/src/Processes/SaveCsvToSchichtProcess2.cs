@@ -1127,7 +1127,7 @@ namespace evdelix.Import.Processes
 
         public int TotalReadSteps => _fileNames.Length;
         /// <summary>
-        /// Save counts one step per file plus four fixed steps, but the Aktuell pass runs Save
+        /// Save counts one step per file plus four fixed steps, but the Arbeitsschicht pass runs Save
         /// twice, so the reported step number can exceed TotalSteps.
         /// </summary>
         public int TotalSaveSteps => 1 // Schicht
