@@ -145,7 +145,7 @@ namespace evdelix.Import.Processes
       OnNewMajorStep("Prüfung", 1);
       // Single() throws unless the source layer holds exactly one Prüfung. The rest of the copy
       // relies on there being one audit per layer.
-      var prüfung = AutoMapper.Mapper.Map<Prüfung>(_source.Prüfung.AsNoTracking().Single());
+      var prüfung = _mapper.Map<Prüfung>(_source.Prüfung.AsNoTracking().Single());
       // The mapper skips entity references, so the institute key is looked up again in the target
       // through its stored original value.
       prüfung.InstitutBuch = _target.GetSchlüssel<SchlüsselInstBuc>(prüfung.InstitutBuchOriginal);
@@ -162,7 +162,7 @@ namespace evdelix.Import.Processes
       foreach (var schlüssel in schlüssels)
       {
         OnNewMinorStep();
-        _target.Add(AutoMapper.Mapper.Map<Schlüssel>(schlüssel));
+        _target.Add(_mapper.Map<Schlüssel>(schlüssel));
       }
       _target.SaveChanges();
     }
@@ -195,7 +195,7 @@ namespace evdelix.Import.Processes
       foreach (var bKunde in bKunden)
       {
         OnNewMinorStep();
-        var kunde = AutoMapper.Mapper.Map<KundeEinheit>(bKunde);
+        var kunde = _mapper.Map<KundeEinheit>(bKunde);
 
         if (bKunde.Funktionsprüfung != null)
           kunde.Funktionsprüfung = oldIdToNewPrüfung[bKunde.Funktionsprüfung.Id];
@@ -209,7 +209,7 @@ namespace evdelix.Import.Processes
 
         if (bKunde.BlankoAnteilErmittlung != null)
         {
-          var entity = AutoMapper.Mapper.Map<KundeBlankoAnteilErmittlung>(bKunde.BlankoAnteilErmittlung);
+          var entity = _mapper.Map<KundeBlankoAnteilErmittlung>(bKunde.BlankoAnteilErmittlung);
           // Both ends of the 1:1 relation are set, because automatic change detection is turned
           // off in the target context.
           entity.Kunde = kunde;
@@ -218,7 +218,7 @@ namespace evdelix.Import.Processes
         }
         if (bKunde.Vermögen != null)
         {
-          var entity = AutoMapper.Mapper.Map<Vermögen>(bKunde.Vermögen);
+          var entity = _mapper.Map<Vermögen>(bKunde.Vermögen);
           entity.Kunde = kunde;
           kunde.Vermögen = entity;
           _target.AddWithSchlüsselReferences(entity);
@@ -337,7 +337,7 @@ namespace evdelix.Import.Processes
       foreach (var bAuswahlkriterium in bAuswahlkriterien)
       {
         OnNewMinorStep();
-        var auswahlkriterium = AutoMapper.Mapper.Map<KundeAuswahlkriterium>(bAuswahlkriterium);
+        var auswahlkriterium = _mapper.Map<KundeAuswahlkriterium>(bAuswahlkriterium);
         if (bAuswahlkriterium.Kreditnehmer != null)
           auswahlkriterium.Kreditnehmer = _target.KundeEinheit.Single(k => k.KreditnehmerNr == bAuswahlkriterium.Kreditnehmer.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(auswahlkriterium);
@@ -354,7 +354,7 @@ namespace evdelix.Import.Processes
       foreach (var bRating in bRatings)
       {
         OnNewMinorStep();
-        var rating = AutoMapper.Mapper.Map<Rating>(bRating);
+        var rating = _mapper.Map<Rating>(bRating);
         if (bRating.Kunde != null)
           rating.Kunde = _target.KundeEinheit.Single(k => k.KreditnehmerNr == bRating.Kunde.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(rating);
@@ -371,7 +371,7 @@ namespace evdelix.Import.Processes
       foreach (var bScoring in bRatings)
       {
         OnNewMinorStep();
-        var rating = AutoMapper.Mapper.Map<Scoring>(bScoring);
+        var rating = _mapper.Map<Scoring>(bScoring);
         if (bScoring.Kunde != null)
           rating.Kunde = _target.KundeEinheit.Single(k => k.KreditnehmerNr == bScoring.Kunde.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(rating);
@@ -388,7 +388,7 @@ namespace evdelix.Import.Processes
       foreach (var bKwg18 in bKwgs)
       {
         OnNewMinorStep();
-        var kwg18 = AutoMapper.Mapper.Map<Kwg18Kunde>(bKwg18);
+        var kwg18 = _mapper.Map<Kwg18Kunde>(bKwg18);
         if (bKwg18.Kunde != null)
           kwg18.Kunde = _target.KundeEinheit.Single(k => k.KreditnehmerNr == bKwg18.Kunde.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(kwg18);
@@ -405,7 +405,7 @@ namespace evdelix.Import.Processes
       foreach (var bKwg18 in bKwgs)
       {
         OnNewMinorStep();
-        var kwg18 = AutoMapper.Mapper.Map<Kwg18Prüfung>(bKwg18);
+        var kwg18 = _mapper.Map<Kwg18Prüfung>(bKwg18);
         if (bKwg18.KreditnehmerEinheit != null)
           kwg18.KreditnehmerEinheit = _target.Kreditnehmer.First(k => k.KreditnehmerNr == bKwg18.KreditnehmerEinheit.KreditnehmerNr && k.KreditnehmerArt == bKwg18.KreditnehmerEinheit.KreditnehmerArt);
         _target.AddWithSchlüsselReferences(kwg18);
@@ -422,7 +422,7 @@ namespace evdelix.Import.Processes
       foreach (var bKwg18Unterlage in bKwgs)
       {
         OnNewMinorStep();
-        var kwg18Unterlage = AutoMapper.Mapper.Map<Kwg18Unterlage>(bKwg18Unterlage);
+        var kwg18Unterlage = _mapper.Map<Kwg18Unterlage>(bKwg18Unterlage);
         if (bKwg18Unterlage.Kunde != null)
           kwg18Unterlage.Kunde = _target.KundeEinheit.Single(k => k.KreditnehmerNr == bKwg18Unterlage.Kunde.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(kwg18Unterlage);
@@ -439,13 +439,13 @@ namespace evdelix.Import.Processes
       foreach (var bVerhältnis in bVerhältnisse)
       {
         OnNewMinorStep();
-        var verhältnis = AutoMapper.Mapper.Map<Verhältnis>(bVerhältnis);
+        var verhältnis = _mapper.Map<Verhältnis>(bVerhältnis);
         if (bVerhältnis.Kunde != null)
           verhältnis.Kunde = _target.KundeEinheit.Single(k => k.KreditnehmerNr == bVerhältnis.Kunde.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(verhältnis);
         foreach (var bBilanzjahr in bVerhältnis.Bilanzjahre)
         {
-          var bilanzjahr = AutoMapper.Mapper.Map<Bilanzjahr>(bBilanzjahr);
+          var bilanzjahr = _mapper.Map<Bilanzjahr>(bBilanzjahr);
           bilanzjahr.Verhältnis = verhältnis;
           _target.AddWithSchlüsselReferences(bilanzjahr);
         }
@@ -462,28 +462,28 @@ namespace evdelix.Import.Processes
       foreach (var bKonto in bKonten)
       {
         OnNewMinorStep();
-        var konto = AutoMapper.Mapper.Map<Konto>(bKonto);
+        var konto = _mapper.Map<Konto>(bKonto);
         // SingleOrDefault allows accounts without a matching customer, in which case Kunde stays
         // null. The lookup uses the mapped KundenNr and not an included navigation.
         konto.Kunde = _target.KundeEinheit.SingleOrDefault(k => k.KreditnehmerNr == konto.KundenNr);
         _target.AddWithSchlüsselReferences(konto);
         if (bKonto.KontoKontokorrent != null)
         {
-          var kontoKontokorrent = AutoMapper.Mapper.Map<KontoKontokorrent>(bKonto.KontoKontokorrent);
+          var kontoKontokorrent = _mapper.Map<KontoKontokorrent>(bKonto.KontoKontokorrent);
           kontoKontokorrent.Konto = konto;
           konto.KontoKontokorrent = kontoKontokorrent;
           _target.AddWithSchlüsselReferences(kontoKontokorrent);
         }
         if(bKonto.KontoKredit != null)
         {
-          var kontoKredit = AutoMapper.Mapper.Map<KontoKredit>(bKonto.KontoKredit);
+          var kontoKredit = _mapper.Map<KontoKredit>(bKonto.KontoKredit);
           kontoKredit.Konto = konto;
           konto.KontoKredit = kontoKredit;
           _target.AddWithSchlüsselReferences(kontoKredit);
         }
         if(bKonto.KontoDarlehen != null)
         {
-          var kontoDarlehen = AutoMapper.Mapper.Map<KontoDarlehen>(bKonto.KontoDarlehen);
+          var kontoDarlehen = _mapper.Map<KontoDarlehen>(bKonto.KontoDarlehen);
           kontoDarlehen.Konto = konto;
           konto.KontoDarlehen = kontoDarlehen;
           _target.AddWithSchlüsselReferences(kontoDarlehen);
@@ -505,7 +505,7 @@ namespace evdelix.Import.Processes
       foreach (var bSaldo in bSalden)
       {
         OnNewMinorStep();
-        var saldo = AutoMapper.Mapper.Map<KontoKontokorrentSaldo>(bSaldo);
+        var saldo = _mapper.Map<KontoKontokorrentSaldo>(bSaldo);
         if (bSaldo.KontoKontokorrent != null)
           saldo.KontoKontokorrent = _target.KontoKontokorrent.Single(k => k.Konto.KontoNr == bSaldo.KontoKontokorrent.Konto.KontoNr && k.Konto.SkontroNr == bSaldo.KontoKontokorrent.Konto.SkontroNr);
         _target.AddWithSchlüsselReferences(saldo);
@@ -523,7 +523,7 @@ namespace evdelix.Import.Processes
       foreach (var bRetoure in bRetouren)
       {
         OnNewMinorStep();
-        var retoure = AutoMapper.Mapper.Map<KontoKontokorrentRetoure>(bRetoure);
+        var retoure = _mapper.Map<KontoKontokorrentRetoure>(bRetoure);
         if (bRetoure.KontoKontokorrent != null)
           retoure.KontoKontokorrent = _target.KontoKontokorrent.Single(k => k.Konto.KontoNr == bRetoure.KontoKontokorrent.Konto.KontoNr && k.Konto.SkontroNr == bRetoure.KontoKontokorrent.Konto.SkontroNr);
         _target.AddWithSchlüsselReferences(retoure);
@@ -545,7 +545,7 @@ namespace evdelix.Import.Processes
       foreach (var bSicherheit in bSicherheiten)
       {
         OnNewMinorStep();
-        var sicherheit = AutoMapper.Mapper.Map<Sicherheit>(bSicherheit);
+        var sicherheit = _mapper.Map<Sicherheit>(bSicherheit);
         if (bSicherheit.SicherheitsGeber != null)
           sicherheit.SicherheitsGeber = _target.KundeEinheit.Single(k => k.KreditnehmerNr == sicherheit.SicherheitsGeberKundenNr);
         KloneSicherheitenMemos(sicherheit, bSicherheit);
@@ -598,7 +598,7 @@ namespace evdelix.Import.Processes
       foreach (var bRecht in bRechte)
       {
         OnNewMinorStep();
-        var recht = AutoMapper.Mapper.Map<Recht>(bRecht);
+        var recht = _mapper.Map<Recht>(bRecht);
         // There is no null check here. Every Recht must have a Sicherheit, and that Sicherheit
         // must be in the map built by KloneSicherheiten.
         recht.Sicherheit = oldIdToNewSicherheit[bRecht.Sicherheit.Id];
@@ -617,7 +617,7 @@ namespace evdelix.Import.Processes
       foreach (var bRechtVerteilung in bRechtVerteilungen)
       {
         OnNewMinorStep();
-        var rechtVerteilung = AutoMapper.Mapper.Map<RechtVerteilung>(bRechtVerteilung);
+        var rechtVerteilung = _mapper.Map<RechtVerteilung>(bRechtVerteilung);
         // As with the Rechte, every distribution needs a Recht that was copied in the previous
         // step, otherwise the lookup throws.
         rechtVerteilung.Recht = oldIdToNewRecht[bRechtVerteilung.Recht.Id];
@@ -643,7 +643,7 @@ namespace evdelix.Import.Processes
       foreach (var bVwzKonto in bVwzKonten)
       {
         OnNewMinorStep();
-        var vwzKonto = AutoMapper.Mapper.Map<VerwendungszweckKonto>(bVwzKonto);
+        var vwzKonto = _mapper.Map<VerwendungszweckKonto>(bVwzKonto);
         vwzKonto.RechtVerteilung = oldIdToNewRechtVerteilung[bVwzKonto.RechtVerteilung.Id];
         if (bVwzKonto.Konto!= null)
           vwzKonto.Konto = _target.Konto.Single(k => k.KontoNr == vwzKonto.KontoNr);
@@ -697,7 +697,7 @@ namespace evdelix.Import.Processes
       foreach (var rel in rels)
       {
         OnNewMinorStep();
-        var rele = AutoMapper.Mapper.Map<RechtlicheEinheit>(rel);
+        var rele = _mapper.Map<RechtlicheEinheit>(rel);
 
         if (rel.Funktionsprüfung != null)
           rele.Funktionsprüfung = oldIdToNewPrüfung[rel.Funktionsprüfung.Id];
@@ -714,7 +714,7 @@ namespace evdelix.Import.Processes
       foreach (var we in wes)
       {
         OnNewMinorStep();
-        var wee = AutoMapper.Mapper.Map<WirtschaftlicheEinheit>(we);
+        var wee = _mapper.Map<WirtschaftlicheEinheit>(we);
 
         if (we.Funktionsprüfung != null)
           wee.Funktionsprüfung = oldIdToNewPrüfung[we.Funktionsprüfung.Id];
@@ -801,7 +801,7 @@ namespace evdelix.Import.Processes
       foreach (var we in rels.OfType<Kwg13RechtlicheEinheit>().AsNoTracking().Where(b => !(b is Kwg13Kunde)))
       {
         OnNewMinorStep();
-        var wee = AutoMapper.Mapper.Map<Kwg13RechtlicheEinheit>(we);
+        var wee = _mapper.Map<Kwg13RechtlicheEinheit>(we);
         if (we.RechtlicheEinheit != null)
           wee.RechtlicheEinheit = _target.Kreditnehmer.GetKreditnehmerByNr<RechtlicheEinheit>(we.RechtlicheEinheit.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(wee);
@@ -809,7 +809,7 @@ namespace evdelix.Import.Processes
       foreach (var we in pks)
       {
         OnNewMinorStep();
-        var wee = AutoMapper.Mapper.Map<Kwg13Kunde>(we);
+        var wee = _mapper.Map<Kwg13Kunde>(we);
 
         if (we.RechtlicheEinheit != null)
           wee.RechtlicheEinheit = _target.Kreditnehmer.GetKreditnehmerByNr<RechtlicheEinheit>(we.RechtlicheEinheit.KreditnehmerNr);
@@ -834,7 +834,7 @@ namespace evdelix.Import.Processes
       foreach (var we in rels.OfType<Kwg14RechtlicheEinheit>().AsNoTracking().Where(b => !(b is Kwg14Kunde)))
       {
         OnNewMinorStep();
-        var wee = AutoMapper.Mapper.Map<Kwg14RechtlicheEinheit>(we);
+        var wee = _mapper.Map<Kwg14RechtlicheEinheit>(we);
         if (we.RechtlicheEinheit != null)
           wee.RechtlicheEinheit = _target.Kreditnehmer.GetKreditnehmerByNr<RechtlicheEinheit>(we.RechtlicheEinheit.KreditnehmerNr);
         _target.AddWithSchlüsselReferences(wee);
@@ -842,7 +842,7 @@ namespace evdelix.Import.Processes
       foreach (var we in pks)
       {
         OnNewMinorStep();
-        var wee = AutoMapper.Mapper.Map<Kwg14Kunde>(we);
+        var wee = _mapper.Map<Kwg14Kunde>(we);
 
         if (we.RechtlicheEinheit != null)
           wee.RechtlicheEinheit = _target.Kreditnehmer.GetKreditnehmerByNr<RechtlicheEinheit>(we.RechtlicheEinheit.KreditnehmerNr);
@@ -865,7 +865,7 @@ namespace evdelix.Import.Processes
       foreach (var bAntwortSet in bAntwortSets)
       {
         OnNewMinorStep();
-        var antwortSet = AutoMapper.Mapper.Map<Funktionsprüfung.FunktionsprüfungAntwortSet>(bAntwortSet);
+        var antwortSet = _mapper.Map<Funktionsprüfung.FunktionsprüfungAntwortSet>(bAntwortSet);
         _target.AddWithSchlüsselReferences(antwortSet);
         oldIdToNewAntwortSet.Add(bAntwortSet.Id, antwortSet);
       }
@@ -881,7 +881,7 @@ namespace evdelix.Import.Processes
       foreach (var bAntwort in bAntworten)
       {
         OnNewMinorStep();
-        var antwort = AutoMapper.Mapper.Map<Funktionsprüfung.FunktionsprüfungAntwort>(bAntwort);
+        var antwort = _mapper.Map<Funktionsprüfung.FunktionsprüfungAntwort>(bAntwort);
         antwort.FunktionsprüfungAntwortSet = oldIdToNewAntwortSet[bAntwort.FunktionsprüfungAntwortSet.Id];
         _target.AddWithSchlüsselReferences(antwort);
         oldIdToNewAntwort.Add(bAntwort.Id, antwort);
@@ -898,7 +898,7 @@ namespace evdelix.Import.Processes
       foreach (var bPrüfung in bPrüfungen)
       {
         OnNewMinorStep();
-        var prüfung = AutoMapper.Mapper.Map<Funktionsprüfung.Funktionsprüfung>(bPrüfung);
+        var prüfung = _mapper.Map<Funktionsprüfung.Funktionsprüfung>(bPrüfung);
         // The old id to new instance map lets later steps link to objects that are not yet saved.
         // Ids are assigned only at SaveChanges.
         oldIdToNewPrüfung.Add(bPrüfung.Id, prüfung);
@@ -917,7 +917,7 @@ namespace evdelix.Import.Processes
       foreach (var bSektion in bSektionen)
       {
         OnNewMinorStep();
-        var sektion = AutoMapper.Mapper.Map<Funktionsprüfung.FunktionsprüfungSektion>(bSektion);
+        var sektion = _mapper.Map<Funktionsprüfung.FunktionsprüfungSektion>(bSektion);
         sektion.Funktionsprüfung = oldIdToNewPrüfung[bSektion.Funktionsprüfung.Id];
 
         _target.AddWithSchlüsselReferences(sektion);
@@ -927,7 +927,7 @@ namespace evdelix.Import.Processes
         // erzeugte Zusammenfassung ist noch nicht gespeichert und scheint dessen Id NULL
         if (bSektion.ZusammenfassungFrage != null)
         {
-          var zusfrage = AutoMapper.Mapper.Map<Funktionsprüfung.FunktionsprüfungEintragFrage>(bSektion.ZusammenfassungFrage);
+          var zusfrage = _mapper.Map<Funktionsprüfung.FunktionsprüfungEintragFrage>(bSektion.ZusammenfassungFrage);
           sektion.ZusammenfassungFrage = zusfrage;
           zusfrage.Sektion = sektion;
           // The summary question keeps its answer set through the map, so
@@ -951,7 +951,7 @@ namespace evdelix.Import.Processes
 
         foreach (var bÜberschrift in bEinträge.OfType<Funktionsprüfung.FunktionsprüfungEintragÜberschrift>().AsNoTracking())
         {
-          var überschrift = AutoMapper.Mapper.Map<Funktionsprüfung.FunktionsprüfungEintragÜberschrift>(bÜberschrift);
+          var überschrift = _mapper.Map<Funktionsprüfung.FunktionsprüfungEintragÜberschrift>(bÜberschrift);
           überschrift.Sektion = sektion;
           _target.AddWithSchlüsselReferences(überschrift);
         }
@@ -960,7 +960,7 @@ namespace evdelix.Import.Processes
         // indexer throw.
         foreach (var bFrage in bEinträge.OfType<Funktionsprüfung.FunktionsprüfungEintragFrage>().AsNoTracking().Include(f => f.AntwortSet))
         {
-          var frage = AutoMapper.Mapper.Map<Funktionsprüfung.FunktionsprüfungEintragFrage>(bFrage);
+          var frage = _mapper.Map<Funktionsprüfung.FunktionsprüfungEintragFrage>(bFrage);
           frage.Sektion = sektion;
           frage.AntwortSet = oldIdToNewAntwortSet[bFrage.AntwortSet.Id];
           _target.AddWithSchlüsselReferences(frage);
@@ -981,7 +981,7 @@ namespace evdelix.Import.Processes
       foreach (var bFrageAntwort in bFrageAntworten)
       {
         OnNewMinorStep();
-        var frageAntwort = AutoMapper.Mapper.Map<Funktionsprüfung.KreditnehmerFrageAntwort>(bFrageAntwort);
+        var frageAntwort = _mapper.Map<Funktionsprüfung.KreditnehmerFrageAntwort>(bFrageAntwort);
         // Borrower numbers can repeat across subtypes, so the runtime type is compared as well.
         frageAntwort.Kreditnehmer = _target.Kreditnehmer.Single(k => k.KreditnehmerNr == bFrageAntwort.Kreditnehmer.KreditnehmerNr
           && k.GetType() == bFrageAntwort.Kreditnehmer.GetType());
@@ -1007,7 +1007,7 @@ namespace evdelix.Import.Processes
       foreach (var bAntwortSet in bAntwortSets)
       {
         OnNewMinorStep();
-        var antwortSet = AutoMapper.Mapper.Map<StdDokuAntwortSet>(bAntwortSet);
+        var antwortSet = _mapper.Map<StdDokuAntwortSet>(bAntwortSet);
         _target.AddWithSchlüsselReferences(antwortSet);
         oldIdToNewAntwortSet.Add(bAntwortSet.Id, antwortSet);
       }
@@ -1023,7 +1023,7 @@ namespace evdelix.Import.Processes
       foreach (var bAntwort in bAntworten)
       {
         OnNewMinorStep();
-        var antwort = AutoMapper.Mapper.Map<StdDokuAntwort>(bAntwort);
+        var antwort = _mapper.Map<StdDokuAntwort>(bAntwort);
         antwort.StdDokuAntwortSet = oldIdToNewAntwortSet[bAntwort.StdDokuAntwortSet.Id];
         _target.AddWithSchlüsselReferences(antwort);
         oldIdToNewAntwort.Add(bAntwort.Id, antwort);
@@ -1040,7 +1040,7 @@ namespace evdelix.Import.Processes
       foreach (var bPrüfung in bPrüfungen)
       {
         OnNewMinorStep();
-        var prüfung = AutoMapper.Mapper.Map<StdDoku>(bPrüfung);
+        var prüfung = _mapper.Map<StdDoku>(bPrüfung);
         oldIdToNewPrüfung.Add(bPrüfung.Id, prüfung);
         _target.AddWithSchlüsselReferences(prüfung);
       }
@@ -1057,7 +1057,7 @@ namespace evdelix.Import.Processes
       foreach (var bSektion in bSektionen)
       {
         OnNewMinorStep();
-        var sektion = AutoMapper.Mapper.Map<StdDokuSektion>(bSektion);
+        var sektion = _mapper.Map<StdDokuSektion>(bSektion);
         sektion.StdDoku = oldIdToNewPrüfung[bSektion.StdDoku.Id];
 
         _target.AddWithSchlüsselReferences(sektion);
@@ -1076,7 +1076,7 @@ namespace evdelix.Import.Processes
       foreach (var bFrageAntwort in bFrageAntworten)
       {
         OnNewMinorStep();
-        var frageAntwort = AutoMapper.Mapper.Map<KreditnehmerStdDokuEintragAntwort>(bFrageAntwort);
+        var frageAntwort = _mapper.Map<KreditnehmerStdDokuEintragAntwort>(bFrageAntwort);
         frageAntwort.Kreditnehmer = _target.Kreditnehmer.Single(k => k.KreditnehmerNr == bFrageAntwort.Kreditnehmer.KreditnehmerNr
           && k.GetType() == bFrageAntwort.Kreditnehmer.GetType());
         frageAntwort.Eintrag = oldIdToNewFrage[bFrageAntwort.Kreditnehmer.Id];
@@ -1143,15 +1143,67 @@ namespace evdelix.Import.Processes
     }
 
     /// <summary>
-    /// The maps are the process-wide same-type maps of AutoMapperKonfiguration: each copies only
-    /// plain values. Navigation properties to other entities, collections, "Id" and the foreign
-    /// keys are skipped, so a mapped entity gets a fresh identity; each Klone step then sets its
-    /// links to target entities by hand.
+    /// Builds this process's own mapper (AutoMapper keeps one static configuration per process,
+    /// which holds other rules). Each map is a same-type copy that uses the reference filter.
     /// </summary>
     private static void CreateMappings()
-    {
-      AutoMapperKonfiguration.Initialisiere();
+    {      
+      _mapper = new AutoMapper.MapperConfiguration(cfg =>
+      {
+        // filter optional nullable references
+        // This condition decides per member whether AutoMapper copies it. Navigation properties to
+        // other entities, collections and members named "Id" are skipped, so a mapped entity
+        // carries only scalar values and gets a fresh identity. Each Klone step then sets its
+        // links to target entities by hand.
+        cfg.ShouldMapProperty = p => p.GetGetMethod() != null
+               && p.PropertyType.IsSubclassOf(typeof(EntityBase)) == false
+               && AutoMapper.Configuration.Internal.PrimitiveHelper.IsCollectionType(p.PropertyType) == false
+               && p.Name != "Id";
+
+        cfg.CreateMap<Prüfung, Prüfung>();
+        cfg.CreateMap<KundeEinheit, KundeEinheit>();
+        cfg.CreateMap<KreditnehmerSummen, KreditnehmerSummen>();
+        cfg.CreateMap<KundeBlankoAnteilErmittlung, KundeBlankoAnteilErmittlung>();
+        cfg.CreateMap<Rating, Rating>();
+        cfg.CreateMap<Scoring, Scoring>();
+        cfg.CreateMap<Kwg18Kunde, Kwg18Kunde>();
+        cfg.CreateMap<Kwg18Unterlage, Kwg18Unterlage>();
+        cfg.CreateMap<KundeAuswahlkriterium, KundeAuswahlkriterium>();
+        cfg.CreateMap<Verhältnis, Verhältnis>();
+        cfg.CreateMap<Bilanzjahr, Bilanzjahr>();
+        cfg.CreateMap<Vermögen, Vermögen>();
+        cfg.CreateMap<Konto, Konto>();
+        cfg.CreateMap<KontoKredit, KontoKredit>();
+        cfg.CreateMap<KontoDarlehen, KontoDarlehen>();
+        cfg.CreateMap<KontoKontokorrent, KontoKontokorrent>();
+        cfg.CreateMap<KontoKontokorrentRetoure, KontoKontokorrentRetoure>();
+        cfg.CreateMap<KontoKontokorrentSaldo, KontoKontokorrentSaldo>();
+        cfg.CreateMap<Sicherheit, Sicherheit>();
+        cfg.CreateMap<Recht, Recht>();
+        cfg.CreateMap<RechtVerteilung, RechtVerteilung>();
+        cfg.CreateMap<VerwendungszweckKonto, VerwendungszweckKonto>();
+        cfg.CreateMap<RechtlicheEinheit, RechtlicheEinheit>();
+        cfg.CreateMap<WirtschaftlicheEinheit, WirtschaftlicheEinheit>();
+        cfg.CreateMap<Kwg13RechtlicheEinheit, Kwg13RechtlicheEinheit>();
+        cfg.CreateMap<Kwg13Kunde, Kwg13Kunde>();
+        cfg.CreateMap<Kwg14RechtlicheEinheit, Kwg14RechtlicheEinheit>();
+        cfg.CreateMap<Kwg14Kunde, Kwg14Kunde>();
+        cfg.CreateMap<Funktionsprüfung.Funktionsprüfung, Funktionsprüfung.Funktionsprüfung>();
+        cfg.CreateMap<Funktionsprüfung.FunktionsprüfungSektion, Funktionsprüfung.FunktionsprüfungSektion>();
+        cfg.CreateMap<Funktionsprüfung.FunktionsprüfungEintragFrage, Funktionsprüfung.FunktionsprüfungEintragFrage>();
+        cfg.CreateMap<Funktionsprüfung.FunktionsprüfungEintragÜberschrift, Funktionsprüfung.FunktionsprüfungEintragÜberschrift>();
+        cfg.CreateMap<Funktionsprüfung.FunktionsprüfungAntwortSet, Funktionsprüfung.FunktionsprüfungAntwortSet>();
+        cfg.CreateMap<Funktionsprüfung.KreditnehmerFrageAntwort, Funktionsprüfung.KreditnehmerFrageAntwort>();
+        cfg.CreateMap<StdDoku, StdDoku>();
+        cfg.CreateMap<StdDokuSektion, StdDokuSektion>();
+        cfg.CreateMap<StdDokuEintrag, StdDokuEintrag>();
+        cfg.CreateMap<StdDokuAntwortSet, StdDokuAntwortSet>();
+        cfg.CreateMap<KreditnehmerStdDokuEintragAntwort, KreditnehmerStdDokuEintragAntwort>();
+        cfg.CreateMap<Kwg18Prüfung, Kwg18Prüfung>();
+      }).CreateMapper();
     }
+
+    private static AutoMapper.IMapper _mapper;
 
     /// <summary>
     /// Resets the minor counter and raises the step number. Across all major steps the number can
