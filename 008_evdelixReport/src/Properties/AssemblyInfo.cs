@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests run the report-model rules that need no database (VergleichsPrüfungKalkulation, ...).
+[assembly: InternalsVisibleTo("evdelix.Tests")]
