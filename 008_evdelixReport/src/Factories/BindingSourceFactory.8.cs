@@ -190,11 +190,10 @@ namespace evdelix.Report.Factories
 
             kreditnehmerReportModel.EnthalteneKreditnehmer = b.ToList();
 
-            // Categories from RDB assessments are excluded. The rest are ordered by the category's
-            // XmlId.
+            // The categories are ordered by the category's XmlId.
             kreditnehmerReportModel.KreditnehmerKategorien =
                 _context.KreditnehmerKategorie
-                    .Where(kat => kat.Kreditnehmer.Id == k.Id && kat.Beurteilung.BeurteilungTyp != BeurteilungTyp.RDB)
+                    .Where(kat => kat.Kreditnehmer.Id == k.Id)
                     .Include(kat => kat.Kategorie)
                     .Include(kat => kat.Beurteilung)
                     .OrderBy(kat => kat.Kategorie.XmlId)

@@ -45,7 +45,7 @@ namespace evdelix.Report.Factories
             i = 0;
             // Ratings of the date type are left out here and in both queries below, so every
             // looked-up rating id has a running number; Nummer counts from 1 in XmlId order.
-            var beurteilungen = context.KategorieBeurteilung.Where(b => b.BeurteilungTyp != KategorieBeurteilungenTyp.DarstellungEinesDatums).OrderBy(b => b.XmlId).ToDictionary(b => b.Id, b => new BeurteilungReportModel { Nummer = ++i, Text = b.Text });
+            var beurteilungen = context.KategorieBeurteilung.Where(b => b.BeurteilungTyp != KategorieBeurteilungTyp.Datum).OrderBy(b => b.XmlId).ToDictionary(b => b.Id, b => new BeurteilungReportModel { Nummer = ++i, Text = b.Text });
 
             var kregorieBeurteilungenRäume = funktionsprüfungsFilter
                 ? context.KreditnehmerKategorie
@@ -57,7 +57,7 @@ namespace evdelix.Report.Factories
                         && kat.Beurteilung != null
                         && kat.Kategorie != null
                         && kat.Kreditnehmer.Funktionsprüfung != null
-                        && kat.Beurteilung.BeurteilungTyp != KategorieBeurteilungenTyp.DarstellungEinesDatums
+                        && kat.Beurteilung.BeurteilungTyp != KategorieBeurteilungTyp.Datum
                     )
                 : context.KreditnehmerKategorie
                     .Include(k => k.Beurteilung)
@@ -71,7 +71,7 @@ namespace evdelix.Report.Factories
                         && kat.Kreditnehmer.Marker.Value
                         && kat.Kreditnehmer.Abgeschlossen.HasValue
                         && kat.Kreditnehmer.Abgeschlossen.Value
-                        && kat.Beurteilung.BeurteilungTyp != KategorieBeurteilungenTyp.DarstellungEinesDatums
+                        && kat.Beurteilung.BeurteilungTyp != KategorieBeurteilungTyp.Datum
                     );
             var kreditnehmer = new List<KreditnehmerMitBeurteilungenReportModel>();
 
