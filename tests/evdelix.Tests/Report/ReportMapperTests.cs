@@ -1,0 +1,25 @@
+using evdelix.Backend.DbModel.Keys;
+using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Report.Models.SubModels;
+using evdelix.Report.Tools;
+using Xunit;
+
+namespace evdelix.Tests.Report
+{
+    public class ReportMapperTests
+    {
+        [Fact]
+        public void ReportMapsGiveACustomerItsOrganText()
+        {
+            // Every BindingSourceFactory registers these maps before the factories map entities.
+            AutoMapperConfiguration.CreateMappings();
+            var kunde = new KundeEinheit { KreditnehmerNr = "4711", Name = "Muster GmbH", Organ = new SchlüsselOrgan { Text = "Vorstand" } };
+
+            var model = evdelix.Report.Mapper.Map<KreditnehmerReportModel>(kunde);
+
+            Assert.Equal("4711", model.KreditnehmerNr);
+            Assert.Equal("Muster GmbH", model.Name);
+            Assert.Equal("Vorstand", model.OrganText);
+        }
+    }
+}
