@@ -37,7 +37,7 @@ namespace evdelix.Report.Reports.Report20
 
 
         /// <summary>
-        /// Replaces the data loading of R20405 with the R20460 data for layer SeVv.
+        /// Replaces the data loading of R20405 with the R20460 data of the working layer.
         /// </summary>
         protected override void OnDataSourceDemanded(object sender, System.EventArgs e)
         {

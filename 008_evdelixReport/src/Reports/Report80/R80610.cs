@@ -62,8 +62,8 @@ namespace evdelix.Report.Reports.Report80
         }
 
         /// <summary>
-        /// Rows come from the same binding-source builder as report 80600, with layer
-        /// Monatsmeldung478. The report groups them by Risikogruppe.Wert ascending and sorts each
+        /// Rows come from the same binding-source builder as report 80600, read from the
+        /// working layer. The report groups them by Risikogruppe.Wert ascending and sorts each
         /// group by Name, so any grouping or sorting in the source is overridden here.
         /// </summary>
         public override List<KreditnehmerListeReportModel> GetBindingSource()
