@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 // The classes of the standard documentation catalogue file (StdDoku XML), in the form xsd.exe gives them: one class per element,
 // named after its path; short values (ids, flags, types) are attributes, texts are elements.
-namespace evdelix.Main.Classes.StdDoku
+namespace evdelix.Main.Classes
 {
     [XmlRoot("stddoku", Namespace = "", IsNullable = false)]
     [XmlType(AnonymousType = true)]

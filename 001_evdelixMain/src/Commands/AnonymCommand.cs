@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows;
 using evdelix.Anonym;
 using evdelix.Backend;
+using evdelix.Import.Serialization;
 using evdelix.Main.Commands.Shared;
 using evdelix.Main.Messaging;
 
@@ -10,8 +11,8 @@ namespace evdelix.Main.Commands
 {
     /// <summary>
     /// Writes an anonymized backup (.kap7_anonym) of the open audit: the audit is copied into the temporary
-    /// database, the Anonymizer runs there, and the copy is backed up to the chosen file and dropped. The open
-    /// audit itself is not changed.
+    /// database, the Anonymizer runs there, and the copy is serialized to the chosen file (the form RestoreCommand
+    /// reads back) and dropped, also on an error. The open audit itself is not changed.
     /// </summary>
     public class AnonymCommand : AktivWennEingeloggtCommand
     {
@@ -36,14 +37,24 @@ namespace evdelix.Main.Commands
                 var stepCounter = 0;
                 Mediator.Instance.NotifyColleagues(this, new BlockUiMessage(), true);
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowShowMessage(ProgressWindowType.Anonymisieren, 0, anonymizer.TotalSteps + 3, "Anonymisierung", "Prüfung kopieren"), true);
-                KapTmpDatabase.CopyFrom(KapDatabase.Servername, KapDatabase.Databasename);
-                anonymizer.MajorStep += (o, name, number, steps) =>
-                    Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.Anonymisieren, name) { CurrentValue = ++stepCounter }, true);
-                anonymizer.Execute();
-                Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.Anonymisieren, "Anonymisierte Prüfung speichern") { CurrentValue = ++stepCounter }, true);
-                KapTmpDatabase.Backup(fileName);
-                Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.Anonymisieren, "Temporäre Daten löschen") { CurrentValue = ++stepCounter }, true);
-                KapTmpDatabase.Drop();
+                try
+                {
+                    KapTmpDatabase.CopyFrom(KapDatabase.Servername, KapDatabase.Databasename);
+                    anonymizer.MajorStep += (o, name, number, steps) =>
+                        Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.Anonymisieren, name) { CurrentValue = ++stepCounter }, true);
+                    anonymizer.Execute();
+                    Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.Anonymisieren, "Anonymisierte Prüfung speichern") { CurrentValue = ++stepCounter }, true);
+                    using (var con = KapDatabase.GetSqlConnection(KapTmpDatabase.TmpDatabaseServer, KapTmpDatabase.TmpDatabaseName))
+                    {
+                        con.Open();
+                        KapSerializer.Serialize(con, fileName, KapDatabase.ZipPassword);
+                    }
+                }
+                finally
+                {
+                    Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.Anonymisieren, "Temporäre Daten löschen") { CurrentValue = ++stepCounter }, true);
+                    KapTmpDatabase.Drop();
+                }
             };
             worker.RunWorkerCompleted += (sender, e) =>
             {

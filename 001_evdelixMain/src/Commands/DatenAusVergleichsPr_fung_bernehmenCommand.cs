@@ -133,7 +133,7 @@ namespace evdelix.Main.Commands
                 context.SaveChanges();
             }
             
-            Logger.LogInformation(LogThema.Prüfung, $"Daten der Vergleichsprüfung vom {stichTag.ToShortDateString()} wurden in die KAP-Daten übernommen.");
+            Logger.LogInformation(LogThema.Import, $"Daten der Vergleichsprüfung vom {stichTag.ToShortDateString()} wurden in die KAP-Daten übernommen.");
         }
     }
 }

@@ -296,7 +296,7 @@ namespace evdelix.Main.Commands
                             var kreditNehmer =
                                 db.Kreditnehmer.First(
                                     k => k.KreditnehmerNr == KreditnehmerNr && k.KreditnehmerArt == KreditnehmerArt.Value);
-                            lbkWordModel = new LbkWordModelKn(kreditNehmer);
+                            lbkWordModel = new LbkWordModelKn(kreditNehmer, false);
                         }
                     }
                     else

@@ -62,7 +62,7 @@ namespace evdelix.Main.Commands
             {
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), true);
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.ImportKategorien), true);
-                Logger.LogInformation(LogThema.Allgemein, string.Format("Die Kategorien-Datei '{0}' wurde importiert.", Path.GetFileName(newfullfilename)));
+                Logger.LogInformation(LogThema.Anwendung, string.Format("Die Kategorien-Datei '{0}' wurde importiert.", Path.GetFileName(newfullfilename)));
                 if (!_isKategorieNeuImport && _viewModel != null && _isError == false)
                 {
                     _viewModel.ParentTabIndex++;

@@ -97,7 +97,7 @@ namespace evdelix.Main.Commands
             Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.BackupDatabase), true);
             if (e == null)
             {
-                Logger.LogInformation(LogThema.Benutzerinteragion, "Die Sicherung wurde erfolgreich durchgeführt.");
+                Logger.LogInformation(LogThema.Benutzer, "Die Sicherung wurde erfolgreich durchgeführt.");
                 MessageBox.Show(@"Die Sicherungsdatei(n) wurden nach '" + backupVerzeichnis + @"' gespeichert.", @"Prüfungs-Sicherung", MessageBoxButton.OK, MessageBoxImage.Information);
                 // The wizard window closes only on success; after an error it stays open so the
                 // user can try again.
@@ -105,7 +105,7 @@ namespace evdelix.Main.Commands
             }
             else
             {
-                Logger.LogInformation(LogThema.Benutzerinteragion, "Die Sicherung konnte nicht erfolgreich beendet werden.");
+                Logger.LogInformation(LogThema.Benutzer, "Die Sicherung konnte nicht erfolgreich beendet werden.");
                 Logger.LogFehler(e, true);
                 MessageBox.Show(@"Ein Fehler ist aufgetreten. Die Fehlermeldung lautet: '" + e.Message + @"'.", @"Prüfungs-Sicherung", MessageBoxButton.OK, MessageBoxImage.Error);
             }

@@ -66,7 +66,7 @@ namespace evdelix.Main.Commands
                     db.Benutzer.Add(benutzer);
                     db.SaveChanges();
 
-                    Logger.LogInformation(LogThema.BenutzerverwaltungRegistrierung, $"Ein neuer Benutzer {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) hat sich registriert.");
+                    Logger.LogInformation(LogThema.Benutzer, $"Ein neuer Benutzer {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) hat sich registriert.");
                 }
                 else
                 {

@@ -140,7 +140,7 @@ namespace evdelix.Main.Commands
 
       if (e.Error == null)
       {
-        Logger.LogInformation(LogThema.Datensicherung, "Die Prüfung wurde erfolgreich wiederhergestellt.");
+        Logger.LogInformation(LogThema.Datenbank, "Die Prüfung wurde erfolgreich wiederhergestellt.");
         if (_withSync)
         {
           // Without merge candidates the restored database stays as a new audit and is opened
@@ -219,7 +219,7 @@ namespace evdelix.Main.Commands
       }
       else
       {
-        Logger.LogInformation(LogThema.Datensicherung, "Das Einlesen der Prüfungs-Sicherung konnte nicht erfolgreich abgeschlossen werden.");
+        Logger.LogInformation(LogThema.Datenbank, "Das Einlesen der Prüfungs-Sicherung konnte nicht erfolgreich abgeschlossen werden.");
         Logger.LogFehler(e.Error);
         // The message asks for the backup in a local public folder, as the server reads the file.
         MessageBox.Show("Ein Fehler ist aufgetreten.\r\nDie Sicherungsdatei muss in einem lokalen, öffentlichen Ordner liegen.\r\n" + e.Error.Message,
@@ -244,7 +244,7 @@ namespace evdelix.Main.Commands
           throw new Exception("Die eingelesene Prüfung ist mit der aktuellen Programmversion nicht kompatibel.");
         }
 
-        Synchronizer sync = new Synchronizer(_newServerName, _newDatabaseName, _newServerName, _targetPrüfung, MappingRichtung.Registrierung);
+        Synchronizer sync = new Synchronizer(_newServerName, _newDatabaseName, _newServerName, _targetPrüfung, MappingRichtung.Von1Nach2);
         sync.MajorStep += SyncOnMajorStep;
 
         Mediator.Instance.NotifyColleagues(this,

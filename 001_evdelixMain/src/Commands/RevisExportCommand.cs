@@ -398,7 +398,7 @@ namespace evdelix.Main.Commands
             // If a value would break the bcp quoting, the step is only logged and skipped.
             if (!IsQuotableArgument(tabelle) || !IsQuotableArgument(formatDatei))
             {
-                Backend.Logger.LogInformation(Backend.LogThema.DbMigration, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
+                Backend.Logger.LogInformation(Backend.LogThema.SQL, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
                 return;
             }
 
@@ -426,7 +426,7 @@ namespace evdelix.Main.Commands
             string formatDatei = Path.Combine(sqlAusgabePfad, sqlFormatFilename);
             if (!IsQuotableArgument(fieldPar) || !IsQuotableArgument(zielDatei) || !IsQuotableArgument(formatDatei))
             {
-                Backend.Logger.LogInformation(Backend.LogThema.DbMigration, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
+                Backend.Logger.LogInformation(Backend.LogThema.SQL, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
                 return;
             }
 
@@ -464,7 +464,7 @@ namespace evdelix.Main.Commands
                     }
                     else
                     {
-                        Backend.Logger.LogInformation(Backend.LogThema.DbMigration, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
+                        Backend.Logger.LogInformation(Backend.LogThema.SQL, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
                         Backend.Logger.LogFehler(sqlEx);
                         return sqlEx;
                     }
@@ -492,7 +492,7 @@ namespace evdelix.Main.Commands
                     }
                     else
                     {
-                        Backend.Logger.LogInformation(Backend.LogThema.DbMigration, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
+                        Backend.Logger.LogInformation(Backend.LogThema.SQL, "Ein SQL-Befehl konnte nicht erfolgreich ausgeführt werden.");
                         Backend.Logger.LogFehler(sqlEx);
                         return sqlEx;
                     }

@@ -80,12 +80,12 @@ namespace evdelix.Main.Commands
 
             if (e == null)
             {
-                backend.Logger.LogInformation(LogThema.Backup, "Die Prüfungs-Sicherung wurde erfolgreich durchgeführt.");
+                backend.Logger.LogInformation(LogThema.Datenbank, "Die Prüfungs-Sicherung wurde erfolgreich durchgeführt.");
                 MessageBox.Show(string.Format("Die Sicherungsdatei wurde nach '{0}' gespeichert.", _fileName), "Prüfungs-Sicherung", MessageBoxButton.OK, MessageBoxImage.Information);
             }
             else
             {
-                backend.Logger.LogInformation(LogThema.Backup, "Die Prüfungs-Sicherung konnte nicht erfolgreich beendet werden.");
+                backend.Logger.LogInformation(LogThema.Datenbank, "Die Prüfungs-Sicherung konnte nicht erfolgreich beendet werden.");
                 backend.Logger.LogFehler(e, true);
                 MessageBox.Show("Ein Fehler ist aufgetreten. Bitte ändern Sie das 'Verzeichnis für die Datensicherung' in den Einstellungen.", "Prüfungs-Sicherung", MessageBoxButton.OK, MessageBoxImage.Error);
             }

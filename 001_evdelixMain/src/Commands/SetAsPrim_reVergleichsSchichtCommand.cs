@@ -26,8 +26,8 @@ namespace evdelix.Main.Commands
         {
             // Offered only for layer types that can be compared and only while the layer is not
             // already primary.
-            return (_schicht.SchichtTyp == SchichtTyp.Prüfschicht
-                    || _schicht.SchichtTyp == SchichtTyp.ZweiterArbeitsVorgang)
+            return (_schicht.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht
+                    || _schicht.SchichtTyp == SchichtTyp.VergleichsBasisschicht)
                    &&
                    !_schicht.IstPrimäreVergleichsSchicht;
         }
@@ -41,17 +41,17 @@ namespace evdelix.Main.Commands
                 {
                     // Every comparable layer is rewritten, so exactly one ends up primary and the
                     // old primary is cleared in the same SaveChanges.
-                    foreach (var schicht in context.Schicht.Where(s => (int)s.SchichtTyp == (int)SchichtTyp.Prüfschicht || (int)s.SchichtTyp == (int)SchichtTyp.ZweiterArbeitsVorgang))
+                    foreach (var schicht in context.Schicht.Where(s => (int)s.SchichtTyp == (int)SchichtTyp.VergleichsArbeitsschicht || (int)s.SchichtTyp == (int)SchichtTyp.VergleichsBasisschicht))
                     {
                         schicht.IstPrimäreVergleichsSchicht = (schicht.Id == _schicht.Id);
                     }
                     context.SaveChanges();
                 }
 
-                // The recalculations run after the save so they see the new primary layer; force
-                // makes them run in full.
-                new KalkulationStrukturAbweichung().Berechne(force: true);
-                new VergleichsSchichtSummenFelderKalkulation().Berechne(force:true);
+                // The recalculations run after the save so they see the new primary layer; without
+                // a record id they run in full.
+                new KalkulationStrukturAbweichung().Berechne();
+                new VergleichsSchichtSummenFelderKalkulation().Berechne();
             };
             // Runs even if the work throws, so the UI is always unblocked.
             backgroundWorker.RunWorkerCompleted += (sender, args) => {

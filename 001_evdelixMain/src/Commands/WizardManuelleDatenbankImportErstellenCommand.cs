@@ -146,7 +146,7 @@ namespace evdelix.Main.Commands
                 if (result)
                 {
                     //Arbeitsdaten überprüfen
-                    var prozess = new ValidiereDatenProcess(SchichtTyp.Pruefung);
+                    var prozess = new ValidiereDatenProcess(SchichtTyp.Arbeitsschicht);
                     Mediator.Instance.NotifyColleagues(this,
                         new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, 0)
                         {

@@ -66,7 +66,7 @@ namespace evdelix.Main.Controls
                     //Liste aller Werte nach APP-1390
                     var allKreditnehmers =
                         context.Kreditnehmer.Where(k =>
-                            (k.Schicht.SchichtTyp == SchichtTyp.Arbeit || k.Schicht.SchichtTyp == SchichtTyp.Faktisch)
+                            (k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || k.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
                             && k.KreditnehmerNr == searchKreditnehmer.KreditnehmerNr
                             && k.KreditnehmerArt == searchKreditnehmer.KreditnehmerArt);
 
@@ -82,7 +82,7 @@ namespace evdelix.Main.Controls
                         // IsArbeit marks entries from the working layer so they can be shown apart
                         // from factual ones; every other layer type is already excluded by the
                         // query.
-                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeit);
+                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
                         //kann auch null sein
                         if (viewModel.MappedDbType == typeof(KundeEinheit))
@@ -140,7 +140,7 @@ namespace evdelix.Main.Controls
                     //Liste aller Werte nach APP-1390
                     var allRecords =
                         context.Konto.Where(i =>
-                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeit || i.Schicht.SchichtTyp == SchichtTyp.Faktisch)
+                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || i.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
                             && i.KontoNr == searchObject.KontoNr
                             && i.SkontroNr == searchObject.SkontroNr);
 
@@ -150,7 +150,7 @@ namespace evdelix.Main.Controls
                     {
                         var model = new TooltipListeEintragViewModel();
                         model.Stichtag = entry.Schicht.Stichtag;
-                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeit);
+                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
                         var value = typeof(Konto).GetProperty(wertVergleich.PropertyName).GetValue(entry);
                         if (value != null) model.Wert = ConvertPropToString(value, isDateTime, isBool, isCurrency);
@@ -184,7 +184,7 @@ namespace evdelix.Main.Controls
                     //Liste aller Werte nach APP-1390
                     var allRecords =
                         context.KreditnehmerSummen.Where(i =>
-                        (i.Schicht.SchichtTyp == SchichtTyp.Arbeit || i.Schicht.SchichtTyp == SchichtTyp.Faktisch )
+                        (i.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || i.Schicht.SchichtTyp == SchichtTyp.Basisschicht )
                             && i.Kreditnehmer.KreditnehmerArt == searchObject.KreditnehmerArt
                             && i.Kreditnehmer.KreditnehmerNr == searchObject.KreditnehmerNr).Include(i => i.Schicht).ToList();
 
@@ -194,7 +194,7 @@ namespace evdelix.Main.Controls
                     {
                         var model = new TooltipListeEintragViewModel();
                         model.Stichtag = entry.Schicht.Stichtag;
-                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeit);
+                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
                         var value = typeof(KreditnehmerSummen).GetProperty(wertVergleich.PropertyName).GetValue(entry);
                         if (value != null) model.Wert = ConvertPropToString(value, isDateTime, isBool, isCurrency);
@@ -226,7 +226,7 @@ namespace evdelix.Main.Controls
                     //Liste aller Werte nach APP-1390
                     var allRecords =
                         context.Sicherheit.Where(i =>
-                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeit || i.Schicht.SchichtTyp == SchichtTyp.Faktisch)
+                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || i.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
                             && i.SicherheitsNr == searchObject.SicherheitsNr
                             && i.SicherheitsGeberKundenNr == searchObject.SicherheitsGeberKundenNr);
 
@@ -236,7 +236,7 @@ namespace evdelix.Main.Controls
                     {
                         var model = new TooltipListeEintragViewModel();
                         model.Stichtag = entry.Schicht.Stichtag;
-                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeit);
+                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
                         var value = typeof(Sicherheit).GetProperty(wertVergleich.PropertyName).GetValue(entry);
                         if (value != null) model.Wert = ConvertPropToString(value, isDateTime, isBool, isCurrency);
@@ -269,7 +269,7 @@ namespace evdelix.Main.Controls
                     //Liste aller Werte nach APP-1390
                     var allRecords =
                         context.Recht.Where(i =>
-                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeit || i.Schicht.SchichtTyp == SchichtTyp.Faktisch)
+                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || i.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
                             && i.SicherheitsNr == searchObject.SicherheitsNr
                             && i.SicherheitsGeberKundenNr == searchObject.SicherheitsGeberKundenNr
                             && i.RechtNr == searchObject.RechtNr
@@ -281,7 +281,7 @@ namespace evdelix.Main.Controls
                     {
                         var model = new TooltipListeEintragViewModel();
                         model.Stichtag = entry.Schicht.Stichtag;
-                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeit);
+                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
                         var value = typeof(Recht).GetProperty(wertVergleich.PropertyName).GetValue(entry);
                         if (value != null) model.Wert = ConvertPropToString(value, isDateTime, isBool, isCurrency);
@@ -320,7 +320,7 @@ namespace evdelix.Main.Controls
                     //Liste aller Werte nach APP-1390
                     var allRecords =
                         context.RechtVerteilung.Where(i =>
-                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeit || i.Schicht.SchichtTyp == SchichtTyp.Faktisch)
+                            (i.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || i.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
                             && i.SicherheitsNr == searchObject.SicherheitsNr
                             && i.SicherheitsGeberKundenNr == searchObject.SicherheitsGeberKundenNr
                             && i.RechtNr == searchObject.RechtNr
@@ -333,7 +333,7 @@ namespace evdelix.Main.Controls
                     {
                         var model = new TooltipListeEintragViewModel();
                         model.Stichtag = entry.Schicht.Stichtag;
-                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeit);
+                        model.IsArbeit = (entry.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
 
                         var value = typeof(RechtVerteilung).GetProperty(wertVergleich.PropertyName).GetValue(entry);
                         if (value != null) model.Wert = ConvertPropToString(value, isDateTime, isBool, isCurrency);

@@ -23,14 +23,12 @@ namespace evdelix.Main.Converters
                     switch (e.Typ)
                     {
                         case EinstellungsTyp.Boolean:
-                        // Pruefer checkboxes are edited like plain booleans.
-                        case EinstellungsTyp.PrueferCheckbox:
                             vm = new ViewModel.Einstellungen.EinstellungBooleanViewModel(e);
                             break;
                         case EinstellungsTyp.Long:
                             vm = new ViewModel.Einstellungen.EinstellungLongViewModel(e);
                             break;
-                        case EinstellungsTyp.Verzeichnis:
+                        case EinstellungsTyp.Directory:
                             vm = new ViewModel.Einstellungen.EinstellungDirectoryViewModel(e);
                             break;
                         // Any type without its own editor is edited as a string.

@@ -1,5 +1,6 @@
 using evdelix.Main.ViewModel.Shared;
 using System;
+using evdelix.Backend.DbModel.Kreditnehmer;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Windows;

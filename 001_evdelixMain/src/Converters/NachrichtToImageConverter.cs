@@ -27,16 +27,16 @@ namespace evdelix.Main.Converters
 			// Inactive messages use the negated severity as key, so Warnung active and inactive
 			// get separate entries; a severity whose value is zero maps both states to key 0, and
 			// the first one cached wins.
-			var imageKey = nachricht.Status != NachrichtStatus.Aktiv ? -(long)nachricht.Stufe : (int)nachricht.Stufe;
+			var imageKey = nachricht.Status != NachrichtStatus.Ungelesen ? -(long)nachricht.Stufe : (int)nachricht.Stufe;
 
 			if (!ImageCache.ContainsKey(imageKey))
 			{
 				var iconName = nachricht.Stufe == Backend.DbModel.Protokoll.ProtokollEintragStufe.Information ? "info" :
 											nachricht.Stufe == Backend.DbModel.Protokoll.ProtokollEintragStufe.Warnung ? "warning" :
-											nachricht.Stufe == Backend.DbModel.Protokoll.ProtokollEintragStufe.KeinStatus ? "empty" : "error";
+											nachricht.Stufe == Backend.DbModel.Protokoll.ProtokollEintragStufe.Debug ? "empty" : "error";
 
 				// Inactive messages load the "_gray" variant, e.g. "warning_gray.png".
-				ImageCache.Add(imageKey, new BitmapImage(new Uri(string.Format("/kapimages;component/Images/Icons16/{0}{1}.png", iconName, nachricht.Status != NachrichtStatus.Aktiv ? "_gray" : ""), UriKind.Relative)));
+				ImageCache.Add(imageKey, new BitmapImage(new Uri(string.Format("/kapimages;component/Images/Icons16/{0}{1}.png", iconName, nachricht.Status != NachrichtStatus.Ungelesen ? "_gray" : ""), UriKind.Relative)));
 			}
 			return ImageCache[imageKey];
 		}

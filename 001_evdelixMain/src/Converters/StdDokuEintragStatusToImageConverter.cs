@@ -33,11 +33,11 @@ namespace evdelix.Main.Converters
 
             eintragTyp = (StdDokuEintragTyp)values[0];
 
-            // A missing or non-enum second value is treated as Charakter, which gets the plain
+            // A missing or non-enum second value is treated as Unbeantwortet, which gets the plain
             // icon without a colour suffix.
             if (!(values[1] is StdDokuAntwortTyp))
             {
-                antwortTyp = StdDokuAntwortTyp.Charakter;
+                antwortTyp = StdDokuAntwortTyp.Unbeantwortet;
             }
             else
             {
@@ -47,24 +47,24 @@ namespace evdelix.Main.Converters
             switch (eintragTyp)
             {
                 case StdDokuEintragTyp.Frage:
-                case StdDokuEintragTyp.Link:
-                case StdDokuEintragTyp.Unterfrage:
-                case StdDokuEintragTyp.Metadata:
+                case StdDokuEintragTyp.Verweis:
+                case StdDokuEintragTyp.xFrage:
+                case StdDokuEintragTyp.xVerweis:
                     {
-                        // Link and Metadata entries share the link icon, while Frage and
-                        // Unterfrage use the question icon.
-                        if (eintragTyp == StdDokuEintragTyp.Link || eintragTyp == StdDokuEintragTyp.Metadata)
+                        // Verweis and xVerweis entries share the link icon, while Frage and
+                        // xFrage use the question icon.
+                        if (eintragTyp == StdDokuEintragTyp.Verweis || eintragTyp == StdDokuEintragTyp.xVerweis)
                         {
                             const string ImageBasename = "link";
 
                             if (!LImageCache.ContainsKey(antwortTyp))
                             {
-                                // Pflicht maps to "_green" and Fehler maps to "_red". Every other
+                                // Normal maps to "_green" and Kritisch maps to "_red". Every other
                                 // answer type uses the base name, e.g. "link.png".
                                 string suffix = antwortTyp switch
                                 {
-                                    StdDokuAntwortTyp.Pflicht => "_green",
-                                    StdDokuAntwortTyp.Fehler => "_red",
+                                    StdDokuAntwortTyp.Normal => "_green",
+                                    StdDokuAntwortTyp.Kritisch => "_red",
                                     _ => ""
                                 };
 
@@ -81,8 +81,8 @@ namespace evdelix.Main.Converters
                             {
                                 string suffix = antwortTyp switch
                                 {
-                                    StdDokuAntwortTyp.Pflicht => "_green",
-                                    StdDokuAntwortTyp.Fehler => "_red",
+                                    StdDokuAntwortTyp.Normal => "_green",
+                                    StdDokuAntwortTyp.Kritisch => "_red",
                                     _ => ""
                                 };
 

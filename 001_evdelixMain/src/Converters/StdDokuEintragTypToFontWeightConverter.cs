@@ -21,7 +21,7 @@ public class StdDokuEintragTypToFontWeightConverter : IValueConverter
 
         if (!(value is StdDokuEintragTyp))
             return value;
-        return !((StdDokuEintragTyp)value != StdDokuEintragTyp.Heading1 && (StdDokuEintragTyp)value != StdDokuEintragTyp.Heading2 && (StdDokuEintragTyp)value != StdDokuEintragTyp.Heading3 && (StdDokuEintragTyp)value != StdDokuEintragTyp.Heading4) ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
+        return !((StdDokuEintragTyp)value != StdDokuEintragTyp.Titel && (StdDokuEintragTyp)value != StdDokuEintragTyp.Untertitel && (StdDokuEintragTyp)value != StdDokuEintragTyp.xTitel && (StdDokuEintragTyp)value != StdDokuEintragTyp.xUntertitel) ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
     }
     
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -27,13 +27,13 @@ namespace evdelix.Main.Tools
             return element.FindResource("TitelTemplate") as DataTemplate;
           case StdDokuEintragTyp.Untertitel:
             return element.FindResource("UntertitelTemplate") as DataTemplate;
-          case StdDokuEintragTyp.FrageUnfertig:
+          case StdDokuEintragTyp.xFrage:
             return element.FindResource("FrageTemplate") as DataTemplate;
-          case StdDokuEintragTyp.VerweisUnfertig:
+          case StdDokuEintragTyp.xVerweis:
             return element.FindResource("VerweisTemplate") as DataTemplate;
-          case StdDokuEintragTyp.TitelUnfertig:
+          case StdDokuEintragTyp.xTitel:
             return element.FindResource("TitelTemplate") as DataTemplate;
-          case StdDokuEintragTyp.UntertitelUnfertig:
+          case StdDokuEintragTyp.xUntertitel:
             return element.FindResource("UntertitelTemplate") as DataTemplate;
         }
       }

@@ -41,7 +41,7 @@ namespace evdelix.Main.Tools
                         kategorieBeurteilungen.BeurteilungTyp = KategorieBeurteilungTyp.Kritisch;
                         break;
                     default:
-                        kategorieBeurteilungen.BeurteilungTyp = KategorieBeurteilungTyp.Beantwortet;
+                        kategorieBeurteilungen.BeurteilungTyp = KategorieBeurteilungTyp.Normal;
                         break;
                 }
 

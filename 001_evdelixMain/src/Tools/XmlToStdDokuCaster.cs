@@ -90,7 +90,7 @@ namespace evdelix.Main.Tools
                         stdAntw.AntwortTyp = StdDokuAntwortTyp.Kritisch;
                         break;
                     default:
-                        stdAntw.AntwortTyp = StdDokuAntwortTyp.Beantwortet;
+                        stdAntw.AntwortTyp = StdDokuAntwortTyp.Normal;
                         break;
                 }
 

@@ -25,7 +25,7 @@ namespace evdelix.Main.Commands.Batch
                 var name = report.Name;
                 var label = report.Label;
 
-                ReportPdfCommand command = new ReportPdfCommand(name)
+                ReportPdfCommand command = new ReportPdfCommand()
                 {
                     SilentMode = true
                 };
@@ -136,7 +136,7 @@ namespace evdelix.Main.Commands.Batch
 
             if (args.Error == null)
             {
-                Logger.LogInformation(LogThema.Programmfehler, "Der Rechtswirksam-Marker wurde gesetzt.");
+                Logger.LogInformation(LogThema.Anwendung, "Der Rechtswirksam-Marker wurde gesetzt.");
 
                 // In a batch no recalculation is offered here; it can be chosen as a separate
                 // action.
@@ -443,7 +443,7 @@ namespace evdelix.Main.Commands.Batch
 
             if (args.Error == null)
             {
-                Logger.LogInformation(LogThema.Programmfehler, "Der Risikorelevant-Marker wurde übertragen.");
+                Logger.LogInformation(LogThema.Anwendung, "Der Risikorelevant-Marker wurde übertragen.");
             }
             else
             {

@@ -83,8 +83,8 @@ namespace evdelix.Main.Commands.Export
                                      // CleanupSchichtProcess.TotalStepsStatic steps to the
                                      // progress total.
                                      schichtenTypen =
-                                         kapDb.Schicht.Where(s => s.SchichtTyp == SchichtTyp.Zugelassen
-                                                                  || s.SchichtTyp == SchichtTyp.Ausgezogen
+                                         kapDb.Schicht.Where(s => s.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht
+                                                                  || s.SchichtTyp == SchichtTyp.VergleichsBasisschicht
                                                                   || s.SchichtTyp == SchichtTyp.Arbeitsschicht)
                                               .Select(s => new {s.SchichtTyp, s.Stichtag})
                                               .ToList()
@@ -130,8 +130,8 @@ namespace evdelix.Main.Commands.Export
                                      // First throws if no layer of type Teil1Extern exists, so the
                                      // export then ends through the error branch of the completion
                                      // handler.
-                                     var teilSchicht = kapDb.Schicht.First(s => s.SchichtTyp == SchichtTyp.Teil1Extern);
-                                     teilSchicht.SchichtTyp = SchichtTyp.Zugelassen;
+                                     var teilSchicht = kapDb.Schicht.First(s => s.SchichtTyp == SchichtTyp.Basisschicht);
+                                     teilSchicht.SchichtTyp = SchichtTyp.VergleichsArbeitsschicht;
                                      // The log table is emptied in the copy only, so the exported
                                      // file carries no log entries.
                                      kapDb.Protokoll.RemoveRange(kapDb.Protokoll);

@@ -92,7 +92,7 @@ namespace evdelix.Main.Commands.Import
                 {
                     var infoText = "folgende Dateien konnten nicht eingelesen werden: " + string.Join(", ", dBaseReadErrors);
                     MessageBox.Show(infoText, "Fehler beim Importieren", MessageBoxButton.OK, MessageBoxImage.Error);
-                    Logger.LogWarnung(LogThema.RohdatenImport.ToString(), infoText);
+                    Logger.LogWarnung(LogThema.Import.ToString(), infoText);
                 }
 
                 // Taking over borrower name, place, industry and occupation group from the
@@ -109,7 +109,7 @@ namespace evdelix.Main.Commands.Import
                             Message = "Daten aus Vergleichsprüfung übernehmen",
                             CurrentStep = "Übernehme Daten"
                         });
-                        DatenAusVergleichsPrüfungÜbernehmenCommand.DatenAusVergleichsPrüfungÜbernehmen(SchichtTyp.VgPrüfung, importer.StichTag);
+                        DatenAusVergleichsPrüfungÜbernehmenCommand.DatenAusVergleichsPrüfungÜbernehmen(SchichtTyp.VergleichsArbeitsschicht, importer.StichTag);
                         Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, "Daten der Vergleichsprüfung wurden übernommen") { CurrentValue = 1 });
                         saved = true;
                     }

@@ -261,14 +261,14 @@ namespace evdelix.Main.Commands.Import
                     {
                         // The layer is matched on type and exact audit date. This assumes Stichtag
                         // has a value, because PrüfeKap7Import compared on .Value.
-                        Schicht schicht = contextCurrent.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsPruefung && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
+                        Schicht schicht = contextCurrent.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
                         neuerStichtag = schicht == null;
                         if (neuerStichtag)
                         {
                             schicht = new Schicht()
                             {
                                 IstPrimäreVergleichsSchicht = false,
-                                SchichtTyp = Backend.DbModel.SchichtTyp.VergleichsPruefung,
+                                SchichtTyp = Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht,
                                 Stichtag = prüfungImport.Stichtag.Value
                             };
 
@@ -447,13 +447,13 @@ namespace evdelix.Main.Commands.Import
             Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, "Kreditnehmer ersetzt"));
 
             // Prüfe, ob die Daten in einem neuen Stichtag hinzugefügt werden müssen.
-            bool existiertStichtag = KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag);
+            bool existiertStichtag = KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag);
             neuerStichtag = !existiertStichtag;
 
             if (existiertStichtag)
             {
                 // existiert der Stichtag bereits, müssen die Daten des vorhandenen Kreditnehmers geändert werden.
-                using (KapDaten alteDaten = KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag))
+                using (KapDaten alteDaten = KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag))
                 {
                     // The old record is not deleted. It gets a random number of 10 characters,
                     // taken from the GUID text, so that the imported record can take the original
@@ -588,10 +588,10 @@ namespace evdelix.Main.Commands.Import
                 }
             }
 
-            if (Backend.KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag))
+            if (Backend.KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag))
             {
                 // prüfe, ob für den Stichtag schon ein Kreditnehmer liegt, der ersetzt werden muss.
-                using (Backend.KapDaten kapdaten = Backend.KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag))
+                using (Backend.KapDaten kapdaten = Backend.KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag))
                 {
                     if (kapdaten.Kreditnehmer.Any(k =>
                     k.KreditnehmerArt == _kreditnehmer.KreditnehmerArt &&
@@ -635,13 +635,13 @@ namespace evdelix.Main.Commands.Import
                     return false;
                 }
 
-                prüfungImport = context.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.AktuellePruefung);
+                prüfungImport = context.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.Arbeitsschicht);
             }
             KapDatabase.VerbindungsdatenZurückSetzen();
 
             using (var context = new KapContext())
             {
-                var prüfung = context.Prüfung.First(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.AktuellePruefung);
+                var prüfung = context.Prüfung.First(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.Arbeitsschicht);
                 // Example: current audit on 31.12 and import on 30.06 passes. An import on 31.12
                 // or later is rejected.
                 if (prüfungImport == null || prüfung.Stichtag.Value <= prüfungImport.Stichtag.Value)
@@ -659,10 +659,10 @@ namespace evdelix.Main.Commands.Import
                     }
                 }
 
-                var schicht = context.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsPruefung && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
+                var schicht = context.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
                 // This asks only whether the target borrower already has data in the comparison
                 // layer for that date. Confirming means the save step overwrites it.
-                if (schicht != null && context.Kreditnehmer.Any(k => k.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsPruefung && k.Schicht.Stichtag.HasValue && k.Schicht.Stichtag.Value == prüfungImport.Stichtag.Value &&
+                if (schicht != null && context.Kreditnehmer.Any(k => k.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht && k.Schicht.Stichtag.HasValue && k.Schicht.Stichtag.Value == prüfungImport.Stichtag.Value &&
                     k.KreditnehmerArt == _kreditnehmer.KreditnehmerArt &&
                      k.KreditnehmerNr == _kreditnehmer.KreditnehmerNr))
                 {

@@ -112,7 +112,7 @@ namespace evdelix.Main.Commands.Import
         {
             if (args.Error == null)
             {
-                Logger.LogInformation(LogThema.RzImport, $"Daten aus Datei {fileName} erfolgreich eingelesen");
+                Logger.LogInformation(LogThema.Import, $"Daten aus Datei {fileName} erfolgreich eingelesen");
                 var motor = new KalkulationMotor();
                 motor.BerechneGesamtePrüfungNeu(true);
             }

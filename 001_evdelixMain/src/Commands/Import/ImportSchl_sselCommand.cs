@@ -29,11 +29,11 @@ namespace evdelix.Main.Commands.Import
                 using (KapContext db = new KapContext()) {
                     // First throws if no working layer exists, and .Value throws if its cutoff
                     // date is null.
-                    stichtag = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsbestand).Stichtag.Value;
+                    stichtag = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht).Stichtag.Value;
                 }
                 
                 var container = ImportContainer.NurSchlüssel(stichtag);
-                var prozess = new SaveContainerToSchichtProcess(container, SchichtTyp.Arbeitsbestand, false);
+                var prozess = new SaveContainerToSchichtProcess(container, SchichtTyp.Arbeitsschicht, false);
                 prozess.Execute();
             };
 

@@ -66,14 +66,14 @@ namespace evdelix.Main.Commands.Import
                     if (result == MessageBoxResult.Yes)
                     {
                         Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, 0) { MaxValue = 1, Message = "Daten aus Vergleichsprüfung übernehmen", CurrentStep = "Übernehme Daten" }, true);
-                        DatenAusVergleichsPrüfungÜbernehmenCommand.DatenAusVergleichsPrüfungÜbernehmen(SchichtTyp.Vergleichsschicht, containerList.StichTag);
+                        DatenAusVergleichsPrüfungÜbernehmenCommand.DatenAusVergleichsPrüfungÜbernehmen(SchichtTyp.VergleichsArbeitsschicht, containerList.StichTag);
                         Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, "Daten der Vergleichsprüfung wurden übernommen") { CurrentValue = 1 }, true);
                     }
                     using (var db = new KapContext())
                     {
-                        foreach (var schicht in db.Schicht.Where(s => s.SchichtTyp == SchichtTyp.Vergleichsschicht || s.SchichtTyp == SchichtTyp.FesteBasisSchicht))
+                        foreach (var schicht in db.Schicht.Where(s => s.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht || s.SchichtTyp == SchichtTyp.VergleichsBasisschicht))
                         {
-                            schicht.IstPrimäreVergleichsSchicht = schicht.SchichtTyp == SchichtTyp.Vergleichsschicht && schicht.Stichtag == containerList.StichTag;
+                            schicht.IstPrimäreVergleichsSchicht = schicht.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht && schicht.Stichtag == containerList.StichTag;
                         }
                         db.SaveChanges();
                     }

@@ -35,12 +35,12 @@ namespace evdelix.Main.Commands.Import
             using (var db = new KapContext()) {
                 // Working and base layers both take BasisStichtag, and each loses its audit; First
                 // throws if a layer or its audit is missing.
-                var arbeitsSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsbestand);
+                var arbeitsSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
                 arbeitsSchicht.Stichtag = BasisStichtag;
                 arbeitsStandPrüfung = db.Prüfung.First(s => s.Schicht_Id == arbeitsSchicht.Id);
                 db.Prüfung.Remove(arbeitsStandPrüfung);
 
-                var basisSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Basisbestand);
+                var basisSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Basisschicht);
                 basisSchicht.Stichtag = BasisStichtag;
                 basisBestandPrüfung = db.Prüfung.First(s => s.Schicht_Id == basisSchicht.Id);
                 db.Prüfung.Remove(basisBestandPrüfung);
@@ -53,7 +53,7 @@ namespace evdelix.Main.Commands.Import
             using (var db = new KapContext()) {
                 // The list is read in full and the context is disposed before any cleanup process
                 // runs.
-                cleanupSchichten = db.Schicht.Where(s => s.SchichtTyp == SchichtTyp.Fortschreibung || s.SchichtTyp == SchichtTyp.Kontrollbestand).Select(s => new { s.SchichtTyp, s.Stichtag }).ToList().Select(s => Tuple.Create(s.SchichtTyp, s.Stichtag)).ToList();
+                cleanupSchichten = db.Schicht.Where(s => s.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht || s.SchichtTyp == SchichtTyp.VergleichsBasisschicht).Select(s => new { s.SchichtTyp, s.Stichtag }).ToList().Select(s => Tuple.Create(s.SchichtTyp, s.Stichtag)).ToList();
             }
 
             // Cleans every projection and control layer with its own cutoff date.

@@ -72,7 +72,7 @@ namespace evdelix.Main.Commands.Import
                 {
                     // First throws if no comparison layer with this Stichtag exists after the
                     // merge.
-                    var schicht = context.Schicht.First(s => s.SchichtTyp == SchichtTyp.Vergleichsschicht && s.Stichtag == stichTagTeilPrüfung);
+                    var schicht = context.Schicht.First(s => s.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht && s.Stichtag == stichTagTeilPrüfung);
                     SetAsPrimäreVergleichsSchicht = new SetAsPrimäreVergleichsSchichtCommand(schicht);
                     SetAsPrimäreVergleichsSchicht.Execute(null);
                 }
@@ -126,7 +126,7 @@ namespace evdelix.Main.Commands.Import
 
                             }
                             MessageBox.Show(meldungsText, "Teilprüfung einlesen", MessageBoxButton.OK, MessageBoxImage.Information);
-                            Logger.LogInformation(LogThema.TeilprüfungImport, "Teilprüfung wurde eingelesen");
+                            Logger.LogInformation(LogThema.Import, "Teilprüfung wurde eingelesen");
                             Mediator.Instance.NotifyColleagues(this, new RefreshDataMessage());
                         }
                         else
@@ -198,7 +198,7 @@ namespace evdelix.Main.Commands.Import
 
         private void Synchronisiere()
         {
-            var synchronizer = new Synchronizer(KapDatabase.HomeServer, KapTmpDatabase.TmpDatabaseName, KapDatabase.Servername, KapDatabase.Databasename, MappingRichtung.NurUnterschiede);
+            var synchronizer = new Synchronizer(KapDatabase.HomeServer, KapTmpDatabase.TmpDatabaseName, KapDatabase.Servername, KapDatabase.Databasename, MappingRichtung.Von1Nach2);
             synchronizer.MajorStep += (o, name, number, steps) => Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.TeilprüfungImport, ++_stepCounter));
             synchronizer.Execute();
         }

@@ -88,7 +88,7 @@ namespace evdelix.Main.Commands.Import
                     if (result == MessageBoxResult.Yes)
                     {
                         UpdateProgress("Daten aus Vergleichsprüfung übernehmen", 2);
-                        DatenAusVergleichsPrüfungÜbernehmenCommand.DatenAusVergleichsPrüfungÜbernehmen(SchichtTyp.Vergleichsschicht, _vergleichsStichtag);
+                        DatenAusVergleichsPrüfungÜbernehmenCommand.DatenAusVergleichsPrüfungÜbernehmen(SchichtTyp.VergleichsArbeitsschicht, _vergleichsStichtag);
                         UpdateProgress("Daten der Vergleichsprüfung wurden übernommen");
                     }
                     using (var db = new KapContext())
@@ -96,16 +96,16 @@ namespace evdelix.Main.Commands.Import
                         // Exactly the comparison layer with the imported reporting date becomes
                         // primary; all other comparison and fixed-base layers lose the flag, so an
                         // earlier primary layer is reset.
-                        foreach (var schicht in db.Schicht.Where(s => s.SchichtTyp == SchichtTyp.Vergleichsschicht || s.SchichtTyp == SchichtTyp.FesteBasisSchicht))
+                        foreach (var schicht in db.Schicht.Where(s => s.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht || s.SchichtTyp == SchichtTyp.VergleichsBasisschicht))
                         {
-                            schicht.IstPrimäreVergleichsSchicht = schicht.SchichtTyp == SchichtTyp.Vergleichsschicht && schicht.Stichtag == _vergleichsStichtag;
+                            schicht.IstPrimäreVergleichsSchicht = schicht.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht && schicht.Stichtag == _vergleichsStichtag;
                         }
                         db.SaveChanges();                     
                     }
 
                     // Recalculates the structural deviation against the newly set primary
                     // comparison layer.
-                    new KalkulationStrukturAbweichung().Berechne(neuberechnung: true);
+                    new KalkulationStrukturAbweichung().Berechne();
                 }
 
                 Mediator.Instance.NotifyColleagues(this, new RefreshDataMessage(),true);
@@ -126,7 +126,7 @@ namespace evdelix.Main.Commands.Import
             Prüfung prüfung;
             using(var context = new KapContext())
             {
-                arbeitsSchicht = context.Schicht.First(s => s.SchichtTyp == SchichtTyp.ArbeitsSchicht);
+                arbeitsSchicht = context.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
                 prüfung = context.Prüfung.First(p => p.Schicht_Id == arbeitsSchicht.Id);
             }
 
@@ -145,7 +145,7 @@ namespace evdelix.Main.Commands.Import
                     return;
                 }
 
-                importPrüfungsSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.ArbeitsSchicht);
+                importPrüfungsSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
                 importPrüfgung = db.Prüfung.First(p => p.Schicht_Id == importPrüfungsSchicht.Id);
             }
 
@@ -182,7 +182,7 @@ namespace evdelix.Main.Commands.Import
             using (var db = new KapContext())
             {
                 zuBereinigendeSchichten = db.Schicht
-                    .Where(s => s.SchichtTyp != SchichtTyp.ArbeitsSchicht)
+                    .Where(s => s.SchichtTyp != SchichtTyp.Arbeitsschicht)
                     .Select(s => new { s.SchichtTyp, s.Stichtag })
                     .ToList()
                     .Select(s => Tuple.Create(s.SchichtTyp, s.Stichtag))
@@ -203,10 +203,10 @@ namespace evdelix.Main.Commands.Import
             using (var db = new KapContext())
             {
                 // Arbeitsschicht der Import-Prüfung in Vergleichsschicht umwidmen.
-                var schicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.ArbeitsSchicht);
+                var schicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
                 // Only one working layer is expected in the temporary database; First throws if
                 // there is none.
-                schicht.SchichtTyp = SchichtTyp.Vergleichsschicht;
+                schicht.SchichtTyp = SchichtTyp.VergleichsArbeitsschicht;
 
                 // Alle Protokolleinträge löschen
                 db.Protokoll.RemoveRange(db.Protokoll);
@@ -220,7 +220,7 @@ namespace evdelix.Main.Commands.Import
         {
             var sclHaputdatenbank = KapDatabase.Servername;
             // Merges from the temporary database into the main database on the same server.
-            var sync = new Synchronizer(sclHaputdatenbank, KapTmpDatabase.TmpDatabaseName, sclHaputdatenbank, KapDatabase.Databasename, MappingRichtung.VonInNach);
+            var sync = new Synchronizer(sclHaputdatenbank, KapTmpDatabase.TmpDatabaseName, sclHaputdatenbank, KapDatabase.Databasename, MappingRichtung.Von1Nach2);
             sync.MajorStep += (o, name, number, steps) => UpdateProgress();
             sync.Execute();
         }

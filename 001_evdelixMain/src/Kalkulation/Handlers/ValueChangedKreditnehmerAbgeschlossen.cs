@@ -39,7 +39,7 @@ namespace evdelix.Main.Kalkulation.Handlers
 
 				if (!(kreditnehmer is KundeEinheit))
 				{
-					var kreditnehmerUndEnthalteneKunden = kreditnehmer.GetEnthalteneKunden(true);
+					IEnumerable<KreditnehmerEinheit> kreditnehmerUndEnthalteneKunden = kreditnehmer.GetEnthalteneKunden(true);
 					if (kreditnehmer is WirtschaftlicheEinheit)
 						kreditnehmerUndEnthalteneKunden = kreditnehmerUndEnthalteneKunden.Concat((kreditnehmer as WirtschaftlicheEinheit).RechtlicheEinheiten.Select(r => r.RechtlicheEinheit));
 

@@ -4,6 +4,7 @@ using evdelix.Helper;
 using evdelix.Main.Kalkulation.Utility;
 using evdelix.Main.Messaging;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace evdelix.Main.Kalkulation.Handlers
@@ -37,7 +38,7 @@ namespace evdelix.Main.Kalkulation.Handlers
 				// economic or legal units.
 				if (!(kreditnehmer is KundeEinheit))
 				{
-					var kreditnehmerUndEnthalteneKunden = kreditnehmer.GetEnthalteneKunden(true);
+					IEnumerable<KreditnehmerEinheit> kreditnehmerUndEnthalteneKunden = kreditnehmer.GetEnthalteneKunden(true);
 					// An economic unit also passes its status to its legal units, besides the
 					// customers it contains.
 					if (kreditnehmer is WirtschaftlicheEinheit)

@@ -72,7 +72,7 @@ namespace evdelix.Main.Kalkulation.Handlers
             {
                 return new List<int>();
             }
-            var enthalteneKreditnehmer = kreditnehmer.GetEnthalteneKunden(true);
+            IEnumerable<KreditnehmerEinheit> enthalteneKreditnehmer = kreditnehmer.GetEnthalteneKunden(true);
             if (kreditnehmer is WirtschaftlicheEinheit)
             {
                 // A WirtschaftlicheEinheit also passes its group on to its linked legal units, not

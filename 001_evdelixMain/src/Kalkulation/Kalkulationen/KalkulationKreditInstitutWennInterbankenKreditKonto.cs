@@ -38,11 +38,11 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
                     // other borrower kinds leave the list empty and end the run.
                     switch (kreditnehmer.KreditnehmerArt)
                     {
-                        case KreditnehmerArt.Kunde: kundenIds.Add(recordId.Value); break;
-                        case KreditnehmerArt.RechtlicheEinheit:
+                        case (int) KreditnehmerArt.Kunde: kundenIds.Add(recordId.Value); break;
+                        case (int) KreditnehmerArt.RechtlicheEinheit:
                             kundenIds.AddRange(context.KundenEinheitZuRechtlicheEinheit.Where(z => z.RechtlicheEinheit_Id.HasValue && z.RechtlicheEinheit_Id.Value == recordId.Value && z.KundenEinheit_Id.HasValue).Select(z => z.KundenEinheit_Id.Value));
                             break;
-                        case KreditnehmerArt.WirtschaftlicheEinheit:
+                        case (int) KreditnehmerArt.WirtschaftlicheEinheit:
                             kundenIds.AddRange(context.KundenEinheitZuWirtschaftlicheEinheit.Where(z => z.WirtschaftlicheEinheit_Id.HasValue && z.WirtschaftlicheEinheit_Id.Value == recordId.Value && z.KundenEinheit_Id.HasValue).Select(z => z.KundenEinheit_Id.Value));
                             break;
                     }

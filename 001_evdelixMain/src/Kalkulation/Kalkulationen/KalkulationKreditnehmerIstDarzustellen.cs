@@ -24,10 +24,10 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
             "BlankoKreditbetrag", "Kreditbetrag", "ZusageHöhereInanspruchnahme", "Zusage", "Überziehung", "FremdanteilInanspruchnahme", "FremdanteilZusage", "DurchlaufenderKreditInanspruchnahme", "DurchlaufenderKreditZusage", "SicherheitZusage", 
             "SiGruppe1Zusage", "SiGruppe2Zusage", "SiGruppe3Zusage", "SiGruppe4Zusage", "SiGruppe5Und6Zusage", "SiGruppe7Zusage", "SiGruppe8Zusage", "SiGruppe9Zusage" };
         public static string[] TriggerAusPrüfung = new[] {
-            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe1), nameof(Prüfung.DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe1),
-            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe2), nameof(Prüfung.DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe2),
-            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe3Aktuell), nameof(Prüfung.DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe3Aktuell),
-            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe3Vorjahr), nameof(Prüfung.DarstellungsgrenzeBlankoInanspruchnahmeRisikogruppe3Vorjahr) };
+            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe1), nameof(Prüfung.DarstellungsgrenzeBlankoKreditbetragRisikogruppe1),
+            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe2), nameof(Prüfung.DarstellungsgrenzeBlankoKreditbetragRisikogruppe2),
+            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe3Aktuell), nameof(Prüfung.DarstellungsgrenzeBlankoKreditbetragRisikogruppe3Aktuell),
+            nameof(Prüfung.DarstellungsgrenzeKreditbetragRisikogruppe3Vorjahr), nameof(Prüfung.DarstellungsgrenzeBlankoKreditbetragRisikogruppe3Vorjahr) };
 
         public override void Berechne(int? recordId = null, bool deaktiviereEinzelRefresh = false)
         {

@@ -1,3 +1,4 @@
+using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Messaging;
@@ -34,7 +35,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
                             try
                             {
                                 abMarkerOldZukunftMarkerHeute = noTrackingContext.Kreditnehmer
-                                    .Where(r => r.Schicht.SchichtTyp == SchichtTyp.Vergangenheit && r.KreditnehmerNr == kreditnehmer.KreditnehmerNr && r.KreditnehmerArt == kreditnehmer.KreditnehmerArt)
+                                    .Where(r => r.Schicht.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht && r.KreditnehmerNr == kreditnehmer.KreditnehmerNr && r.KreditnehmerArt == kreditnehmer.KreditnehmerArt)
                                     .Select(r => r.Marker)
                                     .FirstOrDefault().GetValueOrDefault();
                             }

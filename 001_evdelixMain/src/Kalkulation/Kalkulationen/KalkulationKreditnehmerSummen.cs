@@ -37,7 +37,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
                         // First throws if no borrower with this id exists.
                         var kreditnehmerArt = context.Kreditnehmer.Where(k => k.Id == recordId.Value).Select(k => k.KreditnehmerArt).First();
 
-                        if (kreditnehmerArt == (int)Engagementarten.Kunde)
+                        if (kreditnehmerArt == (int)KreditnehmerArt.Kunde)
                         {
                             kundenIds = new[] { recordId.Value };
                             reWiIds = context.GetVerbundeneRewiIds(recordId.Value);
@@ -77,7 +77,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
                     {
                         // Throws for an unknown id, like the single-record path.
                         var kreditnehmerArt = context.Kreditnehmer.Where(k => k.Id == recordId).Select(k => k.KreditnehmerArt).First();
-                        if (kreditnehmerArt == (int)Engagementarten.Kunde)
+                        if (kreditnehmerArt == (int)KreditnehmerArt.Kunde)
                         {
                             kundenIds.Add(recordId);
                             reWiIds.AddRange(context.GetVerbundeneRewiIds(recordId));

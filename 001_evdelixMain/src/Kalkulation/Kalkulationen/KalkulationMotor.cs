@@ -160,7 +160,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
         Logger.LogFehler(runWorkerCompletedEventArgs.Error, true);
       }
 
-      Logger.LogInformation(LogThema.Allgemein, "Die aktuelle Prüfung wurde neu berechnet.");
+      Logger.LogInformation(LogThema.Anwendung, "Die aktuelle Prüfung wurde neu berechnet.");
 
       Mediator.Instance.NotifyColleagues(this, new RefreshDataMessage());
 

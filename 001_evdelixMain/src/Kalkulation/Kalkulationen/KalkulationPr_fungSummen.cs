@@ -57,7 +57,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
 
                     // Customers are the borrowers of type Kunde. The same three counts are
                     // repeated for them.
-                    var kunden = kreditnehmer.Where(k => k.KreditnehmerArt == (int)KreditnehmerArten.Kunde).ToList();
+                    var kunden = kreditnehmer.Where(k => k.KreditnehmerArt == (int)Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde).ToList();
                     prüfung.AnzahlKunden = kunden.Count();
                     prüfung.AnzahlAktiveKunden = kunden.Count(r => r.Marker == true);
                     prüfung.AnzahlIndirektAktiveKunden = kunden.Count(r => r.Marker != true && r.IndirektAktivAnzahl > 0);

@@ -1,5 +1,6 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
+using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Messaging;
 using System;
@@ -26,7 +27,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
             using (var kapContext = GetNoTrackingContext())
             {
                 var vergleichsSchichtIds = kapContext.Schicht
-                    .Where(s => s.SchichtTyp == SchichtTyp.Vergleichsjahrungeprüft || s.SchichtTyp == SchichtTyp.Vergleichsjahrgeprüft)
+                    .Where(s => s.SchichtTyp == SchichtTyp.VergleichsBasisschicht || s.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht)
                     .Select(s => s.Id).ToArray();
                 // Ordering by KreditnehmerArt fixes the processing sequence, so units of one kind
                 // are completed and saved before those of the next are loaded.
@@ -72,7 +73,7 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
             if (summen.Überziehung == null) summen.Überziehung = KalkulationKreditnehmerSummen.Berechne(kn, "Überziehung");
             // Pass-through and third-party shares are only derived for borrowers that are not
             // direct borrowers; for direct borrowers these stay as loaded.
-            if (kn.KreditnehmerArt != KreditnehmerArt.DirekterKreditnehmer)
+            if (kn.KreditnehmerArt != (int) KreditnehmerArt.Kunde)
             {
                 if (summen.DurchlaufenderKreditZusage == null) summen.DurchlaufenderKreditZusage = KalkulationKreditnehmerSummen.Berechne(kn, "DurchlaufenderKreditZusage");
                 if (summen.DurchlaufenderKreditInanspruchnahme == null) summen.DurchlaufenderKreditInanspruchnahme = KalkulationKreditnehmerSummen.Berechne(kn, "DurchlaufenderKreditInanspruchnahme");

@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.Einstellungen;
+using kap.License;
 using evdelix.Main.Commands;
 using evdelix.Main.Commands.Login;
 using evdelix.Main.Messaging;
@@ -120,7 +121,7 @@ namespace evdelix.Main.ViewModel.Benutzerverwaltung
             benutzer.Passwort = null;
             benutzer.PasswortZurückAm = DateTime.Now;
             context.SaveChanges();
-            Backend.Logger.LogInformation(LogType.Allgemeines, $"Das Passwort des Benutzers {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) wurde zurückgesetzt.");
+            Backend.Logger.LogInformation(LogType.Anwendung, $"Das Passwort des Benutzers {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) wurde zurückgesetzt.");
             Vorname = benutzer.Vorname;
             Nachname = benutzer.Nachname;
             Overwrite = true;
@@ -134,7 +135,7 @@ namespace evdelix.Main.ViewModel.Benutzerverwaltung
             benutzer.Passwort = Sha1Helper.GetSha1Hash(BenutzerPasswort);
             benutzer.PasswortZurückAm = DateTime.Now;
             context.SaveChanges();
-            Backend.Logger.LogInformation(LogType.Allgemeines, $"Der Benutzer {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) hat sein Passwort geändert.");
+            Backend.Logger.LogInformation(LogType.Anwendung, $"Der Benutzer {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) hat sein Passwort geändert.");
             Mediator.Instance.NotifyColleagues(this, new LoginErfolgreichMessage(benutzer));
             Mediator.Instance.NotifyColleagues(this, new BlockUiMessage());
             Mediator.Instance.NotifyColleagues(this, new ProgressWindowShowMessage(ProgressWindowType.AnsichtLaden, 1, 2, "Aufbau der Ansichten", "Bitte warten"));

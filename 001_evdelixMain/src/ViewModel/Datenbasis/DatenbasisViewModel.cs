@@ -556,7 +556,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
 		{
 			// Nothing is loaded unless both the home and the working layer exist, and the screen
 			// then keeps its previous content.
-			if (!KapDaten.SchichtExists(SchichtTyp.Homeschicht) ||
+			if (!KapDaten.SchichtExists(SchichtTyp.Basisschicht) ||
 				!KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht))
 				return;
 
@@ -585,7 +585,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
 				}
 				// Messages at or below Information are never loaded. The filtered list
 				// additionally applies the configured logging level.
-				var nachrichten = db.Nachricht.Include(n => n.Kreditnehmer).Where(p => p.Stufe > Stufe.Information).OrderByDescending(p => p.GeändertAm).Select(NachrichtFromDbToVm.FromDbToVm).ToList();
+				var nachrichten = db.Nachricht.Include(n => n.Kreditnehmer).Where(p => p.Stufe > ProtokollEintragStufe.Information).OrderByDescending(p => p.GeändertAm).Select(NachrichtFromDbToVm.FromDbToVm).ToList();
 				// Each list wraps its own NachrichtenViewModel instances, so an item in one list
 				// is not the same object as in another.
 				NachrichtenAlle = new ObservableCollection<NachrichtenViewModel>(nachrichten.Select(n => new NachrichtenViewModel(n)));
@@ -601,7 +601,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
 				// it comes after all dated ones, and equal dates are ordered by layer type,
 				// highest first.
 				foreach (var schicht in db.Schicht.Where(s =>
-																 s.SchichtTyp != SchichtTyp.Homeschicht)
+																 s.SchichtTyp != SchichtTyp.Basisschicht)
 													.OrderByDescending(s => s.Stichtag ?? new DateTime(1900, 1, 1))
 													.ThenByDescending(s => (int) s.SchichtTyp))
 				{
@@ -610,7 +610,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
 
 				// Only log entries above Information are shown, newest first.
 				Protokoll = new ObservableCollection<ProtokollEintrag>(
-					db.Protokoll.Where(p => p.Stufe > Stufe.Information)
+					db.Protokoll.Where(p => p.Stufe > ProtokollEintragStufe.Information)
 					  .OrderByDescending(p => p.GeändertAm));
 			}
 

@@ -1,9 +1,11 @@
+using System.Linq;
 using System.Windows.Media;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Protokoll;
 using evdelix.Main.Commands;
 using evdelix.Main.Converters;
+using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.ViewModel.Datenbasis
@@ -74,6 +76,7 @@ namespace evdelix.Main.ViewModel.Datenbasis
             // count as an edit.
             DisablePropertyChanged = true;
 
+            Id = new WertVergleichIntNotNull(nachricht.Id, nachricht.Id);
             KreditnehmerNr = nachricht.KreditnehmerNr;
             KreditnehmerArt = nachricht.KreditnehmerArt;
             Text = nachricht.Text;

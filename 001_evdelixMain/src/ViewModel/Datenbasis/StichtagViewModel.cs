@@ -24,18 +24,18 @@ namespace evdelix.Main.ViewModel.Datenbasis
         /// This is true for every type except the primary comparison type, so a plain comparison
         /// date also counts.
         /// </summary>
-        public bool IsBasis => SchichtTyp != SchichtTyp.PrimäreVergleichsschicht;
+        public bool IsBasis => SchichtTyp != SchichtTyp.VergleichsArbeitsschicht;
 
-        public bool IsArbeit => SchichtTyp == SchichtTyp.Arbeitsschicht || SchichtTyp == SchichtTyp.PrimäreVergleichsschicht;
+        public bool IsArbeit => SchichtTyp == SchichtTyp.Arbeitsschicht || SchichtTyp == SchichtTyp.VergleichsArbeitsschicht;
 
-        public bool IsVergleichsArbeit => SchichtTyp == SchichtTyp.PrimäreVergleichsschicht;
+        public bool IsVergleichsArbeit => SchichtTyp == SchichtTyp.VergleichsArbeitsschicht;
 
-        public bool IsVergleich => SchichtTyp == SchichtTyp.PrimäreVergleichsschicht || SchichtTyp == SchichtTyp.Vergleichsschicht;
+        public bool IsVergleich => SchichtTyp == SchichtTyp.VergleichsArbeitsschicht || SchichtTyp == SchichtTyp.VergleichsBasisschicht;
 
         /// <summary>
         /// A comparison date that is already primary cannot become primary again.
         /// </summary>
-        public bool KannPrimärWerden => (SchichtTyp == SchichtTyp.Vergleichsschicht || SchichtTyp == SchichtTyp.PrimäreVergleichsschicht) && !IstPrimäreVergleichsSchicht;
+        public bool KannPrimärWerden => (SchichtTyp == SchichtTyp.VergleichsBasisschicht || SchichtTyp == SchichtTyp.VergleichsArbeitsschicht) && !IstPrimäreVergleichsSchicht;
 
         public ICommand SetAsPrimäreVergleichsSchicht { get; set; }
 

@@ -4,6 +4,7 @@ using System;
 
 namespace evdelix.Main.ViewModel.Feinselektion
 {
+    using Funktionsprüfung = evdelix.Backend.DbModel.Funktionsprüfung.Funktionsprüfung;
     /// <summary>
     /// ViewModel für Combobox-Einträge der Funktionsprüfung.
     /// </summary>

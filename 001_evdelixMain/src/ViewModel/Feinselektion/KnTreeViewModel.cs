@@ -135,9 +135,9 @@ namespace evdelix.Main.ViewModel.Feinselektion
                         k => k.KreditnehmerArt))
                 .ToList();
 
-            // Only blank-credit borrowers that are marked or have at least one active indirect
+            // Only customers that are marked or have at least one active indirect
             // link feed the amount sums; the counts below use the whole de-duplicated list.
-            var allBlanko = knVwListe.Where(k => k.KreditnehmerArt == Kreditnehmerart.Blanko && (k.Marker.ArbeitsWert == true || k.IndirektAktivAnzahl > 0)).ToList();
+            var allBlanko = knVwListe.Where(k => k.KreditnehmerArt == (int) Backend.DbModel.Kreditnehmer.KreditnehmerArt.Kunde && (k.Marker.ArbeitsWert == true || k.IndirektAktivAnzahl > 0)).ToList();
             var knAnzahl = knVwListe.Count;
             var markierteKnAnzahl = knVwListe.Count(k => k.Marker.ArbeitsWert == true);
             var organAnzahl = knVwListe.Count(k => k.OrganMarker == true);

@@ -34,14 +34,14 @@ namespace evdelix.Main.ViewModel.Feinselektion
 					.Include(k => k.Meldewesenrelevanz)
 					.Include(k => k.Funktionsprüfung)
 					.Include(k => k.Auswahlkriterien.Select(a => a.AuswahlKriterium))
-					.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit || k.Schicht.SchichtTyp == SchichtTyp.Basis)
+					.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || k.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
 					.AsNoTracking()
 					.ToList();
 
 				// Both layers come from one query. An entity whose Schicht is neither Arbeit nor
 				// Basis is already filtered out above.
-				var arbeitKn = kreditnehmergruppen.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit).ToList();
-				var basisKn = kreditnehmergruppen.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Basis).ToList();
+				var arbeitKn = kreditnehmergruppen.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht).ToList();
+				var basisKn = kreditnehmergruppen.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Basisschicht).ToList();
 
 				RefreshList(newKnList, arbeitKn, basisKn);
 			}
@@ -56,12 +56,12 @@ namespace evdelix.Main.ViewModel.Feinselektion
 					.Include(k => k.RisikogruppeBank)
 					.Include(k => k.Meldewesenrelevanz)
 					.Include(k => k.Funktionsprüfung)
-					.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit || k.Schicht.SchichtTyp == SchichtTyp.Basis)
+					.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || k.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
 					.AsNoTracking()
 					.ToList();
 
-				var arbeitRe = rechtlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit).ToList();
-				var basisRe = rechtlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Basis).ToList();
+				var arbeitRe = rechtlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht).ToList();
+				var basisRe = rechtlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Basisschicht).ToList();
 
 				RefreshList(newKnList, arbeitRe, basisRe);
 			}
@@ -77,12 +77,12 @@ namespace evdelix.Main.ViewModel.Feinselektion
 					.Include(k => k.RisikogruppeBank)
 					.Include(k => k.Meldewesenrelevanz)
 					.Include(k => k.Funktionsprüfung)
-					.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit || k.Schicht.SchichtTyp == SchichtTyp.Basis)
+					.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht || k.Schicht.SchichtTyp == SchichtTyp.Basisschicht)
 					.AsNoTracking()
 					.ToList();
 
-				var arbeitWe = wirtschaftlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit).ToList();
-				var basisWe = wirtschaftlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Basis).ToList();
+				var arbeitWe = wirtschaftlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht).ToList();
+				var basisWe = wirtschaftlicheEinheiten.Where(k => k.Schicht.SchichtTyp == SchichtTyp.Basisschicht).ToList();
 
 				RefreshList(newKnList, arbeitWe, basisWe);
 			}
@@ -219,8 +219,8 @@ namespace evdelix.Main.ViewModel.Feinselektion
 								.AsNoTracking()
 								.ToList();
 
-							var arbeit = kreditnehmergruppen.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit);
-							var basis = kreditnehmergruppen.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Basis);
+							var arbeit = kreditnehmergruppen.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
+							var basis = kreditnehmergruppen.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Basisschicht);
 
 							// If the working record no longer exists, the entry keeps its old
 							// values. It is not removed here.
@@ -243,8 +243,8 @@ namespace evdelix.Main.ViewModel.Feinselektion
 								.AsNoTracking()
 								.ToList();
 
-							var arbeit = rechtlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit);
-							var basis = rechtlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Basis);
+							var arbeit = rechtlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
+							var basis = rechtlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Basisschicht);
 
 							if (arbeit != null)
 								kreditVm.LoadProperties(arbeit, basis);
@@ -264,8 +264,8 @@ namespace evdelix.Main.ViewModel.Feinselektion
 								.AsNoTracking()
 								.ToList();
 
-							var arbeit = wirtschaftlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeit);
-							var basis = wirtschaftlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Basis);
+							var arbeit = wirtschaftlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Arbeitsschicht);
+							var basis = wirtschaftlicheEinheiten.FirstOrDefault(k => k.Schicht.SchichtTyp == SchichtTyp.Basisschicht);
 
 							if (arbeit != null)
 								kreditVm.LoadProperties(arbeit, basis);

@@ -24,6 +24,7 @@ using evdelix.Main.ViewModel.Sicherheiten;
 
 namespace evdelix.Main.ViewModel.Feinselektion
 {
+    using Funktionsprüfung = evdelix.Backend.DbModel.Funktionsprüfung.Funktionsprüfung;
     /// <summary>
     /// View model for one borrower. Each WertVergleich property pairs the working-layer value
     /// (ArbeitsWert) with its comparison value. Edits are written to the working layer through

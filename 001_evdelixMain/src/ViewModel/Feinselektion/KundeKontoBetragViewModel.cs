@@ -9,6 +9,7 @@ using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 using System.Linq;
 using System.ComponentModel;
+using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.ViewModel.Feinselektion
 {

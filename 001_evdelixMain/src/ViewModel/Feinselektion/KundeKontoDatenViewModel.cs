@@ -5,6 +5,7 @@ using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
+using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.ViewModel.Feinselektion
 {

@@ -4,6 +4,7 @@ using evdelix.Helper;
 using evdelix.Main.Tools;
 using System;
 using System.Windows.Media;
+using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.ViewModel.Feinselektion
 {
@@ -56,7 +57,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         /// A null business type still yields an image: the helper receives a null value instead of
         /// the call failing.
         /// </summary>
-        public ImageSource KontoImage => GetKontoImage.GetImage(KontoHelper.KontoIstKredit(Geschäftsart?.Wert), imageWidth: 16);
+        public ImageSource KontoImage => GetKontoImage.GetImage(KontoHelper.KontoIstKredit(Geschäftsart?.Wert), size: 16);
 
 
         public KundeKontoKonditionenViewModel(Backend.DbModel.Konto konto)

@@ -1,4 +1,5 @@
 using System;
+using evdelix.Backend.DbModel.Kreditnehmer;
 using System.Windows.Media;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kwg;

@@ -248,9 +248,9 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                     FunktionsprüfungSektion sektion = db.FunktionsprüfungSektion.Single(u => u.Id == msg.Id);
                     FunktionsprüfungEintragAntwortTyp antwortTyp = FunktionsprüfungEintragAntwortTyp.SektionNormal;
                     KreditnehmerFrageAntwort antwort = db.KreditnehmerFrageAntwort.FirstOrDefault(fa => fa.Kreditnehmer.Id == kreditnehmerId && fa.Frage.Id == sektion.ZusammenfassungFrage.Id);
-                    if (antwort != null) antwortTyp = antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Grün
+                    if (antwort != null) antwortTyp = antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Normal
                                                 ? FunktionsprüfungEintragAntwortTyp.SektionGrün
-                                                : antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Rot
+                                                : antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Kritisch
                                                     ? FunktionsprüfungEintragAntwortTyp.SektionRot
                                                     : FunktionsprüfungEintragAntwortTyp.SektionTransparent;
 
@@ -261,9 +261,9 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                     FunktionsprüfungEintragFrage frage = db.FunktionsprüfungEintragFrage.Single(u => u.Id == msg.Id);
                     FunktionsprüfungEintragAntwortTyp antwortTyp = FunktionsprüfungEintragAntwortTyp.FrageNormal;
                     KreditnehmerFrageAntwort antwort = db.KreditnehmerFrageAntwort.FirstOrDefault(fa => fa.Kreditnehmer.Id == SelectedItem.Id.ArbeitsWert && fa.Frage.Id == frage.Id);
-                    if (antwort != null) antwortTyp = antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Grün
+                    if (antwort != null) antwortTyp = antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Normal
                                                   ? FunktionsprüfungEintragAntwortTyp.FrageGrün
-                                                  : antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Rot
+                                                  : antwort.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Kritisch
                                                       ? FunktionsprüfungEintragAntwortTyp.FrageRot
                                                       : FunktionsprüfungEintragAntwortTyp.FrageTransparent;
 
@@ -470,9 +470,9 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                     // With no stored answer the section stays SektionNormal. An answer that is
                     // neither green nor red shows as transparent.
                     KreditnehmerFrageAntwort antwortSektion = db.KreditnehmerFrageAntwort.FirstOrDefault(fa => fa.Kreditnehmer.Id == kreditKreditnehmer.Id && fa.Frage.Id == sektion.ZusammenfassungFrage.Id);
-                    if (antwortSektion != null) antwortTypSektion = antwortSektion.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Grün
+                    if (antwortSektion != null) antwortTypSektion = antwortSektion.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Normal
                                                                 ? FunktionsprüfungEintragAntwortTyp.SektionGrün
-                                                                : antwortSektion.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Rot
+                                                                : antwortSektion.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Kritisch
                                                                     ? FunktionsprüfungEintragAntwortTyp.SektionRot
                                                                     : FunktionsprüfungEintragAntwortTyp.SektionTransparent;
 
@@ -495,9 +495,9 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                         {
                             FunktionsprüfungEintragAntwortTyp antwortTypFrage = FunktionsprüfungEintragAntwortTyp.FrageNormal;
                             KreditnehmerFrageAntwort antwortFrage = db.KreditnehmerFrageAntwort.FirstOrDefault(fa => fa.Kreditnehmer.Id == kreditKreditnehmer.Id && fa.Frage.Id == frage.Id);
-                            if (antwortFrage != null) antwortTypFrage = antwortFrage.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Grün
+                            if (antwortFrage != null) antwortTypFrage = antwortFrage.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Normal
                                                           ? FunktionsprüfungEintragAntwortTyp.FrageGrün
-                                                          : antwortFrage.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Rot
+                                                          : antwortFrage.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Kritisch
                                                               ? FunktionsprüfungEintragAntwortTyp.FrageRot
                                                               : FunktionsprüfungEintragAntwortTyp.FrageTransparent;
 

@@ -3,6 +3,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
     using evdelix.Backend;
     using evdelix.Backend.DbModel;
     using evdelix.Main.Commands;
+    using evdelix.Main.Tools;
     using evdelix.Main.ViewModel.Shared;
     using System;
     using System.Linq;

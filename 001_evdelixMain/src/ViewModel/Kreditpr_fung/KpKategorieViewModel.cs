@@ -28,7 +28,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         public ObservableCollection<KpKategorieViewModel> Children { get; set; }
 
         /// <summary>
-        /// Header, XmlId and Highlight are marked as mapped, but with SchichtTyp.Unused.
+        /// Header, XmlId and Highlight are marked as mapped, with SchichtTyp.Arbeitsschicht.
         /// </summary>
         [MappedProperty(schichtTyp: SchichtTyp.Arbeitsschicht)]
         public string Header

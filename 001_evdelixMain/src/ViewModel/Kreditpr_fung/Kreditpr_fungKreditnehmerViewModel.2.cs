@@ -120,7 +120,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         /// value counts as 0. For a legal or economic unit they are summed over its customers. A
         /// null collection gives 0 in both cases.
         /// </summary>
-        public long Rückstand => KreditnehmerArt != Shared.KreditnehmerArt.Kunde
+        public long Rückstand => KreditnehmerArt != KreditnehmerArt.Kunde
             ? Kunden?.Sum(k => k.Rückstand) ?? 0
             : Konten?.Sum(k => k.Rückstand ?? 0) ?? 0;
 
@@ -147,13 +147,13 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 KreditprüfungKreditnehmerKurzViewModelBase vm;
                 switch (KreditnehmerArt)
                 {
-                    case Shared.KreditnehmerArt.Kunde:
+                    case KreditnehmerArt.Kunde:
                         vm = new KreditprüfungKundeKurzViewModel();
                         break;
-                    case Shared.KreditnehmerArt.RechtlicheEinheit:
+                    case KreditnehmerArt.RechtlicheEinheit:
                         vm = new KreditprüfungRechtlicheEinheitKurzViewModel();
                         break;
-                    case Shared.KreditnehmerArt.WirtschaftlicheEinheit:
+                    case KreditnehmerArt.WirtschaftlicheEinheit:
                         vm = new KreditprüfungWirtschaftlicheEinheitKurzViewModel();
                         break;
                     default:
@@ -307,14 +307,14 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         /// Interest arrears follow the same rule as Rückstand: accounts for a single customer,
         /// customers for the other kinds, and 0 when the collection is null.
         /// </summary>
-        public long Zinsrückstand => KreditnehmerArt != Shared.KreditnehmerArt.Kunde
+        public long Zinsrückstand => KreditnehmerArt != KreditnehmerArt.Kunde
             ? Kunden?.Sum(k => k.Zinsrückstand) ?? 0
             : Konten?.Sum(k => k.Zinsrückstand ?? 0) ?? 0;
 
         /// <summary>
         /// Repayment arrears use the same aggregation as Rückstand.
         /// </summary>
-        public long Tilgungsrückstand => KreditnehmerArt != Shared.KreditnehmerArt.Kunde
+        public long Tilgungsrückstand => KreditnehmerArt != KreditnehmerArt.Kunde
             ? Kunden?.Sum(k => k.Tilgungsrückstand) ?? 0
             : Konten?.Sum(k => k.Tilgungsrückstand ?? 0) ?? 0;
 
@@ -329,7 +329,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             get
             {
                 DateTime? datum = null;
-                if (KreditnehmerArt == evdelix.Main.ViewModel.Shared.KreditnehmerArt.Kunde)
+                if (KreditnehmerArt == KreditnehmerArt.Kunde)
                 {
                     if (Konten != null)
                     {
@@ -357,7 +357,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             get
             {
                 DateTime? datum = null;
-                if (KreditnehmerArt == evdelix.Main.ViewModel.Shared.KreditnehmerArt.Kunde)
+                if (KreditnehmerArt == KreditnehmerArt.Kunde)
                 {
                     if (Konten != null)
                     {
@@ -380,7 +380,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         /// Salary for the current month is summed like Rückstand: over accounts for a customer,
         /// over customers otherwise. Null values count as 0.
         /// </summary>
-        public long GehaltLaufenderMonat => KreditnehmerArt != Shared.KreditnehmerArt.Kunde
+        public long GehaltLaufenderMonat => KreditnehmerArt != KreditnehmerArt.Kunde
             ? Kunden?.Sum(k => k.GehaltLaufenderMonat) ?? 0
             : Konten?.Sum(k => k.GehaltLaufenderMonat ?? 0) ?? 0;
 

@@ -392,7 +392,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 var newErgebnisTyp = KategorieErgebnisTyp.KategorieNormal;
                 switch (kreditnehmerKategorie.Beurteilung.BeurteilungTyp)
                 {
-                    case KategorieBeurteilungTyp.Critical:
+                    case KategorieBeurteilungTyp.Kritisch:
                         newErgebnisTyp = KategorieErgebnisTyp.KategorieRot;
                         break;
                     case KategorieBeurteilungTyp.Normal:
@@ -646,7 +646,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                     {
                         switch (kreditnehmerKategorien.Beurteilung.BeurteilungTyp)
                         {
-                            case KategorieBeurteilungTyp.Critical:
+                            case KategorieBeurteilungTyp.Kritisch:
                                 ergebnisTyp = KategorieErgebnisTyp.KategorieRot;
                                 break;
                             case KategorieBeurteilungTyp.Normal:

@@ -1,3 +1,4 @@
+using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
 
 namespace evdelix.Main.ViewModel.Shared

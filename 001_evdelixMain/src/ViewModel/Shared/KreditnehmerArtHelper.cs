@@ -1,4 +1,5 @@
 using System;
+using evdelix.Backend.DbModel.Kreditnehmer;
 using System.Collections.Generic;
 using System.Linq;
 

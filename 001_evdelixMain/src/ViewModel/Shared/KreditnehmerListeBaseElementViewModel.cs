@@ -8,6 +8,8 @@ using evdelix.Main.Tools;
 
 namespace evdelix.Main.ViewModel.Shared
 {
+    using Funktionsprüfung = evdelix.Backend.DbModel.Funktionsprüfung.Funktionsprüfung;
+    using StdDoku = evdelix.Backend.DbModel.StdDoku.StdDoku;
     /// <summary>
     /// List entry for one borrower unit. It holds sums, markers and status loaded from
     /// KreditnehmerEinheit, and sorts by type and then by number.

@@ -14,6 +14,8 @@ using evdelix.Main.Tools;
 
 namespace evdelix.Main.ViewModel.Shared
 {
+	using Funktionsprüfung = evdelix.Backend.DbModel.Funktionsprüfung.Funktionsprüfung;
+	using StdDoku = evdelix.Backend.DbModel.StdDoku.StdDoku;
 	/// <summary>
 	/// This is one row of the borrower list. For a unit (KreditnehmerArt other than 0), the
 	/// contained borrowers are held in EnthalteneKreditnehmer.

@@ -29,7 +29,7 @@ namespace evdelix.Main.ViewModel.Shared
                 string nachrichtText = parameter as string;
                 // Blank or non-string input is ignored; notes entered here always have level Info.
                 if (string.IsNullOrWhiteSpace(nachrichtText)) return;
-                CreateNewNachricht(nachrichtText, (int)ProtokollEintragStufe.Info);
+                CreateNewNachricht(nachrichtText, (int)ProtokollEintragStufe.Information);
             });
 
             ReLoadNachrichten();
@@ -61,9 +61,9 @@ namespace evdelix.Main.ViewModel.Shared
                 var nachricht = new Nachricht
                 {
                     Text = nachrichtText,
-                    Quelle = NachrichtQuelle.Vqv,
+                    Quelle = NachrichtQuelle.Benutzer,
                     Schicht = kreditnehmer.Schicht,
-                    Status = NachrichtStatus.Unbearbeitet,
+                    Status = NachrichtStatus.Ungelesen,
                     Stufe = (ProtokollEintragStufe)stufe,
                     Kreditnehmer = kreditnehmer
                 };

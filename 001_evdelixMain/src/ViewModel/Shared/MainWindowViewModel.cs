@@ -471,7 +471,7 @@ namespace evdelix.Main.ViewModel.Shared
             string pa = null;
             // The Prüfung layer is only read when it exists. Without it every audit field below
             // falls back to an empty string and the type to 0.
-            if (KapDaten.SchichtExists(SchichtTyp.Prüfung))
+            if (KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht))
             {
                 using (ArbeitsschichtContext db = new ArbeitsschichtContext())
                 {

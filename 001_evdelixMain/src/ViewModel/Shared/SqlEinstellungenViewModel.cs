@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
 using System.Windows.Input;
+using kap.License;
 using evdelix.Main.Tools;
 using System;
 using System.ComponentModel;

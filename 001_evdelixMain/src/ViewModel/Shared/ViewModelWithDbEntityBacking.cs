@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.Utils;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Main.Tools;
@@ -48,7 +47,7 @@ namespace evdelix.Main.ViewModel.Shared
             }
         }
 
-        public void Load<T>(Function<bool, T> selector) where T : EntityBaseSchicht
+        public void Load<T>(Func<T, bool> selector) where T : EntityBaseSchicht
         {
             using (var dbAs = new ArbeitsschichtContext()) {
                 using (var dbBs = new BasisschichtContext()) {

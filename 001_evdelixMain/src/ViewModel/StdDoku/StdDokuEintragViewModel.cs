@@ -314,7 +314,7 @@ namespace evdelix.Main.ViewModel.StdDoku
         /// Diese (nicht gemapte) Eigenschaft gibt an, ob ein Eintrag vom Typ "StdDokuEintragTyp" aktuell zu bearbeiten ist.
         /// Das bedeutet, dass es sich um ein Kanditat vom Type = 2 mit einer gültigen Sichtbarkeit (bedingte Einträge) handelt.
         /// </summary>
-        public bool ZuBearbeiten => Typ == StdDokuEintragTyp.Kandidat && Sichtbar;
+        public bool ZuBearbeiten => Typ == StdDokuEintragTyp.Frage && Sichtbar;
 
         /// <summary>
         /// Diese (nicht gemapte) Eigenschaft gibt an, ob ein Eintrag gewählt wurde oder nicht. Hierbei wird auch berücksichtigt,
@@ -324,7 +324,7 @@ namespace evdelix.Main.ViewModel.StdDoku
         {
             get
             {
-                if (Typ == StdDokuEintragTyp.Kandidat)
+                if (Typ == StdDokuEintragTyp.Frage)
                     return (!Antworten.Any() || SelectedAntwort != null) && 
                         (!AnmerkungErforderlich || (Anmerkung?.Length ?? 0) >= MemoLenMin);
                 // Entries that are not candidates never count as done.

@@ -445,7 +445,7 @@ namespace evdelix.Main.ViewModel.StdDoku
             Kreditnehmer.Clear();
             // Without both a working layer and a base layer the list stays empty and no totals are
             // computed.
-            if (!KapDaten.SchichtExists(SchichtTyp.ArbeitsSchicht) || !KapDaten.SchichtExists(SchichtTyp.BasisSchicht))
+            if (!KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht) || !KapDaten.SchichtExists(SchichtTyp.Basisschicht))
                 return;
             using (var contextAs = new ArbeitsschichtContext())
             {

@@ -40,7 +40,7 @@ namespace evdelix.Main.ViewModel.Wizards
                     using (var sqlCommand = command)
                     {
                         sqlCommand.Parameters.Add(new SqlParameter("@ArbeitsSchicht",
-                            (int) KapDatabase.Arbeitsschicht.Arbeitsschicht));
+                            (int) Backend.DbModel.SchichtTyp.Arbeitsschicht));
 
                         var reader = sqlCommand.ExecuteReader();
                         // Only the first row is read; a database whose work layer has no audit row

@@ -401,7 +401,7 @@ namespace evdelix.Main.ViewModel.Wizards
                 {
                     var txt = $"folgende Dateien konnten nicht eingelesen werden: { string.Join(", " , nichtErkannt)}";
                     MessageBox.Show(txt, "Fehler beim Importieren", MessageBoxButton.OK, MessageBoxImage.Hand);
-                    Logger.LogWarnung(LogThema.ImportRechenzentrumDaten.ToString(), txt );
+                    Logger.LogWarnung(LogThema.Import.ToString(), txt );
                 }
                 else
                 {

@@ -1,9 +1,0 @@
-namespace evdelix.Main.ViewModel.Shared
-{
-    public enum DbConnectionTestResult
-    {
-        Ungetestet,
-        Fehler,
-        Erfolg
-    }
-}
