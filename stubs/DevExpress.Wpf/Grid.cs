@@ -118,8 +118,29 @@ namespace DevExpress.Xpf.Grid
             nameof(CurrentItem), typeof(object), typeof(GridControl),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
+        /// <summary>The selected rows, kept in the bound list.</summary>
+        public static readonly DependencyProperty SelectedItemsProperty = DependencyProperty.Register(
+            nameof(SelectedItems), typeof(IList), typeof(GridControl));
+
         public ObservableCollection<GridColumn> Columns { get; } = new ObservableCollection<GridColumn>();
         public GridViewBase View { get; set; }
+
+        public new IList SelectedItems
+        {
+            get => (IList) GetValue(SelectedItemsProperty);
+            set => SetValue(SelectedItemsProperty, value);
+        }
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            var target = SelectedItems;
+            if (target == null) return;
+            foreach (var row in e.RemovedItems)
+                target.Remove(row);
+            foreach (var row in e.AddedItems)
+                if (!target.Contains(row)) target.Add(row);
+        }
 
         public object CurrentItem
         {
