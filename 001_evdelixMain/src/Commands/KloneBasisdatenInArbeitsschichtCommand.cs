@@ -80,7 +80,7 @@ namespace evdelix.Main.Commands
 
             // 2. Basisdaten kopieren
 
-            var schichtKloner = new SchichtKloner(SchichtTyp.Resultatsschicht, SchichtTyp.Arbeitsschicht, null, null);
+            var schichtKloner = new SchichtKloner(SchichtTyp.Basisschicht, SchichtTyp.Arbeitsschicht, null, null);
             schichtKloner.MajorStep += (o, name, number, steps) =>
             {
                 _currentStepName = name;

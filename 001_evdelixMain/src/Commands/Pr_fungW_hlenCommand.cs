@@ -154,9 +154,9 @@ namespace evdelix.Main.Commands
                     _viewModel.ParentTabIndex++;
                     _viewModel.FocusBenutzername = true;
                 };
-                motor1.BerechneGesamtePrüfungNeu(completeRecalc: false);
+                motor1.BerechneGesamtePrüfungNeu(Definitely: false);
             };
-            motor.BerechneGesamtePrüfungNeu(completeRecalc: false);
+            motor.BerechneGesamtePrüfungNeu(Definitely: false);
         }
 
         private void SyncOnMajorStep(object sender, string stepName, int? majorStepNumber, int? countMinorSteps)

@@ -129,7 +129,7 @@ namespace evdelix.Main.Commands
 
         // Chooses a free database name and fills _existingPrüfungen with audits this backup could
         // merge into.
-        _newDatabaseName = backupFile.GenerateDbName(connection, ref _existingPrüfungen);
+        _newDatabaseName = backupFile.GenerateDbName(connection, out _existingPrüfungen);
         backupFile.Restore(_newDatabaseName, connection, RestoreOnMajorStep);
       }
     }

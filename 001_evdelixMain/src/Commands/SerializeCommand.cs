@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows;
 using backend = evdelix.Backend;
-using Einstellungen = evdelix.Backend.Einstellungen;
 
 namespace evdelix.Main.Commands
 {
@@ -30,11 +29,11 @@ namespace evdelix.Main.Commands
 
         public override void Execute(object parameter)
         {
-            var programDir = Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis;
+            var programDir = backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis;
             // If the backup directory does not exist, the file name stays relative and resolves
             // against the current working directory.
-            var output = Directory.Exists(Helper.Helper.ReplacePlatzHalter(programDir)) ? Helper.Helper.ToValidFilePath(Helper.Helper.ReplacePlatzHalter(Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis)) : null;
-            _fileName = Helper.Helper.ToValidFileName(Helper.Helper.ReplacePlatzHalter(Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.BackupDokument));
+            var output = Directory.Exists(Helper.Helper.ReplacePlatzHalter(programDir)) ? Helper.Helper.ToValidFilePath(Helper.Helper.ReplacePlatzHalter(backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis)) : null;
+            _fileName = Helper.Helper.ToValidFileName(Helper.Helper.ReplacePlatzHalter(backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.BackupDokument));
 
             if (output != null) _fileName = Path.Combine(output, _fileName);
             // An existing backup of the same name is deleted before the new one is written, so a

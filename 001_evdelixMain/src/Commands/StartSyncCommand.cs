@@ -67,9 +67,9 @@ namespace evdelix.Main.Commands
                     _viewModel.Result = true;
                     Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage());
                 };
-                motorNetzwerk.BerechneGesamtePrüfungNeu(completeRecalc: false);
+                motorNetzwerk.BerechneGesamtePrüfungNeu(Definitely: false);
             };
-            motorLokal.BerechneGesamtePrüfungNeu(completeRecalc: false);
+            motorLokal.BerechneGesamtePrüfungNeu(Definitely: false);
         }
         private void SyncOnMajorStep(object sender, string stepName, int? majorStepNumber, int? countMinorSteps)
         {

@@ -294,7 +294,7 @@ namespace evdelix.Main.Commands
                                            backend.KapDatabase.SetEingeloggterBenutzer(null);
                                            _viewModel.BerechnungenDurchführen();
                                        };
-            engine.BerechneGesamtePrüfungNeu(auch_schon_berechnete: true);
+            engine.BerechneGesamtePrüfungNeu(Definitely: true);
         }
 
         private void SyncOnMajorStep(object sender, string stepName, int? majorStepNumber, int? countMinorSteps)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
+using evdelix.Backend.DbModel;
 using evdelix.Helper;
 using evdelix.Import;
 using evdelix.Import.Processes;

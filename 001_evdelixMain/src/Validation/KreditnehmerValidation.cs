@@ -308,7 +308,7 @@ namespace evdelix.Main.Validation
                 return null;
 
             var bearbeiteteKategorien = arbeit.KreditnehmerKategorie
-                .Where(k => k.Kreditnehmer.Id == kreditnehmer.Id && k.Beurteilung != null && k.Beurteilung.BeurteilungTyp != DbModel.Values.BeurteilungTyp.Ohne)
+                .Where(k => k.Kreditnehmer.Id == kreditnehmer.Id && k.Beurteilung != null && k.Beurteilung.BeurteilungTyp != DbModel.Kategorien.KategorieBeurteilungTyp.Unbeantwortet)
                 .Select(k => k.Kategorie.Id);
 
             // bearbeiteteKategorien is still a query, so Entity Framework turns Contains into a

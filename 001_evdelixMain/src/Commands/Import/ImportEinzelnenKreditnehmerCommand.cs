@@ -1,4 +1,5 @@
 using evdelix.Backend;
+using evdelix.Backend.Utility;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
@@ -223,15 +224,11 @@ namespace evdelix.Main.Commands.Import
                 Mediator.Instance.NotifyColleagues(this, new BlockUiMessage());
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowShowMessage(ProgressWindowType.ImportRzData, 0, 1, "Speicherung der Daten", "Speichere Kreditnehmer"));
 
-                // Mapping condition for the self-maps below: copy only plain values. Entity
+                // The self-maps below (AutoMapperKonfiguration) copy only plain values. Entity
                 // references, collections, the Id and foreign keys ending in "_Id" are skipped, so
                 // the target keeps its own identity and layer links. References are rebuilt
                 // afterwards with GetOrCreateSchlüssel and UpdateOrCreateMemo.
-                Func<AutoMapper.ResolutionContext, bool> ingoreReferenceProperty = (AutoMapper.ResolutionContext c) =>
-                c.SourceType.IsSubclassOf(typeof(EntityBase)) == false
-                        && AutoMapper.PrimitiveExtensions.IsCollectionType(c.SourceType) == false
-                        && c.MemberName != "Id"
-                        && c.MemberName.EndsWith("_Id") == false;
+                AutoMapperKonfiguration.Initialisiere();
 
                 // From here on, new contexts connect to the temporary database until
                 // VerbindungsdatenZurückSetzen is called.
@@ -282,8 +279,6 @@ namespace evdelix.Main.Commands.Import
 
                             // The audit header is copied only together with a newly created layer.
                             // An existing layer keeps its audit data.
-                            AutoMapper.Mapper.CreateMap<Prüfung, Prüfung>()
-                                .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                             var prüfung = new Prüfung() { Schicht = schicht };
                             AutoMapper.Mapper.Map(prüfungImport, prüfung);
                             prüfung.InstitutBuch = GetOrCreateSchlüssel(prüfungImport.InstitutBuch, contextCurrent, schicht);
@@ -300,19 +295,19 @@ namespace evdelix.Main.Commands.Import
                         {
                             switch (_kreditnehmer.KreditnehmerArt)
                             {
-                                case globalKreditnehmerArt.Kunde:
+                                case (int) KreditnehmerArt.Kunde:
                                     var kunde = new KundeEinheit() { Schicht = schicht };
                                     contextCurrent.Set<KundeEinheit>().Add(kunde);
                                     kreditnehmer = kunde;
                                     break;
 
-                                case globalKreditnehmerArt.Rechtlich:
+                                case (int) KreditnehmerArt.RechtlicheEinheit:
                                     var rechtlich = new RechtlicheEinheit() { Schicht = schicht };
                                     contextCurrent.Set<RechtlicheEinheit>().Add(rechtlich);
                                     kreditnehmer = rechtlich;
                                     break;
 
-                                case globalKreditnehmerArt.Wirtschaftlich:
+                                case (int) KreditnehmerArt.WirtschaftlicheEinheit:
                                     var wirtschaftlich = new WirtschaftlicheEinheit() { Schicht = schicht };
                                     contextCurrent.Set<WirtschaftlicheEinheit>().Add(wirtschaftlich);
                                     kreditnehmer = wirtschaftlich;
@@ -326,8 +321,6 @@ namespace evdelix.Main.Commands.Import
                             }
                         }
 
-                        AutoMapper.Mapper.CreateMap<KreditnehmerEinheit, KreditnehmerEinheit>()
-                                .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                         AutoMapper.Mapper.Map(kreditnehmerImport, kreditnehmer);
 
                         // Reset after mapping because the self-map copies the imported borrower's
@@ -380,8 +373,6 @@ namespace evdelix.Main.Commands.Import
                         
                         if (kreditnehmerImport.Summen != null)
                         {
-                            AutoMapper.Mapper.CreateMap<KreditnehmerSummen, KreditnehmerSummen>()
-                                .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                             AutoMapper.Mapper.Map(kreditnehmerImport.Summen, kreditnehmer.Summen);
                         }
 
@@ -391,8 +382,6 @@ namespace evdelix.Main.Commands.Import
                         }
                         if (kreditnehmerImport.Kwg18Prüfung != null)
                         {
-                            AutoMapper.Mapper.CreateMap<Backend.DbModel.Kwg.Kwg18Prüfung, Backend.DbModel.Kwg.Kwg18Prüfung>()
-                            .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                             AutoMapper.Mapper.Map(kreditnehmerImport.Kwg18Prüfung, kreditnehmer.Kwg18Prüfung);
 
                             kreditnehmer.Kwg18Prüfung.Code = GetOrCreateSchlüssel(kreditnehmerImport.Kwg18Prüfung.Code, contextCurrent, schicht);

@@ -172,7 +172,7 @@ namespace evdelix.Main.Commands.Reports
                     SaveToFile(report);
 
                     //Achtung: diese Abfrage ändern, falls sich der Name der Datei, die in einem Zug erstellt wird, jemals ändert
-                    if (!SilentMode && report.ToString() != "kap.Report.Reports.Report00.R00010")
+                    if (!SilentMode && report.ToString() != "evdelix.Report.Reports.Report00.R00010")
                     {
                         var result = MessageBox.Show($"Report wurde nach {_fileName} gespeichert.\r\n" +
                                                      $"Soll die Datei geöffnet werden?",

@@ -39,6 +39,12 @@ namespace evdelix.Main.ViewModel.Datenbasis
 
         public ICommand SetAsPrimäreVergleichsSchicht { get; set; }
 
+        /// <summary>
+        /// Takes the borrower data of this comparison layer over into the working layer
+        /// (DatenAusVergleichsPrüfungÜbernehmenCommand with this row's layer type and date).
+        /// </summary>
+        public ICommand DatenÜbernehmenCommand => new ActionCommand(() => new DatenAusVergleichsPrüfungÜbernehmenCommand().Execute(SchichtTyp, Stichtag));
+
         public ICommand LöscheStichtagCommand
         {
             get

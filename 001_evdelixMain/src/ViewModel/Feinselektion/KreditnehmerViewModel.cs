@@ -347,7 +347,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
             Mediator.Instance.Register<RefreshMehrfacherfassungMessage>(RefreshMehrfacherfassungHandler);
             Mediator.Instance.Register<RefreshPrüferMessage>(RefreshPrüferHandler);
 
-            HandleFocusCommand = new GotFocusCommand(this);
+            HandleFocusCommand = new GotFocusCommand(this, false);
             HandleVerteilungFocusCommand = new GotFocusCommand(this, true);
             // These commands capture the borrower number and kind when they are created.
             // LoadProperties rebuilds them once real data is loaded.

@@ -194,7 +194,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                     // The base customer is looked up by the working KreditnehmerNr. The
                     // null-conditional passes null when no base customer exists, so the view model
                     // gets the working portion and possibly no base portion.
-                    var b = dbb.KundeEinheit.GetKreditnehmerByNr(KreditnehmerNr.ArbeitsWert)?.BlankoAnteilErmittlung;
+                    var b = dbb.KundeEinheit.GetKreditnehmerByNr<KundeEinheit>(KreditnehmerNr.ArbeitsWert)?.BlankoAnteilErmittlung;
 
                     return new KundeBlankoAnteilErmittlungViewModel(k.BlankoAnteilErmittlung, b);
                 }

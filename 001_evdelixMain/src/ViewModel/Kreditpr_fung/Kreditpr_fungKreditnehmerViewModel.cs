@@ -372,7 +372,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 // fields keep whatever they held before.
                 switch (kn.KreditnehmerArt)
                 {
-                    case KreditnehmerArt.Kunde:
+                    case (int) KreditnehmerArt.Kunde:
                         Kwg13Kunde kwg13Kunde = arbeitsschichtContext.Kwg13Kunde
                             .Where(kwg => kwg.Kunde_Id == kn.Id)
                             .OrderByDescending(kwg => kwg.AnzeigeDatum ?? DateTime.MinValue) // null-Check ist vorh.
@@ -401,7 +401,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         break;
 
 
-                    case KreditnehmerArt.RechtlicheEinheit:
+                    case (int) KreditnehmerArt.RechtlicheEinheit:
 
                         Kwg13RechtlicheEinheit kwg13RechLehn = arbeitsschichtContext.Kwg13RechtlicheEinheit
                             .Where(kwg => kwg.RechtlicheEinheit_Id == kn.Id)

@@ -227,6 +227,9 @@ namespace evdelix.Main.ViewModel.Shared
 
             Mediator.Instance.Register<SyncWindowShowMessage>(SyncWindowShowHandler);
 
+            // The actions window opens as AktionenAnzeigenCommand opens it.
+            Mediator.Instance.Register<ActionsShowWindowMessage>(m => new AktionenAnzeigenCommand().Execute(null));
+
 
             Mediator.Instance.Register<RefreshDataMessage>(RefreshStatusHandler);
             Mediator.Instance.Register<RefreshStatusbarMessage>(RefreshStatusHandler);

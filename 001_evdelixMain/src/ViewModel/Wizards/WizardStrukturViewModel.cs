@@ -150,7 +150,7 @@ namespace evdelix.Main.ViewModel.Wizards
 
         // The kind checks are separate ifs, not else-ifs. A kind matching none of them leaves all
         // three lists empty.
-        if (kreditnehmer.KreditnehmerArt == (int)KreditnehmerArtenEnum.Kunde)
+        if (kreditnehmer.KreditnehmerArt == (int)KreditnehmerArt.Kunde)
         {
           // Single throws if the customer row for this id is missing, even though the borrower row
           // was found.
@@ -175,7 +175,7 @@ namespace evdelix.Main.ViewModel.Wizards
             .SetEintrittsdatum(we.Eintrittsdatum));
         }
 
-        if (kreditnehmer.KreditnehmerArt == (int)KreditnehmerArtenEnum.Rechtliche)
+        if (kreditnehmer.KreditnehmerArt == (int)KreditnehmerArt.RechtlicheEinheit)
         {
           RechtlicheEinheit einheit = context.RechtlicheEinheit.Single(r => r.Id == kreditnehmerId);
 
@@ -195,7 +195,7 @@ namespace evdelix.Main.ViewModel.Wizards
             .SetEintrittsdatum(we.Eintrittsdatum));
         }
 
-        if (kreditnehmer.KreditnehmerArt == (int)KreditnehmerArtenEnum.Wirtschaftliche)
+        if (kreditnehmer.KreditnehmerArt == (int)KreditnehmerArt.WirtschaftlicheEinheit)
         {
           WirtschaftlicheEinheit einheit = context.WirtschaftlicheEinheit.Single(r => r.Id == kreditnehmerId);
 
