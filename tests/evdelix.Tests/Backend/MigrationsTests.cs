@@ -44,9 +44,10 @@ namespace evdelix.Tests.Backend
                 EdmxWriter.WriteEdmx(context, writer);
 
             // The Target is the gzip-compressed EDMX; MigrateDatabaseToLatestVersion refuses to run when the
-            // last one differs from the model.
+            // database schema of the last one differs from the model's.
+            XElement Speichermodell(XDocument edmx) => edmx.Descendants().Single(e => e.Name.LocalName == "StorageModels");
             using (var target = new GZipStream(new MemoryStream(Convert.FromBase64String(migrationen.Last().Target)), CompressionMode.Decompress))
-                Assert.True(XNode.DeepEquals(XDocument.Parse(modell.ToString()).Root, XDocument.Load(target).Root));
+                Assert.True(XNode.DeepEquals(Speichermodell(XDocument.Parse(modell.ToString())), Speichermodell(XDocument.Load(target))));
         }
     }
 }
