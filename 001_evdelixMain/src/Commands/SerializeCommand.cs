@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows;
 using backend = evdelix.Backend;
-using Einstellungen = evdelix.Backend.Einstellungen;
 
 namespace evdelix.Main.Commands
 {
@@ -30,11 +29,11 @@ namespace evdelix.Main.Commands
 
         public override void Execute(object parameter)
         {
-            var programDir = Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis;
+            var programDir = backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis;
             // If the backup directory does not exist, the file name stays relative and resolves
             // against the current working directory.
-            var output = Directory.Exists(Helper.Helper.ReplacePlatzHalter(programDir)) ? Helper.Helper.ToValidFilePath(Helper.Helper.ReplacePlatzHalter(Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis)) : null;
-            _fileName = Helper.Helper.ToValidFileName(Helper.Helper.ReplacePlatzHalter(Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.BackupDokument));
+            var output = Directory.Exists(Helper.Helper.ReplacePlatzHalter(programDir)) ? Helper.Helper.ToValidFilePath(Helper.Helper.ReplacePlatzHalter(backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.LokalesBackupVerzeichnis)) : null;
+            _fileName = Helper.Helper.ToValidFileName(Helper.Helper.ReplacePlatzHalter(backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.BackupDokument));
 
             if (output != null) _fileName = Path.Combine(output, _fileName);
             // An existing backup of the same name is deleted before the new one is written, so a
@@ -80,12 +79,12 @@ namespace evdelix.Main.Commands
 
             if (e == null)
             {
-                backend.Logger.LogInformation(LogThema.Backup, "Die Prüfungs-Sicherung wurde erfolgreich durchgeführt.");
+                backend.Logger.LogInformation(LogThema.Datenbank, "Die Prüfungs-Sicherung wurde erfolgreich durchgeführt.");
                 MessageBox.Show(string.Format("Die Sicherungsdatei wurde nach '{0}' gespeichert.", _fileName), "Prüfungs-Sicherung", MessageBoxButton.OK, MessageBoxImage.Information);
             }
             else
             {
-                backend.Logger.LogInformation(LogThema.Backup, "Die Prüfungs-Sicherung konnte nicht erfolgreich beendet werden.");
+                backend.Logger.LogInformation(LogThema.Datenbank, "Die Prüfungs-Sicherung konnte nicht erfolgreich beendet werden.");
                 backend.Logger.LogFehler(e, true);
                 MessageBox.Show("Ein Fehler ist aufgetreten. Bitte ändern Sie das 'Verzeichnis für die Datensicherung' in den Einstellungen.", "Prüfungs-Sicherung", MessageBoxButton.OK, MessageBoxImage.Error);
             }

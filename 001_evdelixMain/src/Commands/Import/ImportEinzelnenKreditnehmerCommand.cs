@@ -1,4 +1,5 @@
 using evdelix.Backend;
+using evdelix.Backend.Utility;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
@@ -223,15 +224,11 @@ namespace evdelix.Main.Commands.Import
                 Mediator.Instance.NotifyColleagues(this, new BlockUiMessage());
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowShowMessage(ProgressWindowType.ImportRzData, 0, 1, "Speicherung der Daten", "Speichere Kreditnehmer"));
 
-                // Mapping condition for the self-maps below: copy only plain values. Entity
+                // The self-maps below (AutoMapperKonfiguration) copy only plain values. Entity
                 // references, collections, the Id and foreign keys ending in "_Id" are skipped, so
                 // the target keeps its own identity and layer links. References are rebuilt
                 // afterwards with GetOrCreateSchlüssel and UpdateOrCreateMemo.
-                Func<AutoMapper.ResolutionContext, bool> ingoreReferenceProperty = (AutoMapper.ResolutionContext c) =>
-                c.SourceType.IsSubclassOf(typeof(EntityBase)) == false
-                        && AutoMapper.PrimitiveExtensions.IsCollectionType(c.SourceType) == false
-                        && c.MemberName != "Id"
-                        && c.MemberName.EndsWith("_Id") == false;
+                AutoMapperKonfiguration.Initialisiere();
 
                 // From here on, new contexts connect to the temporary database until
                 // VerbindungsdatenZurückSetzen is called.
@@ -261,14 +258,14 @@ namespace evdelix.Main.Commands.Import
                     {
                         // The layer is matched on type and exact audit date. This assumes Stichtag
                         // has a value, because PrüfeKap7Import compared on .Value.
-                        Schicht schicht = contextCurrent.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsPruefung && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
+                        Schicht schicht = contextCurrent.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
                         neuerStichtag = schicht == null;
                         if (neuerStichtag)
                         {
                             schicht = new Schicht()
                             {
                                 IstPrimäreVergleichsSchicht = false,
-                                SchichtTyp = Backend.DbModel.SchichtTyp.VergleichsPruefung,
+                                SchichtTyp = Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht,
                                 Stichtag = prüfungImport.Stichtag.Value
                             };
 
@@ -282,8 +279,6 @@ namespace evdelix.Main.Commands.Import
 
                             // The audit header is copied only together with a newly created layer.
                             // An existing layer keeps its audit data.
-                            AutoMapper.Mapper.CreateMap<Prüfung, Prüfung>()
-                                .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                             var prüfung = new Prüfung() { Schicht = schicht };
                             AutoMapper.Mapper.Map(prüfungImport, prüfung);
                             prüfung.InstitutBuch = GetOrCreateSchlüssel(prüfungImport.InstitutBuch, contextCurrent, schicht);
@@ -300,19 +295,19 @@ namespace evdelix.Main.Commands.Import
                         {
                             switch (_kreditnehmer.KreditnehmerArt)
                             {
-                                case globalKreditnehmerArt.Kunde:
+                                case (int) KreditnehmerArt.Kunde:
                                     var kunde = new KundeEinheit() { Schicht = schicht };
                                     contextCurrent.Set<KundeEinheit>().Add(kunde);
                                     kreditnehmer = kunde;
                                     break;
 
-                                case globalKreditnehmerArt.Rechtlich:
+                                case (int) KreditnehmerArt.RechtlicheEinheit:
                                     var rechtlich = new RechtlicheEinheit() { Schicht = schicht };
                                     contextCurrent.Set<RechtlicheEinheit>().Add(rechtlich);
                                     kreditnehmer = rechtlich;
                                     break;
 
-                                case globalKreditnehmerArt.Wirtschaftlich:
+                                case (int) KreditnehmerArt.WirtschaftlicheEinheit:
                                     var wirtschaftlich = new WirtschaftlicheEinheit() { Schicht = schicht };
                                     contextCurrent.Set<WirtschaftlicheEinheit>().Add(wirtschaftlich);
                                     kreditnehmer = wirtschaftlich;
@@ -326,8 +321,6 @@ namespace evdelix.Main.Commands.Import
                             }
                         }
 
-                        AutoMapper.Mapper.CreateMap<KreditnehmerEinheit, KreditnehmerEinheit>()
-                                .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                         AutoMapper.Mapper.Map(kreditnehmerImport, kreditnehmer);
 
                         // Reset after mapping because the self-map copies the imported borrower's
@@ -380,8 +373,6 @@ namespace evdelix.Main.Commands.Import
                         
                         if (kreditnehmerImport.Summen != null)
                         {
-                            AutoMapper.Mapper.CreateMap<KreditnehmerSummen, KreditnehmerSummen>()
-                                .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                             AutoMapper.Mapper.Map(kreditnehmerImport.Summen, kreditnehmer.Summen);
                         }
 
@@ -391,8 +382,6 @@ namespace evdelix.Main.Commands.Import
                         }
                         if (kreditnehmerImport.Kwg18Prüfung != null)
                         {
-                            AutoMapper.Mapper.CreateMap<Backend.DbModel.Kwg.Kwg18Prüfung, Backend.DbModel.Kwg.Kwg18Prüfung>()
-                            .ForAllMembers(p => p.Condition(ingoreReferenceProperty));
                             AutoMapper.Mapper.Map(kreditnehmerImport.Kwg18Prüfung, kreditnehmer.Kwg18Prüfung);
 
                             kreditnehmer.Kwg18Prüfung.Code = GetOrCreateSchlüssel(kreditnehmerImport.Kwg18Prüfung.Code, contextCurrent, schicht);
@@ -447,13 +436,13 @@ namespace evdelix.Main.Commands.Import
             Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, "Kreditnehmer ersetzt"));
 
             // Prüfe, ob die Daten in einem neuen Stichtag hinzugefügt werden müssen.
-            bool existiertStichtag = KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag);
+            bool existiertStichtag = KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag);
             neuerStichtag = !existiertStichtag;
 
             if (existiertStichtag)
             {
                 // existiert der Stichtag bereits, müssen die Daten des vorhandenen Kreditnehmers geändert werden.
-                using (KapDaten alteDaten = KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag))
+                using (KapDaten alteDaten = KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag))
                 {
                     // The old record is not deleted. It gets a random number of 10 characters,
                     // taken from the GUID text, so that the imported record can take the original
@@ -588,10 +577,10 @@ namespace evdelix.Main.Commands.Import
                 }
             }
 
-            if (Backend.KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag))
+            if (Backend.KapDaten.SchichtExists(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag))
             {
                 // prüfe, ob für den Stichtag schon ein Kreditnehmer liegt, der ersetzt werden muss.
-                using (Backend.KapDaten kapdaten = Backend.KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsPruefung, importContainerList.StichTag))
+                using (Backend.KapDaten kapdaten = Backend.KapDaten.GetKapDatenByType(Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht, importContainerList.StichTag))
                 {
                     if (kapdaten.Kreditnehmer.Any(k =>
                     k.KreditnehmerArt == _kreditnehmer.KreditnehmerArt &&
@@ -635,13 +624,13 @@ namespace evdelix.Main.Commands.Import
                     return false;
                 }
 
-                prüfungImport = context.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.AktuellePruefung);
+                prüfungImport = context.Prüfung.FirstOrDefault(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.Arbeitsschicht);
             }
             KapDatabase.VerbindungsdatenZurückSetzen();
 
             using (var context = new KapContext())
             {
-                var prüfung = context.Prüfung.First(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.AktuellePruefung);
+                var prüfung = context.Prüfung.First(p => p.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.Arbeitsschicht);
                 // Example: current audit on 31.12 and import on 30.06 passes. An import on 31.12
                 // or later is rejected.
                 if (prüfungImport == null || prüfung.Stichtag.Value <= prüfungImport.Stichtag.Value)
@@ -659,10 +648,10 @@ namespace evdelix.Main.Commands.Import
                     }
                 }
 
-                var schicht = context.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsPruefung && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
+                var schicht = context.Schicht.FirstOrDefault(s => s.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht && s.Stichtag.HasValue && s.Stichtag.Value == prüfungImport.Stichtag.Value);
                 // This asks only whether the target borrower already has data in the comparison
                 // layer for that date. Confirming means the save step overwrites it.
-                if (schicht != null && context.Kreditnehmer.Any(k => k.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsPruefung && k.Schicht.Stichtag.HasValue && k.Schicht.Stichtag.Value == prüfungImport.Stichtag.Value &&
+                if (schicht != null && context.Kreditnehmer.Any(k => k.Schicht.SchichtTyp == Backend.DbModel.SchichtTyp.VergleichsArbeitsschicht && k.Schicht.Stichtag.HasValue && k.Schicht.Stichtag.Value == prüfungImport.Stichtag.Value &&
                     k.KreditnehmerArt == _kreditnehmer.KreditnehmerArt &&
                      k.KreditnehmerNr == _kreditnehmer.KreditnehmerNr))
                 {

@@ -24,6 +24,7 @@ using evdelix.Main.ViewModel.Sicherheiten;
 
 namespace evdelix.Main.ViewModel.Feinselektion
 {
+    using Funktionsprüfung = evdelix.Backend.DbModel.Funktionsprüfung.Funktionsprüfung;
     /// <summary>
     /// View model for one borrower. Each WertVergleich property pairs the working-layer value
     /// (ArbeitsWert) with its comparison value. Edits are written to the working layer through
@@ -346,7 +347,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
             Mediator.Instance.Register<RefreshMehrfacherfassungMessage>(RefreshMehrfacherfassungHandler);
             Mediator.Instance.Register<RefreshPrüferMessage>(RefreshPrüferHandler);
 
-            HandleFocusCommand = new GotFocusCommand(this);
+            HandleFocusCommand = new GotFocusCommand(this, false);
             HandleVerteilungFocusCommand = new GotFocusCommand(this, true);
             // These commands capture the borrower number and kind when they are created.
             // LoadProperties rebuilds them once real data is loaded.

@@ -227,6 +227,9 @@ namespace evdelix.Main.ViewModel.Shared
 
             Mediator.Instance.Register<SyncWindowShowMessage>(SyncWindowShowHandler);
 
+            // The actions window opens as AktionenAnzeigenCommand opens it.
+            Mediator.Instance.Register<ActionsShowWindowMessage>(m => new AktionenAnzeigenCommand().Execute(null));
+
 
             Mediator.Instance.Register<RefreshDataMessage>(RefreshStatusHandler);
             Mediator.Instance.Register<RefreshStatusbarMessage>(RefreshStatusHandler);
@@ -471,7 +474,7 @@ namespace evdelix.Main.ViewModel.Shared
             string pa = null;
             // The Prüfung layer is only read when it exists. Without it every audit field below
             // falls back to an empty string and the type to 0.
-            if (KapDaten.SchichtExists(SchichtTyp.Prüfung))
+            if (KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht))
             {
                 using (ArbeitsschichtContext db = new ArbeitsschichtContext())
                 {
