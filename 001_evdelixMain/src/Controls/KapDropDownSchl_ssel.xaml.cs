@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
+using System.Data.Entity;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Main.Tools;
