@@ -12,8 +12,8 @@ using evdelix.Main.Windows;
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {
     /// <summary>
-    /// Holds only the code of a KWG 18 check; unlike Kwg18PrüfungViewModel it recalculates with
-    /// pause dependencies off.
+    /// Holds only the code of a KWG 18 check; unlike Kwg18PrüfungViewModel it recalculates without
+    /// blocking the UI.
     /// </summary>
     public class KreditprüfungKwg18ViewModel : ViewModelWithDbEntityBacking
     {
@@ -71,7 +71,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         private bool? _isNullKn;
 
         [MappedProperty]
-        [TriggersRecalculation]
+        [TriggersRecalculation(true, true)]
         public WertVergleichSchlüssel Code { get; set; }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         [MappedProperty]
         public WertVergleichBool UnterGrenze { get; set; }
         [MappedProperty]
-        [TriggersRecalculation]
+        [TriggersRecalculation(true, false)]
         public WertVergleichBool HatUnterlagen { get; set; }
         [MappedProperty]
         public WertVergleichBool IstGerechtfertigt { get; set; }
