@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Helper;
 using evdelix.Import.Processes;
 using evdelix.Main.Messaging;
 

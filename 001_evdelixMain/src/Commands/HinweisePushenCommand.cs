@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Funktionsprüfung;
 using evdelix.Main.ViewModel.Kreditprüfung;

@@ -1,9 +1,7 @@
-using AutoMapper;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Helper;
 using evdelix.Main.Commands.Shared;
 using System;

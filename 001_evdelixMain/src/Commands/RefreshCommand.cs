@@ -1,4 +1,3 @@
-using evdelix.Backend;
 using evdelix.Main.Commands.Shared;
 using evdelix.Main.Messaging;
 

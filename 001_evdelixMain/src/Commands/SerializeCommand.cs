@@ -1,5 +1,4 @@
 using evdelix.Backend;
-using evdelix.Helper;
 using evdelix.Import.Serialization;
 using evdelix.Main.Commands.Shared;
 using evdelix.Main.Messaging;

@@ -1,7 +1,5 @@
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Benutzerverwaltung;
-using evdelix.Import;
 using evdelix.Main.Messaging;
 using System;
 using System.Linq;

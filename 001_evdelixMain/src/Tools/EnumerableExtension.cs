@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using evdelix.Main.Annotations;
 
 namespace evdelix.Main.Tools
 {

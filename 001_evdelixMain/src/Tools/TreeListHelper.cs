@@ -3,7 +3,6 @@ using DevExpress.Xpf.Grid.TreeList;
 using evdelix.Main.ViewModel.Feinselektion;
 using evdelix.Main.ViewModel.Kreditprüfung;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Tools
 {

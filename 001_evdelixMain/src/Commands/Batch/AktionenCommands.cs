@@ -1,11 +1,9 @@
 using System.Linq;
-using DevExpress.Xpf.Grid;
 using evdelix.Backend;
 using evdelix.Backend.Einstellungen;
 using evdelix.Main.Commands.Reports;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;
-using evdelix.Main.ViewModel;
 
 namespace evdelix.Main.Commands.Batch
 {

@@ -7,7 +7,6 @@ using evdelix.Helper;
 using Microsoft.Win32;
 using evdelix.Import.Containers;
 using evdelix.Import.Processes;
-using evdelix.Main.Commands.Reports;
 using evdelix.Main.Commands.Shared;
 using System.Windows;
 using evdelix.Main.Kalkulation.Kalkulationen;

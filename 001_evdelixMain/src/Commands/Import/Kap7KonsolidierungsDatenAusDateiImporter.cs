@@ -1,8 +1,6 @@
 using evdelix.Backend.DbModel;
 using evdelix.Backend;
-using evdelix.Helper;
 using evdelix.Import.Processes;
-using evdelix.Import;
 using System.Windows;
 using System.IO;
 using System;

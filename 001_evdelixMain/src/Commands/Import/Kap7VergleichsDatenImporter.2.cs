@@ -6,7 +6,6 @@ using System.Windows;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Helper;
-using evdelix.Import;
 using evdelix.Import.Processes;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.Einstellungen;
 using evdelix.Helper;
 using evdelix.Main.Commands.Shared;

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 namespace evdelix.Main.Commands.Reports

@@ -1,8 +1,6 @@
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Benutzerverwaltung;
 using evdelix.Backend.Einstellungen;
 using evdelix.Main.Messaging;
-using evdelix.Main.ViewModel.Shared;
 using evdelix.Helper.Properties;
 using System;
 using System.Windows.Input;

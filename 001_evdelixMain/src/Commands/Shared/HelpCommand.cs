@@ -1,11 +1,9 @@
 using evdelix.Backend.Einstellungen;
-using evdelix.Main.ViewModel.Shared;
 using evdelix.Helper.Properties;
 using System;
 using System.IO;
 using System.Windows.Input;
 using evdelix.Backend;
-using CsvHelper;
 using System.Data.Entity;
 using System.Windows;
 using evdelix.Main.Messaging;

@@ -1,4 +1,3 @@
-using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Helper;
 using evdelix.Main.Kalkulation.Kalkulationen;

@@ -1,7 +1,5 @@
-using evdelix.Backend;
 using evdelix.Helper;
 using evdelix.Main.Kalkulation.Kalkulationen;
-using evdelix.Main.Kalkulation.Utility;
 using System.Linq;
 
 namespace evdelix.Main.Kalkulation.Handlers

@@ -1,9 +1,7 @@
-using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Kalkulation.Kalkulationen;
-using evdelix.Main.Messaging;
 
 namespace evdelix.Main.Kalkulation.Handlers
 {

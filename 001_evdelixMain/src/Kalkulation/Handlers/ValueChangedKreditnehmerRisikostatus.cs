@@ -1,6 +1,5 @@
 using System.Linq;
 
-using evdelix.Backend;
 using evdelix.Helper;
 using evdelix.Main.Messaging;
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 
-using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Kalkulation.Utility;
 using evdelix.Main.Messaging;
 

@@ -1,7 +1,6 @@
 using System.Data.Entity;
 
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 
 namespace evdelix.Main.Kalkulation.Kalkulationen
 {

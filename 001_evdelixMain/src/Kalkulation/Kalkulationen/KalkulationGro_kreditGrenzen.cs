@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using evdelix.Helper;
-using evdelix.Main.Kalkulation.Utility;
 
 namespace evdelix.Main.Kalkulation.Kalkulationen
 {

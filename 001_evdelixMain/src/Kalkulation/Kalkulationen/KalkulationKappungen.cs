@@ -1,7 +1,6 @@
 using System.Data.Entity;
 
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.Einstellungen;
 

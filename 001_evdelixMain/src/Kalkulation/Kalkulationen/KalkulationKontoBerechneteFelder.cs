@@ -4,11 +4,8 @@ using System.Data.Entity.Migrations;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
-using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
-using evdelix.Main.Messaging;
 
 namespace evdelix.Main.Kalkulation.Kalkulationen
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Messaging;
 
 namespace evdelix.Main.Kalkulation.Kalkulationen

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Messaging;
 

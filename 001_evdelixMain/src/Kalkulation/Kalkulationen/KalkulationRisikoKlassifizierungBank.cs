@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Threading.Tasks;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Kalkulation.Utility;
 using evdelix.Main.Messaging;
 

@@ -1,8 +1,6 @@
-using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Main.Messaging;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,6 +1,5 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using System;
 using System.Collections.Generic;

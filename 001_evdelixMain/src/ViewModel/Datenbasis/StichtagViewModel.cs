@@ -1,6 +1,5 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Helper;
 using evdelix.Import.Processes;
 using evdelix.Main.Commands;
 using evdelix.Main.Messaging;

@@ -1,5 +1,4 @@
 using evdelix.Backend.DbModel;
-using evdelix.Main.Annotations;
 
 namespace evdelix.Main.ViewModel.Einstellungen
 {

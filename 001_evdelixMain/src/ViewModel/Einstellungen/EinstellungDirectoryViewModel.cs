@@ -1,6 +1,5 @@
 using System.Windows.Input;
 using evdelix.Backend.DbModel;
-using evdelix.Main.Annotations;
 using evdelix.Main.Commands.Einstellungen;
 
 namespace evdelix.Main.ViewModel.Einstellungen

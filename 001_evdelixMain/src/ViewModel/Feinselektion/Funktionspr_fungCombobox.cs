@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Main.ViewModel.Shared;
 using System;
 

@@ -3,7 +3,6 @@ namespace evdelix.Main.ViewModel.Feinselektion
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
-    using Annotations;
     using Backend.DbModel;
     using Shared;
     using Tools;

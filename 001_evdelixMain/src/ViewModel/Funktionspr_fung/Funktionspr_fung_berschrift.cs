@@ -1,4 +1,3 @@
-using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.ViewModel.Funktionsprüfung
 {

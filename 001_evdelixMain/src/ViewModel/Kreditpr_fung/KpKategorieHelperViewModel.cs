@@ -1,5 +1,4 @@
 using System;
-using evdelix.Backend;
 using evdelix.Backend.DbModel.Kategorien;
 using evdelix.Main.ViewModel.Shared;
 

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using JetBrains.Annotations;
 using evdelix.Main.Messaging;
 using Mediator = evdelix.Main.Messaging.Mediator;
-using evdelix.Main.ViewModel.Shared;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
 

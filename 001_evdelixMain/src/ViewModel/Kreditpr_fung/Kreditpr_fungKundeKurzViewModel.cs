@@ -1,5 +1,4 @@
 using System;
-using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;

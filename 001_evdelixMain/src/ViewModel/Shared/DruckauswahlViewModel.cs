@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using evdelix.Backend.Einstellungen;
-using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.ViewModel.Shared
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Media;
-using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Backend.DbModel.Kreditnehmer;
-using evdelix.Backend.DbModel.StdDoku;
 using evdelix.Main.Converters;
 using evdelix.Main.Tools;
 

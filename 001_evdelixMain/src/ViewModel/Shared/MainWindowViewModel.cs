@@ -1,4 +1,3 @@
-using DevExpress.Xpf.Docking;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;

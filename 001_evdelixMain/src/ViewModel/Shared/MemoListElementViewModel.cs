@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using evdelix.Backend.DbModel;
 using evdelix.Main.Messaging;
 
 namespace evdelix.Main.ViewModel.Shared

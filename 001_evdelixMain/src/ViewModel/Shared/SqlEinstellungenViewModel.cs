@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using Microsoft.Xaml.Behaviors.Core;
 using evdelix.Backend;
-using evdelix.Helper;
 using System.Runtime.CompilerServices;
 using System.Windows;
 

@@ -1,6 +1,5 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 

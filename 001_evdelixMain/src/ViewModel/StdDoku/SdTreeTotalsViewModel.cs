@@ -1,5 +1,4 @@
 using System;
-using evdelix.Main.Commands.Shared;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.ViewModel.StdDoku

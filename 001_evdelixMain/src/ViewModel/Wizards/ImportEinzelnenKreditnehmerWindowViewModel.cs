@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Import;
 using JetBrains.Annotations;
 using evdelix.Main.Commands;

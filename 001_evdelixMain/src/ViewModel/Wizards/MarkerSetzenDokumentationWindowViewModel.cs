@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using JetBrains.Annotations;
 using Microsoft.Xaml.Behaviors.Core;
 using evdelix.Main.Windows;

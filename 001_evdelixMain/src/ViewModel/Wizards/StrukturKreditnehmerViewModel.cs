@@ -1,5 +1,4 @@
 using System;
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.ViewModel.Shared;
 
