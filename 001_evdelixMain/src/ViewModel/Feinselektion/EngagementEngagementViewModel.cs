@@ -8,6 +8,7 @@ using System.Windows.Media;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Backend.DbModel.Kwg;
 using JetBrains.Annotations;
 using evdelix.Main.Converters;
 using evdelix.Main.Tools;

@@ -1,3 +1,4 @@
+using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Main.ViewModel.Shared;
 using System;
 

@@ -1,4 +1,6 @@
+using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Main.ViewModel.Shared;
 using System.Data.Entity;
 using System.Linq;
 using System.Security.Policy;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using evdelix.Backend;
+using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Backend.Einstellungen;
 using evdelix.Helper;
 using JetBrains.Annotations;

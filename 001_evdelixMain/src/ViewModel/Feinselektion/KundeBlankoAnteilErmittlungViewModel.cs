@@ -3,6 +3,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
+    using Annotations;
     using Backend.DbModel;
     using Shared;
     using Tools;

@@ -9,6 +9,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
     using Backend.DbModel.Kreditnehmer;
     using Backend.DbModel.Keys;
     using Converters;
+    using Backend.DbModel;
     using Shared;
 
     /// <summary>

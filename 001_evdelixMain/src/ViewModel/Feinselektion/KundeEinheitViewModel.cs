@@ -7,6 +7,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
 
     using evdelix.Backend;
     using evdelix.Backend.DbModel.Kreditnehmer;
+    using evdelix.Backend.DbModel.Kwg;
     using evdelix.Backend.Einstellungen;
     using evdelix.Backend.Utility;
     using evdelix.Main.Tools;

@@ -3,6 +3,7 @@ using System.Windows.Media;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
+using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 using evdelix.Main.ViewModel.Kreditprüfung;
 

@@ -1,5 +1,7 @@
+using evdelix.Backend;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
+using evdelix.Main.Tools;
 using System;
 using System.Windows.Media;
 using evdelix.Main.ViewModel.Kreditprüfung;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Media;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
+using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Kreditprüfung;
 
 namespace evdelix.Main.ViewModel.Feinselektion

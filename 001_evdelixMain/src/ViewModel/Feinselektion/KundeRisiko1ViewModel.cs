@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;

@@ -1,4 +1,5 @@
 using evdelix.Backend;
+using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
 using System;

@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Linq;
 using evdelix.Backend;
+using evdelix.Backend.DbModel.Funktionsprüfung;
 using evdelix.Main.Commands;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Shared;

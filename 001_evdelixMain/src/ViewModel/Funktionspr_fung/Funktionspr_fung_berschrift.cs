@@ -1,3 +1,4 @@
+using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.ViewModel.Funktionsprüfung
 {

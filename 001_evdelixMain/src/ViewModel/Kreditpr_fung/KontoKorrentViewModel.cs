@@ -1,7 +1,10 @@
+using evdelix.Backend;
 using evdelix.Backend.DbModel;
+using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using System;
 using System.Collections.ObjectModel;
+using evdelix.Backend.DbModel.Kreditnehmer;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

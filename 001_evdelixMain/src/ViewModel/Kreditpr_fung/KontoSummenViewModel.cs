@@ -1,6 +1,7 @@
 using System;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
+using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using System.Linq;

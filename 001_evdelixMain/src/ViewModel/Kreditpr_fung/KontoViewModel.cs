@@ -4,6 +4,7 @@ using System.Windows.Media;
 using System.Xml.Serialization;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
+using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
 using evdelix.Main.Commands;
 using evdelix.Main.Messaging;

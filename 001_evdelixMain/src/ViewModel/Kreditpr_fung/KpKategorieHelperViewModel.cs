@@ -1,4 +1,5 @@
 using System;
+using evdelix.Backend;
 using evdelix.Backend.DbModel.Kategorien;
 using evdelix.Main.ViewModel.Shared;
 

@@ -7,6 +7,7 @@ using System.Runtime.CompilerServices;
 using JetBrains.Annotations;
 using evdelix.Main.Messaging;
 using Mediator = evdelix.Main.Messaging.Mediator;
+using evdelix.Main.ViewModel.Shared;
 using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
 

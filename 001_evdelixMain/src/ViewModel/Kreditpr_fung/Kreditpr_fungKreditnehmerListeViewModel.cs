@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Main.Commands.Reports;
 using evdelix.Main.ViewModel.Shared;

@@ -7,6 +7,7 @@ using System.Windows.Media;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Backend.DbModel.Kwg;
 using evdelix.Backend.Einstellungen;
 using evdelix.Main.Commands;
 using evdelix.Main.Converters;

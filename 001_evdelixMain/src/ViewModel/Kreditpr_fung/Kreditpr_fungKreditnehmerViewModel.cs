@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Media;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
+using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.Kwg;
 using evdelix.Backend.Utility;

@@ -1,4 +1,5 @@
 using System;
+using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;

@@ -1,10 +1,13 @@
 using System;
 using evdelix.Backend;
+using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kwg;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using System.Linq;
+using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
+using evdelix.Main.Windows;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {

@@ -1,7 +1,9 @@
+using AutoMapper;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kategorien;
 using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Backend.DbModel.Kwg;
 using evdelix.Backend.Utility;
 using evdelix.Helper;
 using evdelix.Main.Commands;

@@ -1,6 +1,7 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Main.Commands;
+using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 

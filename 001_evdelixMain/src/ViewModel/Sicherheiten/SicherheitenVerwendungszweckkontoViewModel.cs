@@ -1,5 +1,6 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
+using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Shared;
 

@@ -1,4 +1,5 @@
 using System;
+using evdelix.Main.Commands.Shared;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.ViewModel.StdDoku

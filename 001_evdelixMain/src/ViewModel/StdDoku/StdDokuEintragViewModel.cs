@@ -6,8 +6,10 @@ using System.Linq;
 using System.Windows.Input;
 using Microsoft.Xaml.Behaviors.Core;
 using evdelix.Backend;
+using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.DbModel.StdDoku;
+using evdelix.Main.Commands.Shared;
 using evdelix.Main.ViewModel.Shared;
 using evdelix.Main.Validation;
 

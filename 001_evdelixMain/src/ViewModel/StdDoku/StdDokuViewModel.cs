@@ -13,6 +13,7 @@ using evdelix.Backend.Utility;
 using evdelix.Main.Commands;
 using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
+using evdelix.Main.Validation;
 using evdelix.Main.ViewModel.Feinselektion;
 using evdelix.Main.ViewModel.Shared;
 using Microsoft.Xaml.Behaviors.Core;
