@@ -1,19 +1,16 @@
 using System;
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kwg;
 using evdelix.Main.Commands;
 using evdelix.Main.ViewModel.Shared;
 using System.Linq;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Main.Tools;
-using evdelix.Main.Windows;
 
 namespace evdelix.Main.ViewModel.Kreditprüfung
 {
     /// <summary>
-    /// Holds only the code of a KWG 18 check; unlike Kwg18PrüfungViewModel it recalculates with
-    /// pause dependencies off.
+    /// Holds only the code of a KWG 18 check; unlike Kwg18PrüfungViewModel it recalculates without
+    /// blocking the UI.
     /// </summary>
     public class KreditprüfungKwg18ViewModel : ViewModelWithDbEntityBacking
     {
@@ -71,7 +68,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         private bool? _isNullKn;
 
         [MappedProperty]
-        [TriggersRecalculation]
+        [TriggersRecalculation(true, true)]
         public WertVergleichSchlüssel Code { get; set; }
 
         /// <summary>
@@ -115,7 +112,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         [MappedProperty]
         public WertVergleichBool UnterGrenze { get; set; }
         [MappedProperty]
-        [TriggersRecalculation]
+        [TriggersRecalculation(true, false)]
         public WertVergleichBool HatUnterlagen { get; set; }
         [MappedProperty]
         public WertVergleichBool IstGerechtfertigt { get; set; }
