@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Helper;
-using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Shared;
 
 namespace evdelix.Main.Commands

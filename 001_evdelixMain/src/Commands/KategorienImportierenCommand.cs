@@ -1,5 +1,4 @@
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Kategorien;
 using evdelix.Helper;
 using evdelix.Main.Classes.Kategorien;
 using evdelix.Main.Messaging;

@@ -1,8 +1,6 @@
-using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using evdelix.Backend;
-using evdelix.Helper;
 using evdelix.Main.Commands.Shared;
 using System;
 using System.Data.Entity;

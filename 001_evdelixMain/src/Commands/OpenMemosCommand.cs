@@ -2,7 +2,6 @@ using System.Windows;
 using evdelix.Backend;
 using evdelix.Main.Commands.Shared;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Main.Windows;
 
 namespace evdelix.Main.Commands
 {

@@ -3,13 +3,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Backend.DbModel;
 using evdelix.Import.Utility;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Wizards;
 using evdelix.Sync;
-using evdelix.Sync.Utility;
 namespace evdelix.Main.Commands
 {
     public class PrüfungWählenCommand : ICommand

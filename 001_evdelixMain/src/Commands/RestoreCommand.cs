@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.Einstellungen;
-using evdelix.Helper;
 using evdelix.Import;
 using evdelix.Import.Utility;
 using evdelix.Main.Kalkulation.Kalkulationen;

@@ -10,7 +10,6 @@ using evdelix.Backend;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.Einstellungen;
-using evdelix.Main.ViewModel.Shared;
 using Mouse = System.Windows.Input.Mouse;
 using MouseCursors = System.Windows.Input.Cursors;
 using Prop = evdelix.Helper.Properties.Settings;

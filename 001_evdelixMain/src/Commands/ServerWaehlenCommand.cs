@@ -1,4 +1,3 @@
-using evdelix.Main.ViewModel.Shared;
 using evdelix.Main.ViewModel.Wizards;
 using System;
 using System.Windows.Input;

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceProcess;
 using System.Windows.Input;
-using evdelix.Backend.DbModel;
 using evdelix.Main.ViewModel.Wizards;
 
 namespace evdelix.Main.Commands

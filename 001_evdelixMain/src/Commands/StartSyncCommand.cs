@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Benutzerverwaltung;
 using evdelix.Helper;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;

@@ -1,5 +1,4 @@
 using evdelix.Backend;
-using evdelix.Backend.DbModel.StdDoku;
 using evdelix.Helper;
 using evdelix.Import.Utility;
 using evdelix.Main.Messaging;
@@ -14,7 +13,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using evdelix.Import;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using backend = evdelix.Backend;
 

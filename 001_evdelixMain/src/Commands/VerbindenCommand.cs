@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using evdelix.Backend;
 using evdelix.Main.ViewModel.Shared;
 using evdelix.Main.ViewModel.Wizards;
 

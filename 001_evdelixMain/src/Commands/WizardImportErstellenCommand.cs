@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Helper;
 using evdelix.Import;
 using evdelix.Import.Processes;
 using evdelix.Main.Messaging;

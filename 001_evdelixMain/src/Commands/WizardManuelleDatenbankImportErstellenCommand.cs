@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Input;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Keys;
 using evdelix.Helper;
 using evdelix.Import;
 using evdelix.Import.Processes;

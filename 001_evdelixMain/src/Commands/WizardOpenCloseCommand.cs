@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using evdelix.Backend;
-using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Wizards;
 
 namespace evdelix.Main.Commands

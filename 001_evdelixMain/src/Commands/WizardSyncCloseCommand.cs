@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using evdelix.Backend;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Wizards;
 

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel;
 using evdelix.Main.Kalkulation.Handlers;
 using System;
 using System.Globalization;

@@ -1,6 +1,5 @@
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.Einstellungen;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;

@@ -1,4 +1,3 @@
-using evdelix.Backend.Einstellungen;
 
 namespace evdelix.Main.Commands.Import
 {

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel;
 using evdelix.Main.ViewModel.Wizards;
 using Microsoft.Win32;
 using System.Linq;

@@ -1,4 +1,3 @@
-using evdelix.Backend;
 using evdelix.Backend.Einstellungen;
 using evdelix.Helper;
 using evdelix.Helper.Properties;

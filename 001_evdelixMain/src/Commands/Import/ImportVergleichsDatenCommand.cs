@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows;
 using evdelix.Backend.Einstellungen;
 using evdelix.Helper;
-using evdelix.Import;
 using evdelix.Main.Commands.Shared;
 using Microsoft.Win32;
 

@@ -1,4 +1,3 @@
-using evdelix.Backend;
 using evdelix.Helper;
 using evdelix.Import.Processes;
 using evdelix.Import;

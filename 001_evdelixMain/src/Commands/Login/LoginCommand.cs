@@ -1,5 +1,4 @@
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Benutzerverwaltung;
 using evdelix.Backend.Einstellungen;
 using evdelix.Main.Messaging;
 using evdelix.Main.ViewModel.Benutzerverwaltung;

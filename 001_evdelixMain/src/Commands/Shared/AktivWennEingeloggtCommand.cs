@@ -1,7 +1,5 @@
 using evdelix.Backend;
-using evdelix.Backend.Einstellungen;
 using evdelix.Main.Messaging;
-using evdelix.Helper.Properties;
 using System;
 using System.Windows.Input;
 

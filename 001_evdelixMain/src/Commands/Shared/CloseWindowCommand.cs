@@ -1,9 +1,7 @@
-using evdelix.Main.ViewModel.Shared;
 using evdelix.Helper.Properties;
 using System;
 using System.Windows;
 using System.Windows.Input;
-using CsvHelper;
 using System.Data.Entity;
 using evdelix.Main.Messaging;
 

@@ -1,10 +1,7 @@
-using evdelix.Backend.Einstellungen;
 using evdelix.Main.ViewModel.Shared;
-using evdelix.Helper.Properties;
 using System;
 using System.Windows;
 using System.Windows.Input;
-using evdelix.Backend;
 using CsvHelper;
 using System.Data.Entity;
 using evdelix.Main.Messaging;

@@ -1,6 +1,5 @@
 using System.Linq;
 
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Kalkulation.Kalkulationen;

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Kalkulation.Kalkulationen;

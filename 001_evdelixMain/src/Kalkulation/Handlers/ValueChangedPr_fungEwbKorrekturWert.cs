@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel;
 using evdelix.Main.Kalkulation.Kalkulationen;
 
 namespace evdelix.Main.Kalkulation.Handlers

@@ -1,6 +1,5 @@
 using System.Linq;
 
-using evdelix.Backend.DbModel;
 using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;
 

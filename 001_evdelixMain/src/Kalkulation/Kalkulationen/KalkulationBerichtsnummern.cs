@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Messaging;
 using System.Collections.Generic;

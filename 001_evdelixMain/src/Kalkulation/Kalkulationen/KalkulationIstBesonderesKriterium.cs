@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Helper;
 using evdelix.Main.Messaging;
 

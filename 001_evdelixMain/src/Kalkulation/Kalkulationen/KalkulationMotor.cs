@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 
 using evdelix.Backend;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using evdelix.Backend.Einstellungen;
 using evdelix.Main.Messaging;
 using System.Windows;

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend;
 using evdelix.Main.Messaging;
 using System;

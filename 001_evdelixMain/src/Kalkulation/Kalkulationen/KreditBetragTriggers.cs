@@ -1,6 +1,5 @@
 namespace evdelix.Main.Kalkulation.Kalkulationen
 {
-    using evdelix.Backend.DbModel.Keys;
     using evdelix.Helper;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using System;

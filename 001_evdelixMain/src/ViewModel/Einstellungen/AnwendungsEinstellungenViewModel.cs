@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using evdelix.Backend.Einstellungen;
-using evdelix.Main.Commands;
 using evdelix.Main.Commands.Einstellungen;
 
 namespace evdelix.Main.ViewModel.Einstellungen

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using evdelix.Backend.DbModel;
 using evdelix.Backend.Einstellungen;
 using evdelix.Import;
 using evdelix.Import.Utility;
@@ -14,15 +13,12 @@ using evdelix.Main.Kalkulation.Kalkulationen;
 using evdelix.Main.Messaging;
 using evdelix.Main.Tools;
 using evdelix.Main.ViewModel.Benutzerverwaltung;
-using evdelix.Main.ViewModel.Shared;
 using Microsoft.Win32;
-using Backend = evdelix.Backend;
 using System.ComponentModel;
 using System.IO;
 using System.ServiceProcess;
 using Microsoft.Xaml.Behaviors.Core;
 using evdelix.Backend;
-using evdelix.Helper;
 
 
 namespace evdelix.Main.ViewModel.Wizards
