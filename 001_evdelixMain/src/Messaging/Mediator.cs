@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows;
+using System.Threading;
+using System.Windows.Threading;
 
 namespace evdelix.Main.Messaging
 {
@@ -11,7 +12,7 @@ namespace evdelix.Main.Messaging
     public sealed class Mediator
     {
         private static readonly Mediator _instance = new Mediator();
-        private readonly List<KeyValuePair<Type, Action<MediatorMessageBase>>> _handlers = new List<KeyValuePair<Type, Action<MediatorMessageBase>>>();
+        private readonly List<Registrierung> _handlers = new List<Registrierung>();
 
         private Mediator()
         {
@@ -19,10 +20,14 @@ namespace evdelix.Main.Messaging
 
         public static Mediator Instance => _instance;
 
+        /// <summary>
+        /// The handler runs on the thread that registers it when that thread has a dispatcher (the UI thread
+        /// of the view models), else on the sender's thread.
+        /// </summary>
         public void Register<T>(Action<T> handler) where T : MediatorMessageBase
         {
             lock (_handlers)
-                _handlers.Add(new KeyValuePair<Type, Action<MediatorMessageBase>>(typeof(T), m => handler((T) m)));
+                _handlers.Add(new Registrierung(typeof(T), m => handler((T) m), Dispatcher.FromThread(Thread.CurrentThread)));
         }
 
         public void NotifyColleagues(object sender, MediatorMessageBase message)
@@ -31,35 +36,44 @@ namespace evdelix.Main.Messaging
         }
 
         /// <summary>
-        /// With <paramref name="mustBeInvokedOnGuiThread"/> the handlers run on the application's dispatcher thread.
+        /// Calls every handler registered for the message's type (or a base of it); a handler that belongs to
+        /// another thread's dispatcher is queued there with the message's priority, and with
+        /// <paramref name="mustBeInvokedOnGuiThread"/> the sender waits until it has run.
         /// </summary>
         public void NotifyColleagues(object sender, MediatorMessageBase message, bool mustBeInvokedOnGuiThread)
         {
             message.Sender = sender;
-            List<Action<MediatorMessageBase>> handlers;
+            List<Registrierung> handlers;
             lock (_handlers)
-                handlers = _handlers.Where(h => h.Key.IsInstanceOfType(message)).Select(h => h.Value).ToList();
+                handlers = _handlers.Where(h => h.MessageType.IsInstanceOfType(message)).ToList();
 
-            foreach (var handler in handlers)
+            foreach (var registrierung in handlers)
             {
-                if (mustBeInvokedOnGuiThread)
-                    InvokeOnGuiThread(handler, message);
+                var dispatcher = registrierung.Dispatcher;
+                if (dispatcher == null || dispatcher.CheckAccess())
+                    registrierung.Handler(message);
+                else if (mustBeInvokedOnGuiThread)
+                    dispatcher.Invoke(registrierung.Handler, Priority(message), message);
                 else
-                    handler(message);
+                    dispatcher.BeginInvoke(registrierung.Handler, Priority(message), message);
             }
         }
 
-        /// <summary>
-        /// Runs the handler on the application's dispatcher (directly when there is no application or the
-        /// caller is already on its thread).
-        /// </summary>
-        private static void InvokeOnGuiThread(Action<MediatorMessageBase> handler, MediatorMessageBase message)
+        private static DispatcherPriority Priority(MediatorMessageBase message) =>
+            (message as BlockUiMessage)?.Priority ?? DispatcherPriority.Normal;
+
+        private class Registrierung
         {
-            var dispatcher = Application.Current?.Dispatcher;
-            if (dispatcher != null && !dispatcher.CheckAccess())
-                dispatcher.Invoke(handler, message);
-            else
-                handler(message);
+            public Registrierung(Type messageType, Action<MediatorMessageBase> handler, Dispatcher dispatcher)
+            {
+                MessageType = messageType;
+                Handler = handler;
+                Dispatcher = dispatcher;
+            }
+
+            public Type MessageType { get; }
+            public Action<MediatorMessageBase> Handler { get; }
+            public Dispatcher Dispatcher { get; }
         }
     }
 }
