@@ -11,7 +11,6 @@ using evdelix.Backend.Einstellungen;
 using evdelix.Backend.Migrations;
 using System;
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 using System.Data.SqlTypes;
 using System.Globalization;
 using System.Linq;

@@ -1,4 +1,3 @@
-using evdelix.Backend;
 using evdelix.Backend.DbModel.Kreditnehmer;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Protokoll;
 using System;
 using System.Collections.Generic;

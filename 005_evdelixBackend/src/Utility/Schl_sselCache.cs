@@ -1,4 +1,3 @@
-using System.Data.Entity;
 
 using evdelix.Backend.DbModel;
 using evdelix.Backend.DbModel.Keys;

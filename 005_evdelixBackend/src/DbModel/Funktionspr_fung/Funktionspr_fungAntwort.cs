@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using evdelix.Backend.DbModel.Keys;
 
 namespace evdelix.Backend.DbModel.Funktionsprüfung
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using evdelix.Backend.DbModel.Keys;
 using System.Collections.Generic;
 
 namespace evdelix.Backend.DbModel.Funktionsprüfung

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Keys;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace evdelix.Backend.DbModel.Kategorien

@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Keys;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 

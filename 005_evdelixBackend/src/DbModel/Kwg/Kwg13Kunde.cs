@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Keys;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using evdelix.Backend.DbModel.Kreditnehmer;

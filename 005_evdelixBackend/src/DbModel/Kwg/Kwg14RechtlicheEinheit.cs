@@ -1,4 +1,3 @@
-using evdelix.Backend.DbModel.Keys;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

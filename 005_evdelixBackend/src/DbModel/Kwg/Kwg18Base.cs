@@ -1,5 +1,4 @@
 using evdelix.Backend.DbModel.Keys;
-using evdelix.Backend.DbModel.Kreditnehmer;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using evdelix.Backend.DbModel.Keys;
 
 namespace evdelix.Backend.DbModel.StdDoku
 {
