@@ -23,11 +23,16 @@ namespace DevExpress.Xpf.Ribbon
     {
     }
 
-    /// <summary>A ribbon page; its items are the page groups.</summary>
-    public class RibbonPage : HeaderedItemsControl
+    /// <summary>A ribbon page; its items are the page groups, side by side.</summary>
+    public class RibbonPage : ItemsControl
     {
         public static readonly DependencyProperty CaptionProperty = DependencyProperty.Register(
-            nameof(Caption), typeof(object), typeof(RibbonPage), new PropertyMetadata(null, (d, e) => ((RibbonPage) d).Header = e.NewValue));
+            nameof(Caption), typeof(object), typeof(RibbonPage));
+
+        public RibbonPage()
+        {
+            ItemsPanel = new ItemsPanelTemplate(new FrameworkElementFactory(typeof(WrapPanel)));
+        }
 
         public object Caption
         {
@@ -36,11 +41,16 @@ namespace DevExpress.Xpf.Ribbon
         }
     }
 
-    /// <summary>A group on a ribbon page; its items are bar items or item links.</summary>
-    public class RibbonPageGroup : HeaderedItemsControl
+    /// <summary>A group on a ribbon page; its items (bar items or item links) side by side.</summary>
+    public class RibbonPageGroup : ItemsControl
     {
         public static readonly DependencyProperty CaptionProperty = DependencyProperty.Register(
-            nameof(Caption), typeof(object), typeof(RibbonPageGroup), new PropertyMetadata(null, (d, e) => ((RibbonPageGroup) d).Header = e.NewValue));
+            nameof(Caption), typeof(object), typeof(RibbonPageGroup));
+
+        public RibbonPageGroup()
+        {
+            ItemsPanel = new ItemsPanelTemplate(new FrameworkElementFactory(typeof(WrapPanel)));
+        }
 
         public object Caption
         {
