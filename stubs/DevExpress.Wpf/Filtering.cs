@@ -1,4 +1,4 @@
-// Stand-in for DevExpress filter criteria (DevExpress.Data.Filtering): a criterion decides whether a
+// Stand-in for DevExpress WPF: filter criteria (DevExpress.Data.Filtering): a criterion decides whether a
 // row fits.
 namespace DevExpress.Data.Filtering
 {

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress spell checking (DevExpress.Xpf.SpellChecker, DevExpress.XtraSpellChecker)
+// Stand-in for DevExpress WPF spell checking (DevExpress.Xpf.SpellChecker, DevExpress.XtraSpellChecker)
 // and its localizer base (DevExpress.Utils.Localization): dictionaries are held, nothing is checked.
 using System;
 using System.Collections.Generic;
