@@ -19,30 +19,17 @@ namespace DevExpress.Xpf.Bars
 
     public class ItemClickEventArgs : RoutedEventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; }
     }
 
-    /// <summary>A bar command item: a button that also raises ItemClick / ItemDoubleClick.</summary>
+    /// <summary>A bar command item: a button that also raises ItemDoubleClick.</summary>
     public class BarItem : Button
     {
-        public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemDoubleClick;
-
-        protected override void OnClick()
-        {
-            base.OnClick();
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
-        }
 
         protected override void OnMouseDoubleClick(MouseButtonEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this));
+            ItemDoubleClick?.Invoke(this, new ItemClickEventArgs());
         }
     }
 
@@ -116,10 +103,6 @@ namespace DevExpress.Xpf.Bars
     }
 
     public class BarSubItemLink : BarItemLink
-    {
-    }
-
-    public class BarItemLinkSeparator : BarItemLinkBase
     {
     }
 }

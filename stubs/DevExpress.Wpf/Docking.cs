@@ -55,7 +55,6 @@ namespace DevExpress.Xpf.Docking
         }
 
         public ObservableCollection<BaseLayoutItem> Items { get; } = new ObservableCollection<BaseLayoutItem>();
-        public Orientation Orientation { get; set; } = Orientation.Horizontal;
 
         private void ItemsOnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -68,24 +67,15 @@ namespace DevExpress.Xpf.Docking
             Arrange();
         }
 
-        /// <summary>Places the items in columns (or rows) sized by their ItemWidth.</summary>
+        /// <summary>Places the items in columns sized by their ItemWidth.</summary>
         internal void Arrange()
         {
             _grid.Children.Clear();
             _grid.ColumnDefinitions.Clear();
-            _grid.RowDefinitions.Clear();
             for (var i = 0; i < Items.Count; i++)
             {
-                if (Orientation == Orientation.Horizontal)
-                {
-                    _grid.ColumnDefinitions.Add(new ColumnDefinition {Width = Items[i].ItemWidth});
-                    System.Windows.Controls.Grid.SetColumn(Items[i], i);
-                }
-                else
-                {
-                    _grid.RowDefinitions.Add(new RowDefinition {Height = Items[i].ItemWidth});
-                    System.Windows.Controls.Grid.SetRow(Items[i], i);
-                }
+                _grid.ColumnDefinitions.Add(new ColumnDefinition {Width = Items[i].ItemWidth});
+                System.Windows.Controls.Grid.SetColumn(Items[i], i);
 
                 _grid.Children.Add(Items[i]);
             }

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress WPF editors (DevExpress.Xpf.Editors): the password editor, a WPF
-// PasswordBox whose password can be bound (EditValue / Password).
+// PasswordBox whose password can be bound (Password).
 using System.Windows;
 using System.Windows.Controls;
 
@@ -28,12 +28,6 @@ namespace DevExpress.Xpf.Editors
         {
             get => (string) GetValue(PasswordProperty);
             set => SetValue(PasswordProperty, value);
-        }
-
-        public object EditValue
-        {
-            get => Password;
-            set => Password = value?.ToString();
         }
 
         private void OnPasswordChanged(string password)

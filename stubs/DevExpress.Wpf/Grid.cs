@@ -28,7 +28,6 @@ namespace DevExpress.Xpf.Grid
         }
 
         public bool ReadOnly { get; set; }
-        public double Width { get; set; } = double.NaN;
 
         internal object GetValue(object row)
         {
@@ -64,32 +63,25 @@ namespace DevExpress.Xpf.Grid
     public class DataViewBase : FrameworkElement
     {
         public ColumnBase FocusedColumn { get; set; }
-        public bool AllowEditing { get; set; } = true;
-        public bool AutoWidth { get; set; }
-        public bool ShowGroupPanel { get; set; }
-        public bool ShowTotalSummary { get; set; }
     }
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
     public class CellValueChangedEventArgs : RoutedEventArgs
     {
-        public CellValueChangedEventArgs(ColumnBase column, object value, object oldValue)
+        public CellValueChangedEventArgs(ColumnBase column, object value)
         {
             Column = column;
             Value = value;
-            OldValue = oldValue;
         }
 
         public ColumnBase Column { get; }
         public object Value { get; }
-        public object OldValue { get; }
     }
 
     public class GridViewBase : DataViewBase
     {
         public event CellValueChangedEventHandler CellValueChanging;
-        public event CellValueChangedEventHandler CellValueChanged;
     }
 
     public class TableView : GridViewBase
@@ -188,7 +180,6 @@ namespace DevExpress.Xpf.Grid
         public TreeListNode ParentNode { get; }
         public TreeListNodeCollection Nodes { get; } = new TreeListNodeCollection();
         public bool IsFiltered { get; internal set; }
-        public bool IsExpanded { get; set; }
     }
 
     public class TreeListNodeCollection : Collection<TreeListNode>
@@ -206,9 +197,6 @@ namespace DevExpress.Xpf.Grid
         public TreeListNodeCollection Nodes { get; } = new TreeListNodeCollection();
         public TreeListNode FocusedNode { get; set; }
         public string ChildNodesPath { get; set; }
-        public string KeyFieldName { get; set; }
-        public string ParentFieldName { get; set; }
-        public bool AutoExpandAllNodes { get; set; }
 
         public event TreeListShowingEditorEventHandler ShowingEditor;
         public event TreeListEditorEventHandler HiddenEditor;
@@ -220,35 +208,8 @@ namespace DevExpress.Xpf.Grid
         {
             Nodes.Clear();
             if (rows == null) return;
-            var all = rows.Cast<object>().ToList();
-            if (KeyFieldName != null && ParentFieldName != null)
-            {
-                var byKey = new Dictionary<object, TreeListNode>();
-                var nodes = all.Select(r => new {Row = r, Key = Read(r, KeyFieldName), Parent = Read(r, ParentFieldName)}).ToList();
-                foreach (var n in nodes.Where(n => n.Parent == null || nodes.All(p => !Equals(p.Key, n.Parent))))
-                    AddNode(Nodes, n.Row, null, byKey, n.Key);
-                for (var added = true; added;)
-                {
-                    added = false;
-                    foreach (var n in nodes.Where(n => n.Key != null && !byKey.ContainsKey(n.Key) && n.Parent != null && byKey.ContainsKey(n.Parent)))
-                    {
-                        AddNode(byKey[n.Parent].Nodes, n.Row, byKey[n.Parent], byKey, n.Key);
-                        added = true;
-                    }
-                }
-            }
-            else
-            {
-                foreach (var row in all)
-                    Add(Nodes, row, null);
-            }
-        }
-
-        private static void AddNode(TreeListNodeCollection into, object row, TreeListNode parent, Dictionary<object, TreeListNode> byKey, object key)
-        {
-            var node = new TreeListNode(row, parent);
-            into.Add(node);
-            if (key != null) byKey[key] = node;
+            foreach (var row in rows)
+                Add(Nodes, row, null);
         }
 
         private void Add(TreeListNodeCollection into, object row, TreeListNode parent)
