@@ -39,21 +39,6 @@ namespace DevExpress.Xpf.Bars
 
     public class BarCheckItem : BarItem
     {
-        public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register(
-            nameof(IsChecked), typeof(bool?), typeof(BarCheckItem),
-            new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
-
-        public bool? IsChecked
-        {
-            get => (bool?) GetValue(IsCheckedProperty);
-            set => SetValue(IsCheckedProperty, value);
-        }
-
-        protected override void OnClick()
-        {
-            IsChecked = IsChecked != true;
-            base.OnClick();
-        }
     }
 
     /// <summary>An item that carries an edit value (e.g. a zoom factor).</summary>

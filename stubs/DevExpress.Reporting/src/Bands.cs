@@ -14,12 +14,6 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly List<Band> _items = new List<Band>();
 
-        public int Count => _items.Count;
-
-        public Band this[int index] => _items[index];
-
-        public void Add(Band band) => _items.Add(band);
-
         public void AddRange(Band[] bands) => _items.AddRange(bands);
 
         public IEnumerator<Band> GetEnumerator() => _items.GetEnumerator();

@@ -43,20 +43,9 @@ namespace DevExpress.XtraReports.UI
     public class XRControlCollection : IEnumerable<XRControl>
     {
         private readonly List<XRControl> _items = new List<XRControl>();
-        private readonly XRControl _owner;
-
-        public XRControlCollection(XRControl owner)
-        {
-            _owner = owner;
-        }
-
-        public int Count => _items.Count;
-
-        public XRControl this[int index] => _items[index];
 
         public void Add(XRControl control)
         {
-            control.Parent = _owner;
             _items.Add(control);
         }
 
@@ -83,11 +72,10 @@ namespace DevExpress.XtraReports.UI
     {
         public XRControl()
         {
-            Controls = new XRControlCollection(this);
+            Controls = new XRControlCollection();
         }
 
         public string Name { get; set; }
-        public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get; }
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
         public FormattingRuleCollection FormattingRules { get; } = new FormattingRuleCollection();
@@ -162,8 +150,6 @@ namespace DevExpress.XtraReports.UI
     public class XRRichText : XRControl, ISupportInitialize
     {
         public string SerializableRtfString { get; set; }
-        public string Html { get; set; }
-        public string Rtf { get; set; }
 
         public void BeginInit()
         {

@@ -42,10 +42,6 @@ namespace DevExpress.XtraReports.UI
 
     public class GroupField
     {
-        public GroupField()
-        {
-        }
-
         public GroupField(string fieldName, XRColumnSortOrder sortOrder)
         {
             FieldName = fieldName;

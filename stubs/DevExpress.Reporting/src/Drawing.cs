@@ -8,20 +8,12 @@ namespace DevExpress.Drawing
     {
         Regular = 0,
         Bold = 1,
-        Italic = 2,
-        Underline = 4,
-        Strikeout = 8
+        Italic = 2
     }
 
     public enum DXGraphicsUnit
     {
-        World = 0,
-        Display = 1,
-        Pixel = 2,
-        Point = 3,
-        Inch = 4,
-        Document = 5,
-        Millimeter = 6
+        Point = 3
     }
 
     public class DXFontAdditionalProperty

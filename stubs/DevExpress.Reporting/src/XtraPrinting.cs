@@ -7,20 +7,14 @@ namespace DevExpress.XtraPrinting
     public enum BorderSide
     {
         None = 0,
-        Left = 1,
         Top = 2,
-        Right = 4,
-        Bottom = 8,
-        All = Left | Top | Right | Bottom
+        Bottom = 8
     }
 
     public enum BorderDashStyle
     {
         Solid = 0,
         Dash = 1,
-        Dot = 2,
-        DashDot = 3,
-        DashDotDot = 4,
         Double = 5
     }
 
@@ -33,11 +27,7 @@ namespace DevExpress.XtraPrinting
         MiddleCenter = 32,
         MiddleRight = 64,
         BottomLeft = 256,
-        BottomCenter = 512,
-        BottomRight = 1024,
-        TopJustify = 8,
-        MiddleJustify = 128,
-        BottomJustify = 2048
+        BottomRight = 1024
     }
 
     public class PaddingInfo
