@@ -18,7 +18,7 @@ namespace evdelix.Main.View.Datenbasis
         private void ImageButton_Click(object sender, RoutedEventArgs e)
         {
             tbRzbk.IsReadOnly = false;
-            tbRzbk.Focus();
+            tbRzbk.MoveFocus(new System.Windows.Input.TraversalRequest(System.Windows.Input.FocusNavigationDirection.First));
         }
 
         /// <summary>
