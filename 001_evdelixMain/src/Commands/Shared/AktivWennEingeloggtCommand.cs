@@ -21,7 +21,7 @@ namespace evdelix.Main.Commands.Shared
 
         public event EventHandler CanExecuteChanged;
 
-        private void OnCanExecuteChanged()
+        public void OnCanExecuteChanged()
         {
             if (CanExecuteChanged != null)
             {

@@ -259,6 +259,7 @@ namespace evdelix.Main.ViewModel.Shared
                 LbkKreditnehmerCommand.IsActive = true;
                 KnRevisExportCommand.KnNr = null;
                 KnRevisExportCommand.KnArt = null;
+                KnRevisExportCommand.OnCanExecuteChanged();
                 ReportPreviewCommand.IsActive = true;
                 // With no borrower selected, the function-check preview stays in function-check
                 // mode. With a borrower selected, it follows whether that borrower has a
@@ -288,6 +289,7 @@ namespace evdelix.Main.ViewModel.Shared
                 LbkKreditnehmerCommand.IsActive = true;
                 KnRevisExportCommand.KnNr = kreditnehmer.KreditnehmerNr;
                 KnRevisExportCommand.KnArt = kreditnehmer.KreditnehmerArt;
+                KnRevisExportCommand.OnCanExecuteChanged();
                 ReportPreviewCommand.IsActive = true;
                 ReportPreviewFktPrfCommand.IsFktPrf = kreditnehmer.Funktionsprüfung_Id != null;
                 ReportPreviewFktPrfCommand.KreditnehmerNr = kreditnehmer.KreditnehmerNr;
