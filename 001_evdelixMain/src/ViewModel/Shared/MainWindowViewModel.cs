@@ -254,6 +254,8 @@ namespace evdelix.Main.ViewModel.Shared
                 ImportEinzelnenKreditnehmerCommand.KreditNehmerId = 0;
                 ReportPreviewCommand.KreditnehmerNr = null;
                 ReportPreviewCommand.KreditnehmerArt = null;
+                ReportPrintCommand.KreditnehmerNr = null;
+                ReportPrintCommand.KreditnehmerArt = null;
                 LbkKreditnehmerCommand.KreditnehmerNr = null;
                 LbkKreditnehmerCommand.KreditnehmerArt = null;
                 LbkKreditnehmerCommand.IsActive = true;
@@ -261,12 +263,15 @@ namespace evdelix.Main.ViewModel.Shared
                 KnRevisExportCommand.KnArt = null;
                 KnRevisExportCommand.OnCanExecuteChanged();
                 ReportPreviewCommand.IsActive = true;
-                // With no borrower selected, the function-check preview stays in function-check
-                // mode. With a borrower selected, it follows whether that borrower has a
-                // Funktionsprüfung.
+                // With no borrower selected, the function-check preview and print stay in
+                // function-check mode. With a borrower selected, they follow whether that borrower
+                // has a Funktionsprüfung.
                 ReportPreviewFktPrfCommand.IsFktPrf = true;
                 ReportPreviewFktPrfCommand.KreditnehmerNr = null;
                 ReportPreviewFktPrfCommand.KreditnehmerArt = null;
+                ReportPrintFktPrfCommand.IsFktPrf = true;
+                ReportPrintFktPrfCommand.KreditnehmerNr = null;
+                ReportPrintFktPrfCommand.KreditnehmerArt = null;
                 return;
             }
 
@@ -281,6 +286,8 @@ namespace evdelix.Main.ViewModel.Shared
                 ImportEinzelnenKreditnehmerCommand.KreditNehmerId = m.Id;
                 ReportPreviewCommand.KreditnehmerNr = kreditnehmer.KreditnehmerNr;
                 ReportPreviewCommand.KreditnehmerArt = kreditnehmer.KreditnehmerArt;
+                ReportPrintCommand.KreditnehmerNr = kreditnehmer.KreditnehmerNr;
+                ReportPrintCommand.KreditnehmerArt = kreditnehmer.KreditnehmerArt;
                 LbkKreditnehmerCommand.KreditnehmerNr = kreditnehmer.KreditnehmerNr;
                 LbkKreditnehmerCommand.KreditnehmerArt = kreditnehmer.KreditnehmerArt;
                 // KreditnehmerName is only set here and is not cleared in the empty-selection
@@ -294,6 +301,9 @@ namespace evdelix.Main.ViewModel.Shared
                 ReportPreviewFktPrfCommand.IsFktPrf = kreditnehmer.Funktionsprüfung_Id != null;
                 ReportPreviewFktPrfCommand.KreditnehmerNr = kreditnehmer.KreditnehmerNr;
                 ReportPreviewFktPrfCommand.KreditnehmerArt = kreditnehmer.KreditnehmerArt;
+                ReportPrintFktPrfCommand.IsFktPrf = kreditnehmer.Funktionsprüfung_Id != null;
+                ReportPrintFktPrfCommand.KreditnehmerNr = kreditnehmer.KreditnehmerNr;
+                ReportPrintFktPrfCommand.KreditnehmerArt = kreditnehmer.KreditnehmerArt;
             }
         }
 
