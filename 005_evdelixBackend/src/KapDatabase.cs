@@ -123,12 +123,13 @@ namespace evdelix.Backend
         }
 
         /// <summary>
-        /// The per-user folder for kap.xml, the local data and the log files; created if missing.
+        /// The per-user folder for kap.xml, the local data and the log files; created with its Data
+        /// folder if missing.
         /// </summary>
         public static string GetLocalAppPath()
         {
             string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "KAP");
-            Directory.CreateDirectory(path);
+            Directory.CreateDirectory(Path.Combine(path, "Data"));
             return path;
         }
 

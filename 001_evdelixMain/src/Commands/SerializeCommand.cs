@@ -95,6 +95,7 @@ namespace evdelix.Main.Commands
             {
                 // The cast yields null if the context does not use a SQL Server connection.
                 SqlConnection con = ctx.Database.Connection as SqlConnection;
+                con.Open();
                 KapSerializer.Serialize(con, _fileName, backend.KapDatabase.ZipPassword);
             }
         }
