@@ -5,12 +5,15 @@ using System.Reflection;
 using System.Xml.Serialization;
 using evdelix.Backend;
 using evdelix.Backend.DbModel;
+using evdelix.Backend.DbModel.Funktionsprüfung;
+using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.Einstellungen;
 using evdelix.Import;
 using evdelix.Import.Utility;
 using evdelix.Main.Classes;
 using evdelix.Main.Classes.Kategorien;
 using evdelix.Main.Tools;
+using evdelix.Report;
 using Xunit;
 
 namespace evdelix.Tests.Data
@@ -24,6 +27,16 @@ namespace evdelix.Tests.Data
     {
         private static readonly string Exe = AppDomain.CurrentDomain.BaseDirectory;
 
+        /// <summary>Settings a job reads as a folder, a file name or a number.</summary>
+        private static readonly string[] JobEinstellungen =
+        {
+            "Ausgabeverzeichnis", "PdfAusgabeverzeichnis", "RtfAusgabeverzeichnis", "XlsxAusgabeverzeichnis", "AldarioPdfDokument",
+            "AuditAgentZielDokument", "AuditAgentAusgabeverzeichnis", "Handbuch", "NachschauDokument", "NachschauTemplate", "ZkpDokument",
+            "BackupVerzeichnis", "BackupDokument", "MultiBackupDokument", "LokalesBackupVerzeichnis",
+            "LbkStartDokument", "LbkStartDokumentTp1", "LbkStartDokumentTp2", "LbkZielDokument", "LbkEinzelStartDokument", "LbkEinzelZielDokument",
+            "RevisDateiname", "RevisFormatDateiname", "RevisTargetPath", "RevisWaitTime",
+        };
+
         private static void LeseAlle(BereichEinstellungen bereich)
         {
             foreach (var p in bereich.GetType().GetProperties().Where(p => p.Name != "Einstellungen" && p.Name != "Gruppen"))
@@ -34,7 +47,7 @@ namespace evdelix.Tests.Data
         }
 
         [Fact]
-        public void KapXmlAndEinstellungen_LoadThroughTheProgramsLoaders_AndHoldEverySettingTheCodeReads()
+        public void KapXmlAndEinstellungen_LoadThroughTheProgramsLoaders_AndGiveTheJobsTheirFoldersNamesNumbersAndReports()
         {
             KapDatabase.LoadConnectionInfoFromIniFile(Path.Combine(Exe, "kap.xml"));
             Assert.Equal(".\\KAPSQLSERVER", KapDatabase.HomeServer);
@@ -58,6 +71,18 @@ namespace evdelix.Tests.Data
             Assert.Equal(1, einstellungen.ProgrammEinstellungen.Import.CsvImportVersion);
             Assert.Equal(EinstellungsTyp.Directory, einstellungen.ProgrammEinstellungen.Allgemein.Einstellungen.Single(e => e.Name == "Ausgabeverzeichnis").Typ);
             Assert.Equal(EinstellungsTyp.String, einstellungen.ProgrammEinstellungen.Allgemein.Einstellungen.Single(e => e.Name == "NachschauTemplate").Typ);
+
+            Assert.All(JobEinstellungen, n => Assert.False(string.IsNullOrEmpty(alle.Single(e => e.Name == n).Wert), n));
+            var p = einstellungen.ProgrammEinstellungen;
+            Convert.ToInt32(p.Prozess.RevisWaitTime);
+            Assert.All(new[] { Path.Combine("Hilfe", p.Allgemein.Handbuch), Path.Combine("Vorlagen", "Revis.xlsx"), Path.Combine("Lbk", p.Wordexport.LbkStartDokument),
+                Path.Combine("Lbk", p.Wordexport.LbkStartDokumentTp1), Path.Combine("Lbk", p.Wordexport.LbkStartDokumentTp2), Path.Combine("Lbk", p.Wordexport.LbkEinzelStartDokument) },
+                d => Assert.True(File.Exists(Path.Combine(Exe, d)), d));
+
+            var gruppen = einstellungen.ReportEinstellungen.ReportGruppen;
+            Assert.Equal(ReportFactory.ReportNumbers, gruppen.Vorbereitung.Einstellungen.Concat(gruppen.Risikogruppen.Einstellungen).Select(e => e.Name).OrderBy(n => n));
+            Assert.NotEmpty(gruppen.Sammeldruck.Einstellungen);
+            Assert.All(gruppen.Sammeldruck.Einstellungen, e => Assert.Contains(e.Name, ReportFactory.ReportNumbers));
         }
 
         private static System.Collections.Generic.IEnumerable<EinstellungenGruppeSerializable> Flach(EinstellungenGruppeSerializable g) =>
@@ -70,24 +95,33 @@ namespace evdelix.Tests.Data
         }
 
         [Fact]
-        public void Catalogues_AuditAgentConfig_AndKeyFile_ReadAndCastEmpty()
+        public void Catalogues_AuditAgentConfig_AndKeyFile_ReadAndCastThroughTheProgramsLoaders()
         {
             var kategorien = new XmlToKategorienCaster(Lese<kreditprüfung>("kategorien.xml"));
             kategorien.DoCast();
-            Assert.Empty(kategorien.Kategorien);
+            Assert.Equal(2, kategorien.Kategorien.Single().KategorieSektionen.Count);
+            Assert.Equal(2, kategorien.Beurteilungen.Count);
             var stdDoku = new XmlToStdDokuCaster(Lese<stddoku>("stddoku.xml"));
             stdDoku.DoCast();
-            Assert.Empty(stdDoku.StdDokus);
+            Assert.True(stdDoku.StdDokus.Single().StdDokuSektionen.Single().StdDokuEinträge.Single().AntwortSet.StdDokuAntworten.Single().Memo);
             var fktPrf = new XmlToFunktionsprüfungCaster(Lese<fktprf>("funktionspruefung.xml"));
             fktPrf.DoCast();
-            Assert.Empty(fktPrf.Funktionsprüfungen);
-            Assert.Empty(Lese<evdelix.AuditAgentExport.AuditAgentConfig>(Path.Combine("Export", "auditagent.xml")).Variables);
+            var fragen = fktPrf.Funktionsprüfungen.Single().FunktionsprüfungSektionen.Single().FunktionsprüfungEinträge.Cast<FunktionsprüfungEintragFrage>().ToList();
+            Assert.Equal(2, fragen.Count);
+            Assert.All(fragen, f => Assert.Equal(2, f.AntwortSet.Antworten.Count));
+            var engine = typeof(evdelix.AuditAgentExport.AuditAgentExporter).Assembly.GetType("evdelix.AuditAgentExport.AuditAgentExporterEngine");
+            var variablen = Lese<evdelix.AuditAgentExport.AuditAgentConfig>(Path.Combine("Export", "auditagent.xml")).Variables;
+            Assert.Equal(2, variablen.Count);
+            Assert.All(variablen, v => Assert.NotNull(engine.GetMethod(v.FunctionName)));
 
             KapDatabase.LoadDefaultConnectionInfo();
             var schlüssel = (SchlüsselImportVerband)typeof(ImportContainer).Assembly.GetType("evdelix.Import.SeedData")
                 .GetMethod("ReadSchlüsselImport", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { ImportType.Csv });
-            Assert.Empty(schlüssel.Keys);
+            Assert.All(schlüssel.Keys, k => Assert.NotNull(SchlüsselFactory.CreateSchlüssel(k.FldName)));
+            // The keys the code looks up by a fixed value.
+            foreach (var (feld, wert) in new[] { ("Kwg18Code", "3"), ("KreditnehmerTyp", "2"), ("KlassifizierungsArt", "2"), ("PrüfungsArt", "3") })
+                Assert.Contains(schlüssel.Keys, k => k.FldName == feld && k.WertSl == wert);
         }
     }
 }
