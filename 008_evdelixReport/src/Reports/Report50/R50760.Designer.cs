@@ -239,14 +239,14 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.pnlColHeaders.Borders = global::DevExpress.XtraPrinting.BorderSide.Bottom;
             this.pnlColHeaders.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																										this.xrLabel6,
-																										this.lblAbgeschl,
-																										this.lblKreditnehmer,
-																										this.lblIna,
-																										this.lblPruefer,
-																										this.lblZusHoehIna,
-																										this.lblBlankoIna,
-																										this.xrLabel42});
+            this.xrLabel6,
+            this.lblAbgeschl,
+            this.lblKreditnehmer,
+            this.lblIna,
+            this.lblPruefer,
+            this.lblZusHoehIna,
+            this.lblBlankoIna,
+            this.xrLabel42});
             this.pnlColHeaders.Dpi = 254;
             this.pnlColHeaders.LocationFloat = new global::DevExpress.Utils.PointFloat(3.528595E-05F, 0F);
             this.pnlColHeaders.Name = "pnlColHeaders";
@@ -391,10 +391,10 @@ namespace evdelix.Report.Reports.Report50
             // DetailReport
             // 
             this.DetailReport.Bands.AddRange(new global::DevExpress.XtraReports.UI.Band[] {
-																						   this.Detail,
-																						   this.DetailReport1,
-																						   this.GroupHeader1,
-																						   this.GroupFooter1});
+            this.Detail,
+            this.DetailReport1,
+            this.GroupHeader1,
+            this.GroupFooter1});
             this.DetailReport.DataMember = "RisikoGruppen";
             this.DetailReport.DataSource = this.bsRisikoGruppeListe;
             this.DetailReport.Dpi = 254F;
@@ -410,8 +410,8 @@ namespace evdelix.Report.Reports.Report50
             // DetailReport1
             // 
             this.DetailReport1.Bands.AddRange(new global::DevExpress.XtraReports.UI.Band[] {
-																							this.Detail1,
-																							this.DetailReport2});
+            this.Detail1,
+            this.DetailReport2});
             this.DetailReport1.DataMember = "RisikoGruppen.Kreditnehmer";
             this.DetailReport1.DataSource = this.bsRisikoGruppeListe;
             this.DetailReport1.Dpi = 254F;
@@ -421,28 +421,28 @@ namespace evdelix.Report.Reports.Report50
             // Detail1
             // 
             this.Detail1.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						  this.pnlDetail});
+            this.pnlDetail});
             this.Detail1.Dpi = 254F;
             this.Detail1.HeightF = 69.39587F;
             this.Detail1.Name = "Detail1";
             this.Detail1.SortFields.AddRange(new global::DevExpress.XtraReports.UI.GroupField[] {
-																						  new global::DevExpress.XtraReports.UI.GroupField("KreditnehmerNrUndArt", global::DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-																						  new global::DevExpress.XtraReports.UI.GroupField("KreditnehmerNr", global::DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+            new global::DevExpress.XtraReports.UI.GroupField("KreditnehmerNrUndArt", global::DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+            new global::DevExpress.XtraReports.UI.GroupField("KreditnehmerNr", global::DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             // 
             // pnlDetail
             // 
             this.pnlDetail.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																								this.xrCheckBox1,
-																								this.xrLabel7,
-																								this.fldRiGrBank,
-																								this.fldZusHoehIna,
-																								this.fldIna,
-																								this.fldBlankoIna,
-																								this.lblKnNummerDetail,
-																								this.lblKnArt,
-																								this.lblKnName,
-																								this.xrLabel41,
-																								this.xrLabel45});
+            this.xrCheckBox1,
+            this.xrLabel7,
+            this.fldRiGrBank,
+            this.fldZusHoehIna,
+            this.fldIna,
+            this.fldBlankoIna,
+            this.lblKnNummerDetail,
+            this.lblKnArt,
+            this.lblKnName,
+            this.xrLabel41,
+            this.xrLabel45});
             this.pnlDetail.Dpi = 254F;
             this.pnlDetail.LocationFloat = new global::DevExpress.Utils.PointFloat(0F, 0F);
             this.pnlDetail.Name = "pnlDetail";
@@ -451,7 +451,7 @@ namespace evdelix.Report.Reports.Report50
             // xrCheckBox1
             // 
             this.xrCheckBox1.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																							new global::DevExpress.XtraReports.UI.XRBinding("CheckState", null, "RisikoGruppen.Kreditnehmer.Marker")});
+            new global::DevExpress.XtraReports.UI.XRBinding("CheckState", null, "RisikoGruppen.Kreditnehmer.Marker")});
             this.xrCheckBox1.Dpi = 254F;
             this.xrCheckBox1.LocationFloat = new global::DevExpress.Utils.PointFloat(762.9583F, 9.000016F);
             this.xrCheckBox1.Name = "xrCheckBox1";
@@ -463,7 +463,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel7.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel7.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel7.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																					 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.Überziehung", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.Überziehung", "{0:#,##0;-#,##0;0}")});
             this.xrLabel7.Dpi = 254F;
             this.xrLabel7.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel7.LocationFloat = new global::DevExpress.Utils.PointFloat(1193.333F, 9.000016F);
@@ -484,7 +484,7 @@ namespace evdelix.Report.Reports.Report50
             this.fldRiGrBank.BackColor = global::System.Drawing.Color.Transparent;
             this.fldRiGrBank.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldRiGrBank.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																						   new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.OrganNummer", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.OrganNummer", "{0:#,##0;-#,##0;0}")});
             this.fldRiGrBank.Dpi = 254F;
             this.fldRiGrBank.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldRiGrBank.LocationFloat = new global::DevExpress.Utils.PointFloat(1513.333F, 9.000016F);
@@ -503,7 +503,7 @@ namespace evdelix.Report.Reports.Report50
             this.fldZusHoehIna.BackColor = global::System.Drawing.Color.Transparent;
             this.fldZusHoehIna.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldZusHoehIna.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																						 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
             this.fldZusHoehIna.Dpi = 254F;
             this.fldZusHoehIna.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldZusHoehIna.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 9.000016F);
@@ -524,7 +524,7 @@ namespace evdelix.Report.Reports.Report50
             this.fldIna.BackColor = global::System.Drawing.Color.Transparent;
             this.fldIna.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldIna.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																						  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.EigenanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.EigenanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
             this.fldIna.Dpi = 254F;
             this.fldIna.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldIna.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 9.000016F);
@@ -545,7 +545,7 @@ namespace evdelix.Report.Reports.Report50
             this.fldBlankoIna.BackColor = global::System.Drawing.Color.Transparent;
             this.fldBlankoIna.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldBlankoIna.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																						   new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Summen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
             this.fldBlankoIna.Dpi = 254F;
             this.fldBlankoIna.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldBlankoIna.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 9.000016F);
@@ -565,7 +565,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.lblKnNummerDetail.BackColor = global::System.Drawing.Color.Transparent;
             this.lblKnNummerDetail.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																						 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.KreditnehmerNr")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.KreditnehmerNr")});
             this.lblKnNummerDetail.Dpi = 254F;
             this.lblKnNummerDetail.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.lblKnNummerDetail.LocationFloat = new global::DevExpress.Utils.PointFloat(0F, 9F);
@@ -580,7 +580,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.lblKnArt.BackColor = global::System.Drawing.Color.Transparent;
             this.lblKnArt.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.KreditnehmerArt")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.KreditnehmerArt")});
             this.lblKnArt.Dpi = 254F;
             this.lblKnArt.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.lblKnArt.LocationFloat = new global::DevExpress.Utils.PointFloat(200.0001F, 9F);
@@ -596,7 +596,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.lblKnName.BackColor = global::System.Drawing.Color.Transparent;
             this.lblKnName.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Name")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Name")});
             this.lblKnName.Dpi = 254F;
             this.lblKnName.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.lblKnName.LocationFloat = new global::DevExpress.Utils.PointFloat(260.0001F, 9.000016F);
@@ -613,7 +613,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel41.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel41.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel41.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.RisikoKlassifizierungBank")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.RisikoKlassifizierungBank")});
             this.xrLabel41.Dpi = 254F;
             this.xrLabel41.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel41.ForeColor = global::System.Drawing.Color.Black;
@@ -634,7 +634,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel45.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel45.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel45.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Risikogruppe.Wert")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.Risikogruppe.Wert")});
             this.xrLabel45.Dpi = 254F;
             this.xrLabel45.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel45.ForeColor = global::System.Drawing.Color.Black;
@@ -653,8 +653,8 @@ namespace evdelix.Report.Reports.Report50
             // DetailReport2
             // 
             this.DetailReport2.Bands.AddRange(new global::DevExpress.XtraReports.UI.Band[] {
-																						this.Detail2,
-																						this.DetailReport3});
+            this.Detail2,
+            this.DetailReport3});
             this.DetailReport2.DataMember = "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer";
             this.DetailReport2.DataSource = this.bsRisikoGruppeListe;
             this.DetailReport2.Dpi = 254F;
@@ -665,7 +665,7 @@ namespace evdelix.Report.Reports.Report50
             // Detail2
             // 
             this.Detail2.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						  this.xrPanel4});
+            this.xrPanel4});
             this.Detail2.Dpi = 254F;
             this.Detail2.HeightF = 66.45834F;
             this.Detail2.Name = "Detail2";
@@ -673,18 +673,18 @@ namespace evdelix.Report.Reports.Report50
             // xrPanel4
             // 
             this.xrPanel4.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						   this.xrLabel15,
-																						   this.xrLine2,
-																						   this.xrLine3,
-																						   this.xrLabel22,
-																						   this.xrLabel23,
-																						   this.xrLabel26,
-																						   this.xrLabel27,
-																						   this.xrLabel28,
-																						   this.xrLabel29,
-																						   this.xrLabel30,
-																						   this.xrLabel43,
-																						   this.xrLabel46});
+            this.xrLabel15,
+            this.xrLine2,
+            this.xrLine3,
+            this.xrLabel22,
+            this.xrLabel23,
+            this.xrLabel26,
+            this.xrLabel27,
+            this.xrLabel28,
+            this.xrLabel29,
+            this.xrLabel30,
+            this.xrLabel43,
+            this.xrLabel46});
             this.xrPanel4.Dpi = 254F;
             this.xrPanel4.LocationFloat = new global::DevExpress.Utils.PointFloat(0F, 0F);
             this.xrPanel4.Name = "xrPanel4";
@@ -695,7 +695,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel15.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel15.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel15.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																					 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.Überziehung", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.Überziehung", "{0:#,##0;-#,##0;0}")});
             this.xrLabel15.Dpi = 254F;
             this.xrLabel15.LocationFloat = new global::DevExpress.Utils.PointFloat(1193.333F, 9.000096F);
             this.xrLabel15.Name = "xrLabel15";
@@ -731,7 +731,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel22.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel22.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel22.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.OrganNummer")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.OrganNummer")});
             this.xrLabel22.Dpi = 254F;
             this.xrLabel22.LocationFloat = new global::DevExpress.Utils.PointFloat(1513.333F, 9.000096F);
             this.xrLabel22.Name = "xrLabel22";
@@ -748,7 +748,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel23.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel23.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel23.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
             this.xrLabel23.Dpi = 254F;
             this.xrLabel23.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 9.000016F);
             this.xrLabel23.Name = "xrLabel23";
@@ -767,7 +767,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel26.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel26.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel26.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.EigenanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.EigenanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
             this.xrLabel26.Dpi = 254F;
             this.xrLabel26.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 9.000016F);
             this.xrLabel26.Name = "xrLabel26";
@@ -786,7 +786,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel27.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel27.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel27.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Summen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
             this.xrLabel27.Dpi = 254F;
             this.xrLabel27.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 9.000096F);
             this.xrLabel27.Name = "xrLabel27";
@@ -804,7 +804,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel28.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel28.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.KreditnehmerNr")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.KreditnehmerNr")});
             this.xrLabel28.Dpi = 254F;
             this.xrLabel28.LocationFloat = new global::DevExpress.Utils.PointFloat(40F, 9F);
             this.xrLabel28.Name = "xrLabel28";
@@ -817,7 +817,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel29.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel29.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.KreditnehmerArt")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.KreditnehmerArt")});
             this.xrLabel29.Dpi = 254F;
             this.xrLabel29.LocationFloat = new global::DevExpress.Utils.PointFloat(240F, 9F);
             this.xrLabel29.Name = "xrLabel29";
@@ -831,7 +831,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel30.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel30.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Name")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Name")});
             this.xrLabel30.Dpi = 254F;
             this.xrLabel30.LocationFloat = new global::DevExpress.Utils.PointFloat(300F, 9.000096F);
             this.xrLabel30.Name = "xrLabel30";
@@ -846,7 +846,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel43.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel43.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel43.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.RisikoKlassifizierungBank")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.RisikoKlassifizierungBank")});
             this.xrLabel43.Dpi = 254F;
             this.xrLabel43.ForeColor = global::System.Drawing.Color.Black;
             this.xrLabel43.LocationFloat = new global::DevExpress.Utils.PointFloat(1637.146F, 9.000096F);
@@ -865,7 +865,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel46.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel46.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel46.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Risikogruppe.Wert")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.Risikogruppe.Wert")});
             this.xrLabel46.Dpi = 254F;
             this.xrLabel46.ForeColor = global::System.Drawing.Color.Black;
             this.xrLabel46.LocationFloat = new global::DevExpress.Utils.PointFloat(799.9999F, 9.000016F);
@@ -882,7 +882,7 @@ namespace evdelix.Report.Reports.Report50
             // DetailReport3
             // 
             this.DetailReport3.Bands.AddRange(new global::DevExpress.XtraReports.UI.Band[] {
-																					   this.Detail3});
+            this.Detail3});
             this.DetailReport3.DataMember = "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer";
             this.DetailReport3.DataSource = this.bsRisikoGruppeListe;
             this.DetailReport3.Dpi = 254F;
@@ -893,7 +893,7 @@ namespace evdelix.Report.Reports.Report50
             // Detail3
             // 
             this.Detail3.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						  this.xrPanel5});
+            this.xrPanel5});
             this.Detail3.Dpi = 254F;
             this.Detail3.HeightF = 65F;
             this.Detail3.Name = "Detail3";
@@ -901,19 +901,19 @@ namespace evdelix.Report.Reports.Report50
             // xrPanel5
             // 
             this.xrPanel5.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						   this.xrLabel21,
-																						   this.xrLine7,
-																						   this.xrLine4,
-																						   this.xrLine5,
-																						   this.xrLabel34,
-																						   this.xrLabel35,
-																						   this.xrLabel36,
-																						   this.xrLabel37,
-																						   this.xrLabel38,
-																						   this.xrLabel39,
-																						   this.xrLabel40,
-																						   this.xrLabel31,
-																						   this.xrLabel44});
+            this.xrLabel21,
+            this.xrLine7,
+            this.xrLine4,
+            this.xrLine5,
+            this.xrLabel34,
+            this.xrLabel35,
+            this.xrLabel36,
+            this.xrLabel37,
+            this.xrLabel38,
+            this.xrLabel39,
+            this.xrLabel40,
+            this.xrLabel31,
+            this.xrLabel44});
             this.xrPanel5.Dpi = 254F;
             this.xrPanel5.LocationFloat = new global::DevExpress.Utils.PointFloat(0F, 0F);
             this.xrPanel5.Name = "xrPanel5";
@@ -924,7 +924,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel21.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel21.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel21.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.Überziehung", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.Überziehung", "{0:#,##0;-#,##0;0}")});
             this.xrLabel21.Dpi = 254F;
             this.xrLabel21.LocationFloat = new global::DevExpress.Utils.PointFloat(1193.333F, 9.000016F);
             this.xrLabel21.Name = "xrLabel21";
@@ -969,7 +969,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel34.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel34.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel34.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.OrganNummer", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.OrganNummer", "{0:#,##0;-#,##0;0}")});
             this.xrLabel34.Dpi = 254F;
             this.xrLabel34.LocationFloat = new global::DevExpress.Utils.PointFloat(1513.333F, 9.000016F);
             this.xrLabel34.Name = "xrLabel34";
@@ -986,7 +986,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel35.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel35.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel35.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
             this.xrLabel35.Dpi = 254F;
             this.xrLabel35.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 9.000016F);
             this.xrLabel35.Name = "xrLabel35";
@@ -1005,7 +1005,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel36.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel36.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel36.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.EigenanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.EigenanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
             this.xrLabel36.Dpi = 254F;
             this.xrLabel36.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 9.000016F);
             this.xrLabel36.Name = "xrLabel36";
@@ -1024,7 +1024,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel37.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel37.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel37.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Summen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
             this.xrLabel37.Dpi = 254F;
             this.xrLabel37.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 9.000016F);
             this.xrLabel37.Name = "xrLabel37";
@@ -1042,7 +1042,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel38.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel38.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.KreditnehmerNr")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.KreditnehmerNr")});
             this.xrLabel38.Dpi = 254F;
             this.xrLabel38.LocationFloat = new global::DevExpress.Utils.PointFloat(55F, 9F);
             this.xrLabel38.Name = "xrLabel38";
@@ -1055,7 +1055,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel39.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel39.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.KreditnehmerArt")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.KreditnehmerArt")});
             this.xrLabel39.Dpi = 254F;
             this.xrLabel39.LocationFloat = new global::DevExpress.Utils.PointFloat(255F, 9F);
             this.xrLabel39.Name = "xrLabel39";
@@ -1069,7 +1069,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel40.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel40.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Name")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Name")});
             this.xrLabel40.Dpi = 254F;
             this.xrLabel40.LocationFloat = new global::DevExpress.Utils.PointFloat(315F, 9.000096F);
             this.xrLabel40.Name = "xrLabel40";
@@ -1084,7 +1084,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel31.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel31.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel31.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Risikogruppe.Wert")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.Risikogruppe.Wert")});
             this.xrLabel31.Dpi = 254F;
             this.xrLabel31.ForeColor = global::System.Drawing.Color.Black;
             this.xrLabel31.LocationFloat = new global::DevExpress.Utils.PointFloat(799.9999F, 9.000096F);
@@ -1103,7 +1103,7 @@ namespace evdelix.Report.Reports.Report50
             this.xrLabel44.BackColor = global::System.Drawing.Color.Transparent;
             this.xrLabel44.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel44.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.RisikoKlassifizierungBank")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditnehmer.EnthalteneKreditnehmer.EnthalteneKreditnehmer.RisikoKlassifizierungBank")});
             this.xrLabel44.Dpi = 254F;
             this.xrLabel44.ForeColor = global::System.Drawing.Color.Black;
             this.xrLabel44.LocationFloat = new global::DevExpress.Utils.PointFloat(1637.146F, 9.000016F);
@@ -1135,12 +1135,12 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.GroupHeader1.BackColor = global::System.Drawing.Color.Transparent;
             this.GroupHeader1.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																								this.lblRisikogruppeGH,
-																								this.xrLabel2,
-																								this.pnlColHeaders});
+            this.lblRisikogruppeGH,
+            this.xrLabel2,
+            this.pnlColHeaders});
             this.GroupHeader1.Dpi = 254F;
             this.GroupHeader1.GroupFields.AddRange(new global::DevExpress.XtraReports.UI.GroupField[] {
-																									   new global::DevExpress.XtraReports.UI.GroupField("Wert", global::DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+            new global::DevExpress.XtraReports.UI.GroupField("Wert", global::DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeader1.HeightF = 108.5F;
             this.GroupHeader1.Name = "GroupHeader1";
             this.GroupHeader1.RepeatEveryPage = true;
@@ -1167,7 +1167,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel2.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel2.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																			 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Text")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Text")});
             this.xrLabel2.Dpi = 254F;
             this.xrLabel2.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel2.LocationFloat = new global::DevExpress.Utils.PointFloat(222.2605F, 59.39584F);
@@ -1184,7 +1184,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.GroupFooter1.BackColor = global::System.Drawing.Color.LightGray;
             this.GroupFooter1.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																								   this.xrPanel1});
+            this.xrPanel1});
             this.GroupFooter1.Dpi = 254F;
             this.GroupFooter1.HeightF = 164.0417F;
             this.GroupFooter1.Name = "GroupFooter1";
@@ -1196,18 +1196,18 @@ namespace evdelix.Report.Reports.Report50
             this.xrPanel1.Borders = global::DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrPanel1.BorderWidth = 3F;
             this.xrPanel1.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						   this.xrLabel3,
-																						   this.xrLabel4,
-																						   this.xrLabel5,
-																						   this.xrLabel25,
-																						   this.xrLabel32,
-																						   this.xrLabel33,
-																						   this.fldFooterGrp01BlankoInaMfe,
-																						   this.fldFooterGrp01InaMfe,
-																						   this.fldFooterGrp01ZusHoehInaNetto,
-																						   this.lblZwiSumNetto,
-																						   this.fldFooterGrp01BlankoInaNetto,
-																						   this.fldFooterGrp01InaNetto});
+            this.xrLabel3,
+            this.xrLabel4,
+            this.xrLabel5,
+            this.xrLabel25,
+            this.xrLabel32,
+            this.xrLabel33,
+            this.fldFooterGrp01BlankoInaMfe,
+            this.fldFooterGrp01InaMfe,
+            this.fldFooterGrp01ZusHoehInaNetto,
+            this.lblZwiSumNetto,
+            this.fldFooterGrp01BlankoInaNetto,
+            this.fldFooterGrp01InaNetto});
             this.xrPanel1.Dpi = 254F;
             this.xrPanel1.LocationFloat = new global::DevExpress.Utils.PointFloat(0F, 0F);
             this.xrPanel1.Name = "xrPanel1";
@@ -1235,7 +1235,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel4.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel4.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																			  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragGesamt", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragGesamt", "{0:#,##0;-#,##0;0}")});
             this.xrLabel4.Dpi = 254F;
             this.xrLabel4.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel4.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 0F);
@@ -1254,7 +1254,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel5.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel5.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																			  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
             this.xrLabel5.Dpi = 254F;
             this.xrLabel5.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel5.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 0F);
@@ -1273,7 +1273,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel25.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel25.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
             this.xrLabel25.Dpi = 254F;
             this.xrLabel25.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel25.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 4.166533F);
@@ -1292,7 +1292,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel32.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel32.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragMfe", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragMfe", "{0:#,##0;-#,##0;0}")});
             this.xrLabel32.Dpi = 254F;
             this.xrLabel32.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel32.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 44.4167F);
@@ -1326,7 +1326,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.fldFooterGrp01BlankoInaMfe.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldFooterGrp01BlankoInaMfe.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01BlankoInaMfe.Dpi = 254F;
             this.fldFooterGrp01BlankoInaMfe.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldFooterGrp01BlankoInaMfe.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 44.41666F);
@@ -1344,7 +1344,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.fldFooterGrp01InaMfe.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldFooterGrp01InaMfe.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01InaMfe.Dpi = 254F;
             this.fldFooterGrp01InaMfe.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldFooterGrp01InaMfe.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 44.4167F);
@@ -1362,7 +1362,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.fldFooterGrp01ZusHoehInaNetto.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldFooterGrp01ZusHoehInaNetto.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragNetto")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragNetto")});
             this.fldFooterGrp01ZusHoehInaNetto.Dpi = 254F;
             this.fldFooterGrp01ZusHoehInaNetto.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldFooterGrp01ZusHoehInaNetto.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 94.41656F);
@@ -1396,7 +1396,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.fldFooterGrp01BlankoInaNetto.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldFooterGrp01BlankoInaNetto.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01BlankoInaNetto.Dpi = 254F;
             this.fldFooterGrp01BlankoInaNetto.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldFooterGrp01BlankoInaNetto.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 94.41652F);
@@ -1415,7 +1415,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.fldFooterGrp01InaNetto.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.fldFooterGrp01InaNetto.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01InaNetto.Dpi = 254F;
             this.fldFooterGrp01InaNetto.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.fldFooterGrp01InaNetto.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 94.41656F);
@@ -1482,8 +1482,8 @@ namespace evdelix.Report.Reports.Report50
             // ReportFooter
             // 
             this.ReportFooter.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																					   this.xrLine1,
-																					   this.xrPanel3});
+            this.xrLine1,
+            this.xrPanel3});
             this.ReportFooter.Dpi = 254F;
             this.ReportFooter.HeightF = 165.25F;
             this.ReportFooter.Name = "ReportFooter";
@@ -1503,20 +1503,20 @@ namespace evdelix.Report.Reports.Report50
             this.xrPanel3.Borders = global::DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrPanel3.BorderWidth = 3F;
             this.xrPanel3.Controls.AddRange(new global::DevExpress.XtraReports.UI.XRControl[] {
-																						   this.xrLabel1,
-																						   this.xrLabel8,
-																						   this.xrLabel9,
-																						   this.xrLabel10,
-																						   this.xrLabel11,
-																						   this.xrLabel12,
-																						   this.xrLabel13,
-																						   this.xrLabel14,
-																						   this.xrLabel16,
-																						   this.xrLabel17,
-																						   this.xrLabel18,
-																						   this.xrLabel20,
-																						   this.xrLabel19,
-																						   this.xrLabel24});
+            this.xrLabel1,
+            this.xrLabel8,
+            this.xrLabel9,
+            this.xrLabel10,
+            this.xrLabel11,
+            this.xrLabel12,
+            this.xrLabel13,
+            this.xrLabel14,
+            this.xrLabel16,
+            this.xrLabel17,
+            this.xrLabel18,
+            this.xrLabel20,
+            this.xrLabel19,
+            this.xrLabel24});
             this.xrPanel3.Dpi = 254F;
             this.xrPanel3.LocationFloat = new global::DevExpress.Utils.PointFloat(0F, 10F);
             this.xrPanel3.Name = "xrPanel3";
@@ -1544,7 +1544,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel8.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel8.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																			  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "KreditbetragGesamt", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "KreditbetragGesamt", "{0:#,##0;-#,##0;0}")});
             this.xrLabel8.Dpi = 254F;
             this.xrLabel8.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel8.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 0F);
@@ -1563,7 +1563,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel9.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel9.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																			  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
             this.xrLabel9.Dpi = 254F;
             this.xrLabel9.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel9.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 0F);
@@ -1582,7 +1582,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel10.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel10.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				  new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
             this.xrLabel10.Dpi = 254F;
             this.xrLabel10.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel10.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 4.166533F);
@@ -1601,7 +1601,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel11.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel11.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "KreditbetragMfe", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "KreditbetragMfe", "{0:#,##0;-#,##0;0}")});
             this.xrLabel11.Dpi = 254F;
             this.xrLabel11.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel11.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 44.4167F);
@@ -1635,7 +1635,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel13.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel13.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
             this.xrLabel13.Dpi = 254F;
             this.xrLabel13.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel13.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 44.41666F);
@@ -1653,7 +1653,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel14.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel14.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeMfe", "{0:#,##0;-#,##0;0}")});
             this.xrLabel14.Dpi = 254F;
             this.xrLabel14.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel14.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 44.4167F);
@@ -1671,7 +1671,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel16.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel16.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "KreditbetragNetto")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "KreditbetragNetto")});
             this.xrLabel16.Dpi = 254F;
             this.xrLabel16.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel16.LocationFloat = new global::DevExpress.Utils.PointFloat(873.0208F, 94.41656F);
@@ -1705,7 +1705,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel18.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel18.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
             this.xrLabel18.Dpi = 254F;
             this.xrLabel18.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel18.LocationFloat = new global::DevExpress.Utils.PointFloat(1353.333F, 94.41652F);
@@ -1724,7 +1724,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel20.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel20.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeNetto", "{0:#,##0;-#,##0;0}")});
             this.xrLabel20.Dpi = 254F;
             this.xrLabel20.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel20.LocationFloat = new global::DevExpress.Utils.PointFloat(1033.021F, 94.41656F);
@@ -1758,7 +1758,7 @@ namespace evdelix.Report.Reports.Report50
             // 
             this.xrLabel24.Borders = global::DevExpress.XtraPrinting.BorderSide.None;
             this.xrLabel24.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-																				 new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "AnzahlKreditnehmer", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "AnzahlKreditnehmer", "{0:#,##0;-#,##0;0}")});
             this.xrLabel24.Dpi = 254F;
             this.xrLabel24.Font = new global::System.Drawing.Font("Arial", 8F, global::System.Drawing.FontStyle.Bold);
             this.xrLabel24.LocationFloat = new global::DevExpress.Utils.PointFloat(157.6668F, 0F);
@@ -1915,27 +1915,27 @@ namespace evdelix.Report.Reports.Report50
             // R50760
             // 
             this.Bands.AddRange(new global::DevExpress.XtraReports.UI.Band[] {
-																				 this.BaseTopMargin,
-																				 this.BaseBottomMargin,
-																				 this.HochPageHeader,
-																				 this.BaseDetail,
-																				 this.DetailReport,
-																				 this.ReportFooter,
-																				 this.HochPageFooter});
+            this.BaseTopMargin,
+            this.BaseBottomMargin,
+            this.HochPageHeader,
+            this.BaseDetail,
+            this.DetailReport,
+            this.ReportFooter,
+            this.HochPageFooter});
             this.CalculatedFields.AddRange(new global::DevExpress.XtraReports.UI.CalculatedField[] {
-																									this.cfInstitutsNrUndName});
+            this.cfInstitutsNrUndName});
             this.DataSource = this.bsRisikoGruppeListe;
             this.FormattingRuleSheet.AddRange(new global::DevExpress.XtraReports.UI.FormattingRule[] {
-																										this.formattingRuleKwg18Warnung,
-																										this.formattingRuleKwg18WarnungEnthaltener,
-																										this.formattingRuleHideWennWE,
-																										this.formattingRuleKwg18NullRot,
-																										this.formattingRuleKwg18NullRotEnthaltener,
-																										this.formattingRuleShowWennAbweichung,
-																										this.formattingRuleHideEnthaltene,
-																										this.formattingRuleHideEnthalteneEnthaltene,
-																										this.formattingRuleKwg18NullRotEnthalteneEnthaltener,
-																										this.formattingRuleKwg18WarnungEnthalteneEnthaltener});
+            this.formattingRuleKwg18Warnung,
+            this.formattingRuleKwg18WarnungEnthaltener,
+            this.formattingRuleHideWennWE,
+            this.formattingRuleKwg18NullRot,
+            this.formattingRuleKwg18NullRotEnthaltener,
+            this.formattingRuleShowWennAbweichung,
+            this.formattingRuleHideEnthaltene,
+            this.formattingRuleHideEnthalteneEnthaltene,
+            this.formattingRuleKwg18NullRotEnthalteneEnthaltener,
+            this.formattingRuleKwg18WarnungEnthalteneEnthaltener});
             this.CalculatedFields.AddRange(new global::DevExpress.XtraReports.UI.CalculatedField[] {
             this.cfKwg18Wert,
             this.cfKwg18WertEnthaltene});
