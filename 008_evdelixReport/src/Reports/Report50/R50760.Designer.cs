@@ -1804,7 +1804,7 @@ namespace evdelix.Report.Reports.Report50
             // fldFooterGrp01ZusHoehIna
             // 
             this.fldFooterGrp01ZusHoehIna.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.Kreditbetrag", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.KreditbetragGesamt", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01ZusHoehIna.Dpi = 254F;
             this.fldFooterGrp01ZusHoehIna.LocationFloat = new global::DevExpress.Utils.PointFloat(800F, 0F);
             this.fldFooterGrp01ZusHoehIna.Name = "fldFooterGrp01ZusHoehIna";
@@ -1815,7 +1815,7 @@ namespace evdelix.Report.Reports.Report50
             // fldFooterGrp01Ina
             // 
             this.fldFooterGrp01Ina.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.EigentanteilInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01Ina.Dpi = 254F;
             this.fldFooterGrp01Ina.LocationFloat = new global::DevExpress.Utils.PointFloat(1050F, 0F);
             this.fldFooterGrp01Ina.Name = "fldFooterGrp01Ina";
@@ -1826,7 +1826,7 @@ namespace evdelix.Report.Reports.Report50
             // fldFooterGrp01BlankoIna
             // 
             this.fldFooterGrp01BlankoIna.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahme", "{0:#,##0;-#,##0;0}")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeGesamt", "{0:#,##0;-#,##0;0}")});
             this.fldFooterGrp01BlankoIna.Dpi = 254F;
             this.fldFooterGrp01BlankoIna.LocationFloat = new global::DevExpress.Utils.PointFloat(1300F, 0F);
             this.fldFooterGrp01BlankoIna.Name = "fldFooterGrp01BlankoIna";
