@@ -74,6 +74,7 @@ namespace evdelix.Report.Reports.Report80
             this.frHideHinweis = new DevExpress.XtraReports.UI.FormattingRule();
             this.cfFolgeprüfung = new DevExpress.XtraReports.UI.CalculatedField();
             this.cfAbgeschlossen = new DevExpress.XtraReports.UI.CalculatedField();
+            this.cfFktPrfKredit = new DevExpress.XtraReports.UI.CalculatedField();
             this.Kunden = new DevExpress.XtraReports.UI.XRSubreport();
             this.Blanko = new DevExpress.XtraReports.UI.XRSubreport();
             this.xrPanel6 = new DevExpress.XtraReports.UI.XRPanel();
@@ -727,6 +728,13 @@ namespace evdelix.Report.Reports.Report80
             this.cfAbgeschlossen.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             this.cfAbgeschlossen.Name = "cfAbgeschlossen";
             // 
+            // cfFktPrfKredit
+            // 
+            this.cfFktPrfKredit.DataMember = "Kreditnehmer";
+            this.cfFktPrfKredit.DisplayName = "cfFktPrfKredit";
+            this.cfFktPrfKredit.Expression = "Iif([IstFunktionsprüfungKredit], \'Funktionsprüfungskredit\' ,\'\' )";
+            this.cfFktPrfKredit.Name = "cfFktPrfKredit";
+            // 
             // Kunden
             // 
             this.Kunden.CanShrink = true;
@@ -1257,7 +1265,8 @@ namespace evdelix.Report.Reports.Report80
             this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
             this.cfInstitutsNrUndName,
             this.cfFolgeprüfung,
-            this.cfAbgeschlossen});
+            this.cfAbgeschlossen,
+            this.cfFktPrfKredit});
             this.FormattingRuleSheet.AddRange(new DevExpress.XtraReports.UI.FormattingRule[] {
             this.frHideRisikoaenderungBemerkung,
             this.frHideRisikominderndeSachverhalte,
@@ -1343,6 +1352,7 @@ namespace evdelix.Report.Reports.Report80
         private DevExpress.XtraReports.UI.FormattingRule frHideHinweis;
         private DevExpress.XtraReports.UI.CalculatedField cfFolgeprüfung;
         private DevExpress.XtraReports.UI.CalculatedField cfAbgeschlossen;
+        private DevExpress.XtraReports.UI.CalculatedField cfFktPrfKredit;
         private DevExpress.XtraReports.UI.XRSubreport Kunden;
         private DevExpress.XtraReports.UI.XRSubreport Blanko;
         private DevExpress.XtraReports.UI.XRPanel xrPanel6;
