@@ -103,6 +103,10 @@ namespace evdelix.Report.Reports.Report30
             this.fldSiGrp1Ina.SizeF = new System.Drawing.SizeF(400F, 42.3F);
             this.fldSiGrp1Ina.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
+            // bsHeaderFooter
+            // 
+            this.bsHeaderFooter.DataSource = typeof(evdelix.Report.Models.SicherheitenStatistikReportModel);
+            // 
             // R30200
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
