@@ -1,10 +1,9 @@
 namespace evdelix.Report.Reports.Report00.SubReports.Engagement
 {
     /// <summary>
-    /// Section of the borrower sheet (R00010) that no layout was written for: it prints its bookmark
-    /// caption for the row R00010 hands it, nothing else.
+    /// § 14 KWG figures of the engagement: the layout of Kunde.Kwg14 on the engagement's row.
     /// </summary>
-    public class EngagementKwg14 : BaseSubReport
+    public class EngagementKwg14 : Kunde.Kwg14
     {
         public EngagementKwg14()
         {
