@@ -4,7 +4,8 @@ namespace evdelix.Report.Reports.Report80.SubReports
 {
     /// <summary>
     /// Section of the single-borrower reports R80300/R80310: each relevant customer of the borrower
-    /// (RelevanteKunden) with its credit amount, own-share drawing and overdraft in this review.
+    /// (RelevanteKunden) with its credit amount, own-share drawing and overdraft in this review
+    /// (Summen) or, in Kunden2, in the comparison review.
     /// </summary>
     public class Kunden : R80300BaseSubReport
     {
@@ -17,12 +18,16 @@ namespace evdelix.Report.Reports.Report80.SubReports
         private XRLabel fldEigenanteilInanspruchnahme;
         private XRLabel fldUeberziehung;
 
-        public Kunden()
+        public Kunden() : this("Kunden:", "Summen")
         {
-            InitializeComponent();
         }
 
-        private void InitializeComponent()
+        protected Kunden(string titel, string summen)
+        {
+            InitializeComponent(titel, summen);
+        }
+
+        private void InitializeComponent(string titel, string summen)
         {
             this.lblTitel = new DevExpress.XtraReports.UI.XRLabel();
             this.DetailReportListe = new DevExpress.XtraReports.UI.DetailReportBand();
@@ -54,7 +59,7 @@ namespace evdelix.Report.Reports.Report80.SubReports
             this.lblTitel.Name = "lblTitel";
             this.lblTitel.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.lblTitel.SizeF = new System.Drawing.SizeF(1800F, 42.3F);
-            this.lblTitel.Text = "Kunden:";
+            this.lblTitel.Text = titel;
             // 
             // DetailReportListe
             // 
@@ -101,7 +106,7 @@ namespace evdelix.Report.Reports.Report80.SubReports
             // fldKreditbetrag
             // 
             this.fldKreditbetrag.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Kreditnehmer.RelevanteKunden.Summen.Kreditbetrag", "Kreditbetrag: {0:#,##0;-#,##0;0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Kreditnehmer.RelevanteKunden." + summen + ".Kreditbetrag", "Kreditbetrag: {0:#,##0;-#,##0;0}")});
             this.fldKreditbetrag.Dpi = 254F;
             this.fldKreditbetrag.LocationFloat = new DevExpress.Utils.PointFloat(750F, 0F);
             this.fldKreditbetrag.Name = "fldKreditbetrag";
@@ -111,7 +116,7 @@ namespace evdelix.Report.Reports.Report80.SubReports
             // fldEigenanteilInanspruchnahme
             // 
             this.fldEigenanteilInanspruchnahme.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Kreditnehmer.RelevanteKunden.Summen.EigenanteilInanspruchnahme", "Inanspruchnahme: {0:#,##0;-#,##0;0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Kreditnehmer.RelevanteKunden." + summen + ".EigenanteilInanspruchnahme", "Inanspruchnahme: {0:#,##0;-#,##0;0}")});
             this.fldEigenanteilInanspruchnahme.Dpi = 254F;
             this.fldEigenanteilInanspruchnahme.LocationFloat = new DevExpress.Utils.PointFloat(1100F, 0F);
             this.fldEigenanteilInanspruchnahme.Name = "fldEigenanteilInanspruchnahme";
@@ -121,7 +126,7 @@ namespace evdelix.Report.Reports.Report80.SubReports
             // fldUeberziehung
             // 
             this.fldUeberziehung.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Kreditnehmer.RelevanteKunden.Summen.Überziehung", "Überziehung: {0:#,##0;-#,##0;0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Kreditnehmer.RelevanteKunden." + summen + ".Überziehung", "Überziehung: {0:#,##0;-#,##0;0}")});
             this.fldUeberziehung.Dpi = 254F;
             this.fldUeberziehung.LocationFloat = new DevExpress.Utils.PointFloat(1450F, 0F);
             this.fldUeberziehung.Name = "fldUeberziehung";
