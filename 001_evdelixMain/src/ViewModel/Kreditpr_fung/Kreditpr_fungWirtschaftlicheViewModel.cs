@@ -70,7 +70,8 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             // exists.
             var kwg18Prüfung = ctx.Kwg18Prüfung.Find(id);
             kwg18Prüfung.HatUnterlagen = HatUnterlagen;
-            kwg18Prüfung.Code = kwgCode;
+            // The chosen key was loaded untracked elsewhere: set its id, so no copy of it is added.
+            kwg18Prüfung.Code_Id = kwgCode.Id;
           }
           ctx.SaveChanges();
         }
