@@ -40,6 +40,8 @@ namespace evdelix.Tests.Report
                 daten = Typ(quelle.DataSource);
             report = control as XtraReport ?? report;
             wo += "/" + (control.Name ?? control.GetType().Name);
+            if (control is DetailReportBand band && !string.IsNullOrEmpty(band.DataMember) && !Löst(daten, band.DataMember, report))
+                fehler.Add($"{wo}: DataMember {band.DataMember} auf {daten?.Name ?? "keine Daten"}");
 
             foreach (var binding in control.DataBindings)
             {

@@ -3,17 +3,12 @@ using DevExpress.XtraReports.UI;
 namespace evdelix.Report.Reports.Report00.SubReports.Kunde
 {
     /// <summary>
-    /// Income, expenses and assets of the customer (Vermögen) on the borrower sheet (R00010).
+    /// Income, expenses and assets of the customer (Vermögen) on the borrower sheet (R00010): a caption per row and,
+    /// as in Bürgschaft, three columns of year before last, prior year and current review date, left to right, each
+    /// binding the row's member of Vermögen under VorvorjahresWerte, VorjahresWerte or the root.
     /// </summary>
     public class Eav : BaseSubReport
     {
-        private XRLabel fldEinnahmen;
-        private XRLabel fldAusgaben;
-        private XRLabel fldMonatlichVerfuegbar;
-        private XRLabel fldBruttovermoegen;
-        private XRLabel fldVerbindlichkeiten;
-        private XRLabel fldNettovermoegen;
-
         public Eav()
         {
             InitializeComponent();
@@ -21,95 +16,60 @@ namespace evdelix.Report.Reports.Report00.SubReports.Kunde
 
         private void InitializeComponent()
         {
-            this.fldEinnahmen = new DevExpress.XtraReports.UI.XRLabel();
-            this.fldAusgaben = new DevExpress.XtraReports.UI.XRLabel();
-            this.fldMonatlichVerfuegbar = new DevExpress.XtraReports.UI.XRLabel();
-            this.fldBruttovermoegen = new DevExpress.XtraReports.UI.XRLabel();
-            this.fldVerbindlichkeiten = new DevExpress.XtraReports.UI.XRLabel();
-            this.fldNettovermoegen = new DevExpress.XtraReports.UI.XRLabel();
+            string[] felder = { "Einnahmen", "Ausgaben", "MonatlichVerfügbar", "Bruttovermögen", "Verbindlichkeiten", "Nettovermögen" };
+            string[] texte = { "Einnahmen:", "Ausgaben:", "Monatlich verfügbar:", "Bruttovermögen:", "Verbindlichkeiten:", "Nettovermögen:" };
+            string[] jahre = { "VorvorjahresWerte.", "VorjahresWerte.", "" };
+            string[] stichtage = { "StichtagVorVorjahr", "StichtagVorjahr", "Stichtag" };
             ((System.ComponentModel.ISupportInitialize)(this.bsKreditnehmer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
             // Detail
             // 
-            this.Detail.HeightF = 126.9F;
+            this.Detail.HeightF = 296.1F;
             // 
             // xrPanel1
             // 
-            this.xrPanel1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.fldEinnahmen,
-            this.fldAusgaben,
-            this.fldMonatlichVerfuegbar,
-            this.fldBruttovermoegen,
-            this.fldVerbindlichkeiten,
-            this.fldNettovermoegen});
-            this.xrPanel1.SizeF = new System.Drawing.SizeF(1781F, 126.9F);
+            for (int z = 0; z < felder.Length; z++)
+                this.xrPanel1.Controls.Add(Feld("lbl" + felder[z], texte[z], null, null, 0F, z + 1, 971F));
+            for (int j = 0; j < jahre.Length; j++)
+            {
+                XRLabel stichtag = Feld("fld" + stichtage[j], null, "Prüfung." + stichtage[j], "{0:d.M.yyyy}", 971F + 270F * j, 0, 270F);
+                stichtag.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+                stichtag.NullValueText = "n.V.";
+                this.xrPanel1.Controls.Add(stichtag);
+                for (int z = 0; z < felder.Length; z++)
+                    this.xrPanel1.Controls.Add(Feld("fld" + (jahre[j] + felder[z]).Replace(".", ""), null, jahre[j] + "Vermögen." + felder[z], "{0:#,##0;-#,##0;0}", 971F + 270F * j, z + 1, 270F));
+            }
+            this.xrPanel1.SizeF = new System.Drawing.SizeF(1781F, 296.1F);
             // 
             // lblBookmark
             // 
             this.lblBookmark.Text = "EAV:";
-            // 
-            // fldEinnahmen
-            // 
-            this.fldEinnahmen.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Vermögen.Einnahmen", "Einnahmen: {0:#,##0;-#,##0;0}")});
-            this.fldEinnahmen.Dpi = 254F;
-            this.fldEinnahmen.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-            this.fldEinnahmen.Name = "fldEinnahmen";
-            this.fldEinnahmen.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.fldEinnahmen.SizeF = new System.Drawing.SizeF(890.5F, 42.3F);
-            // 
-            // fldAusgaben
-            // 
-            this.fldAusgaben.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Vermögen.Ausgaben", "Ausgaben: {0:#,##0;-#,##0;0}")});
-            this.fldAusgaben.Dpi = 254F;
-            this.fldAusgaben.LocationFloat = new DevExpress.Utils.PointFloat(890.5F, 0F);
-            this.fldAusgaben.Name = "fldAusgaben";
-            this.fldAusgaben.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.fldAusgaben.SizeF = new System.Drawing.SizeF(890.5F, 42.3F);
-            // 
-            // fldMonatlichVerfuegbar
-            // 
-            this.fldMonatlichVerfuegbar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Vermögen.MonatlichVerfügbar", "Monatlich verfügbar: {0:#,##0;-#,##0;0}")});
-            this.fldMonatlichVerfuegbar.Dpi = 254F;
-            this.fldMonatlichVerfuegbar.LocationFloat = new DevExpress.Utils.PointFloat(0F, 42.3F);
-            this.fldMonatlichVerfuegbar.Name = "fldMonatlichVerfuegbar";
-            this.fldMonatlichVerfuegbar.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.fldMonatlichVerfuegbar.SizeF = new System.Drawing.SizeF(890.5F, 42.3F);
-            // 
-            // fldBruttovermoegen
-            // 
-            this.fldBruttovermoegen.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Vermögen.Bruttovermögen", "Bruttovermögen: {0:#,##0;-#,##0;0}")});
-            this.fldBruttovermoegen.Dpi = 254F;
-            this.fldBruttovermoegen.LocationFloat = new DevExpress.Utils.PointFloat(890.5F, 42.3F);
-            this.fldBruttovermoegen.Name = "fldBruttovermoegen";
-            this.fldBruttovermoegen.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.fldBruttovermoegen.SizeF = new System.Drawing.SizeF(890.5F, 42.3F);
-            // 
-            // fldVerbindlichkeiten
-            // 
-            this.fldVerbindlichkeiten.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Vermögen.Verbindlichkeiten", "Verbindlichkeiten: {0:#,##0;-#,##0;0}")});
-            this.fldVerbindlichkeiten.Dpi = 254F;
-            this.fldVerbindlichkeiten.LocationFloat = new DevExpress.Utils.PointFloat(0F, 84.6F);
-            this.fldVerbindlichkeiten.Name = "fldVerbindlichkeiten";
-            this.fldVerbindlichkeiten.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.fldVerbindlichkeiten.SizeF = new System.Drawing.SizeF(890.5F, 42.3F);
-            // 
-            // fldNettovermoegen
-            // 
-            this.fldNettovermoegen.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Vermögen.Nettovermögen", "Nettovermögen: {0:#,##0;-#,##0;0}")});
-            this.fldNettovermoegen.Dpi = 254F;
-            this.fldNettovermoegen.LocationFloat = new DevExpress.Utils.PointFloat(890.5F, 84.6F);
-            this.fldNettovermoegen.Name = "fldNettovermoegen";
-            this.fldNettovermoegen.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
-            this.fldNettovermoegen.SizeF = new System.Drawing.SizeF(890.5F, 42.3F);
             ((System.ComponentModel.ISupportInitialize)(this.bsKreditnehmer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        /// <summary>
+        /// A label of the panel in row zeile (0 is the review dates) at x: the caption text, or bound to pfad and
+        /// aligned right.
+        /// </summary>
+        private static XRLabel Feld(string name, string text, string pfad, string format, float x, int zeile, float breite)
+        {
+            XRLabel feld = new XRLabel
+            {
+                Dpi = 254F,
+                LocationFloat = new DevExpress.Utils.PointFloat(x, 42.3F * zeile),
+                Name = name,
+                Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F),
+                SizeF = new System.Drawing.SizeF(breite, 42.3F),
+                Text = text
+            };
+            if (pfad != null)
+            {
+                feld.DataBindings.Add(new XRBinding("Text", null, pfad, format));
+                feld.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+            }
+            return feld;
         }
     }
 }
