@@ -31,7 +31,7 @@ namespace evdelix.Tests.Data
         private static readonly string[] JobEinstellungen =
         {
             "Ausgabeverzeichnis", "PdfAusgabeverzeichnis", "RtfAusgabeverzeichnis", "XlsxAusgabeverzeichnis", "AldarioPdfDokument",
-            "AuditAgentZielDokument", "AuditAgentAusgabeverzeichnis", "Handbuch", "NachschauDokument", "NachschauTemplate", "ZkpDokument",
+            "AuditAgentZielDokument", "AuditAgentAusgabeverzeichnis", "Handbuch", "NachschauDokument", "NachschauTemplate", "ZkpDokument", "Tp1Dokument",
             "BackupVerzeichnis", "BackupDokument", "MultiBackupDokument", "LokalesBackupVerzeichnis",
             "LbkStartDokument", "LbkStartDokumentTp1", "LbkStartDokumentTp2", "LbkZielDokument", "LbkEinzelStartDokument", "LbkEinzelZielDokument",
             "RevisDateiname", "RevisFormatDateiname", "RevisTargetPath", "RevisWaitTime",
@@ -115,12 +115,14 @@ namespace evdelix.Tests.Data
             Assert.All(variablen, v => Assert.NotNull(engine.GetMethod(v.FunctionName)));
 
             KapDatabase.LoadDefaultConnectionInfo();
+            AnwendungsEinstellungen.LadeVonDatei();
             var schlüssel = (SchlüsselImportVerband)typeof(ImportContainer).Assembly.GetType("evdelix.Import.SeedData")
                 .GetMethod("ReadSchlüsselImport", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { ImportType.Csv });
             Assert.All(schlüssel.Keys, k => Assert.NotNull(SchlüsselFactory.CreateSchlüssel(k.FldName)));
-            // The keys the code looks up by a fixed value.
-            foreach (var (feld, wert) in new[] { ("Kwg18Code", "3"), ("KreditnehmerTyp", "2"), ("KlassifizierungsArt", "2"), ("PrüfungsArt", "3") })
+            // The keys the code looks up by a fixed value, and the default audit type a new audit gets.
+            foreach (var (feld, wert) in new[] { ("Kwg18Code", "3"), ("KreditnehmerTyp", "2"), ("KlassifizierungsArt", "2"),
+                ("PrüfungsArt", AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Allgemein.DefaultPrüfungsArt.ToString()) })
                 Assert.Contains(schlüssel.Keys, k => k.FldName == feld && k.WertSl == wert);
         }
     }
