@@ -37,17 +37,10 @@ namespace evdelix.Main.Commands
           CurrentValue = number,
         }, mustBeInvokedOnGuiThread: true);
 
-        try
-        {
-          exporter.Execute();
-          doWorkEventArgs.Result = exporter.Ausgabedatei;
-        }
-        catch (Exception e)
-        {
-          // An exception is caught here, so Error stays null in RunWorkerCompleted and the success
-          // message still appears, with a null file name.
-          MessageBox.Show(e.Message, "Info", MessageBoxButton.OK, icon: MessageBoxImage.Asterisk);
-        }
+        // An exception is not caught here, so Error is set in RunWorkerCompleted and the error
+        // message appears instead of the success message.
+        exporter.Execute();
+        doWorkEventArgs.Result = exporter.Ausgabedatei;
       };
 
       bw.RunWorkerCompleted += (o, runWorkerCompletedEventArgs) =>
