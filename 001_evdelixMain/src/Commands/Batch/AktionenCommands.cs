@@ -318,6 +318,11 @@ namespace evdelix.Main.Commands.Batch
             {
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.EwbJahresanfang));
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage());
+                if (e.Error != null)
+                {
+                    Logger.LogFehler(e.Error);
+                    System.Windows.MessageBox.Show("Ein Fehler ist aufgetreten.", "Setze EWB/ERst Jahresanfangswerte", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
+                }
                 CommandCompleted?.Invoke(this, System.EventArgs.Empty);
             };
             worker.RunWorkerAsync();
@@ -350,6 +355,12 @@ namespace evdelix.Main.Commands.Batch
 
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.SetOrganMarker));
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage());
+
+                if (e.Error != null)
+                {
+                    Logger.LogFehler(e.Error);
+                    System.Windows.MessageBox.Show("Ein Fehler ist aufgetreten.", "Setze Kennzeichen Organprüfung", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
+                }
 
                 CommandCompleted?.Invoke(this, System.EventArgs.Empty);
             };
