@@ -27,6 +27,18 @@ namespace evdelix.Main.Commands
         {
             var worker = new BackgroundWorker();
             worker.DoWork += CleanupAllSchichten;
+            worker.RunWorkerCompleted += (s, args) =>
+            {
+                if (args.Error == null)
+                {
+                    return;
+                }
+
+                Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.CleanupSchichten), true);
+                Mediator.Instance.NotifyColleagues(this, new RefreshDataMessage(), true);
+                Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), true);
+                System.Windows.MessageBox.Show(args.Error.Message);
+            };
             worker.RunWorkerAsync();
         }
 
@@ -77,8 +89,8 @@ namespace evdelix.Main.Commands
                         }, true);
                 };
                 
-                // An exception here ends DoWork without reaching the hide and unblock messages,
-                // and the worker has no completion handler to restore the UI.
+                // An exception here ends DoWork without reaching the hide and unblock messages;
+                // the worker's completion handler then restores the UI and shows the error.
                 process.Execute();
             }
 
