@@ -165,6 +165,10 @@ namespace evdelix.Main.Commands.Export
                                              }
                                              else
                                              {
+                                                 // Reset only while the copy is still selected; a
+                                                 // second reset would select it again.
+                                                 if (KapDatabase.Databasename == KapTmpDatabase.TmpDatabaseName)
+                                                     KapDatabase.VerbindungsdatenZurückSetzen();
                                                  Logger.LogFehler(e.Error, true);
                                                  MessageBox.Show(string.Format("Ein Fehler ist aufgetreten {0}", e.Error.Message), "Teilprüfung erstellt", MessageBoxButton.OK, MessageBoxImage.Stop);
                                              }
