@@ -319,15 +319,14 @@ namespace evdelix.Main.Commands
 
                 try
                 {
-                    // A write failure, such as a file still open in Word, is logged and shown
-                    // here, but the path is still returned, so the success message is shown
-                    // anyway.
+                    // A write failure, such as a file still open in Word, is logged here and then
+                    // rethrown, so the completion handler shows it instead of the success message.
                     File.WriteAllBytes(lbkZielDokument, stream.ToArray());
                 }
                 catch (Exception ex)
                 {
                     Logger.LogFehler(ex);
-                    MessageBox.Show(ex.Message, "Fehler", MessageBoxButton.OK, MessageBoxImage.Hand);
+                    throw;
                 }
             }
 
