@@ -81,6 +81,7 @@ namespace evdelix.Main.Commands
 				throw new Exception(string.Format("{0} nicht vorhanden", filename));
 			}
 
+			_isError = false;
 			var worker = new BackgroundWorker();
 			worker.DoWork += (sender, e) => StartImport(filename);
 			// Runs on the UI thread after the import, even when the import failed.
@@ -90,8 +91,8 @@ namespace evdelix.Main.Commands
                 Logger.LogInformation(LogThema.Datenbank,
                     $"Die Funktionsprüfungs-Datei '{Path.GetFileName(filename)}' wurde importiert.");
 
-                // _isError is never reset, so after one failed import every later run of the same
-                // instance also skips the wizard steps.
+                // _isError is reset at the start of each run, so only a failed import skips the
+                // wizard steps.
                 if (!_isNeuImport && _viewModel != null && !_isError)
                 {
                     _viewModel.DatenbankVollständig = true;
@@ -219,10 +220,11 @@ namespace evdelix.Main.Commands
 			// The entire file is deserialized and cast before anything is deleted, so a malformed
 			// file leaves the existing data unchanged.
 			var serializer = new XmlSerializer(typeof (fktprf));
-		    var reader = new StreamReader(filename);
+		    StreamReader reader = null;
             
 		    try
 		    {
+		        reader = new StreamReader(filename);
 		        var fktprf = (fktprf) serializer.Deserialize(reader);
                 var caster = new XmlToFunktionsprüfungCaster(fktprf);
                 caster.DoCast();
@@ -257,7 +259,7 @@ namespace evdelix.Main.Commands
 
             // Not in a finally block, so an exception thrown from the catch block would leave the
             // file open.
-            reader.Close();
+            reader?.Close();
 		}
 
 	    public void SynchronisiereLokaleKopie()
