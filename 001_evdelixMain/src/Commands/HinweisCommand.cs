@@ -70,10 +70,11 @@ namespace evdelix.Main.Commands
 
                 using (var db = new ArbeitsschichtContext())
                 {
-	                // Only the database row is updated; the memo object in the view model keeps
-	                // its previous text.
+	                // The database row is updated, and the memo object in the view model
+	                // receives the same text.
 	                db.Memo.First(m => m.Id == hinweisMemo.Id).Text = newHtml;
 	                db.SaveChanges();
+	                hinweisMemo.Text = newHtml;
                 }
 	        }
         }
