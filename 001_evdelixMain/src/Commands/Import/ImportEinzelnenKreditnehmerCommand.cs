@@ -614,13 +614,14 @@ namespace evdelix.Main.Commands.Import
 
             // The temporary database must be selected before the compatibility check and the
             // context query, and the connection is reset right afterwards. An early return while
-            // it is still selected is not reset here. The caller then drops the temporary database
-            // but does not reset the connection.
+            // it is still selected resets the connection first, so the caller can then drop the
+            // temporary database.
             KapDatabase.SelectDatabase(KapDatabase.Servername, KapTmpDatabase.TmpDatabaseName);
             using (var context = new KapContext())
             {
                 if (KapDatabase.DataBaseIsCompatible() == false)
                 {
+                    KapDatabase.VerbindungsdatenZurückSetzen();
                     return false;
                 }
 
