@@ -37,11 +37,18 @@ namespace evdelix.Main.Commands.Import
                 prozess.Execute();
             };
 
-            // Runs even when DoWork threw, so the UI is always unblocked, but the success message
-            // is then shown regardless.
+            // Runs even when DoWork threw, so the UI is always unblocked; an error is reported
+            // instead of the success message.
             worker.RunWorkerCompleted += (sender, e) =>
             {
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), true);
+
+                if (e.Error != null)
+                {
+                    MessageBox.Show("Beim Einlesen der Schlüssel ist ein Fehler aufgetreten: " + e.Error.Message,
+                        "Schlüssel", MessageBoxButton.OK, MessageBoxImage.Error);
+                    return;
+                }
 
                 MessageBox.Show("Alle Schlüssel wurden erfolgreich eingelesen.", "Schlüssel",
                     MessageBoxButton.OK, MessageBoxImage.Information);
