@@ -28,6 +28,7 @@ namespace evdelix.Main.Commands.Import
             // Points every new KapContext at the temporary database until
             // VerbindungsdatenZurückSetzen runs.
             KapDatabase.SelectDatabase(KapDatabase.Servername, KapTmpDatabase.TmpDatabaseName);
+            try {
             Prüfung arbeitsStandPrüfung;
             Prüfung basisBestandPrüfung;
             using (var db = new KapContext()) {
@@ -60,9 +61,11 @@ namespace evdelix.Main.Commands.Import
                 processCleanup.Execute();
             }
 
-            // Skipped if an exception occurs above, leaving the connection on the temporary
+            } finally {
+            // Runs even if an exception occurs above, so the connection leaves the temporary
             // database.
             KapDatabase.VerbindungsdatenZurückSetzen();
+            }
         }
     }
 }
