@@ -164,7 +164,8 @@ namespace evdelix.Main.Commands.Import
             {
                 if (!KapDatabase.DataBaseIsCompatible())
                 {
-                    return new DateTime();
+                    KapDatabase.VerbindungsdatenZurückSetzen();
+                    throw new Exception("Datenbank der Teilprüfung ist nicht kompatibel");
                 }
                 // The partial audit is taken to be the layer with the latest Stichtag. Layers
                 // without a Stichtag sort as 1900-01-01, so one of them is picked only when no
@@ -442,11 +443,10 @@ namespace evdelix.Main.Commands.Import
                                     if (arbeitsSektion == null)
                                         continue;
                                     // Each section's summary answer is copied separately from its
-                                    // questions. A section without one contributes no answers at
-                                    // all, because the loop continues.
+                                    // questions. A section without one still contributes its
+                                    // question answers.
                                     var zusammenfassungsFrageAntwort = vergleichKreditnehmer.Antworten.FirstOrDefault(a => a.Frage_Id == vergleichSektion.ZusammenfassungFrage_Id);
-                                    if (zusammenfassungsFrageAntwort == null)
-                                        continue;
+                                    if (zusammenfassungsFrageAntwort != null)
                                     arbeitsContext.Add(new KreditnehmerFrageAntwort
                                     {
                                         Hinweis = zusammenfassungsFrageAntwort.Hinweis,
