@@ -137,11 +137,12 @@ namespace evdelix.Main.Commands.Import
             Prüfung importPrüfgung;
             using (var db = new KapContext())
             {
-                // An incompatible temporary database leaves this method early, so the date and
-                // institute checks and the reporting dates below are skipped.
+                // An incompatible temporary database aborts the import; the connection is switched
+                // back to the main database first.
                 if (!KapDatabase.DataBaseIsCompatible())
                 {
-                    return;
+                    KapDatabase.VerbindungsdatenZurückSetzen();
+                    throw new Exception("Die zu importierende Prüfung ist mit der aktuellen Datenbank nicht kompatibel!");
                 }
 
                 importPrüfungsSchicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
@@ -176,6 +177,8 @@ namespace evdelix.Main.Commands.Import
         {
             KapDatabase.SelectDatabase(KapDatabase.Servername, KapTmpDatabase.TmpDatabaseName);
 
+            try
+            {
             // Zunächst überprüfen, welche Schichten in der Import-Prüfung vorhanden sind.
             List<Tuple<SchichtTyp, DateTime?>> zuBereinigendeSchichten;
             using (var db = new KapContext())
@@ -211,8 +214,11 @@ namespace evdelix.Main.Commands.Import
                 db.Protokoll.RemoveRange(db.Protokoll);
                 db.SaveChanges();
             }
-
-            KapDatabase.VerbindungsdatenZurückSetzen();
+            }
+            finally
+            {
+                KapDatabase.VerbindungsdatenZurückSetzen();
+            }
         }
 
         private void Synchronisiere()
