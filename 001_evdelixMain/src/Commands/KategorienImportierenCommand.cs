@@ -7,6 +7,7 @@ using evdelix.Main.ViewModel.Wizards;
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Transactions;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
@@ -125,6 +126,8 @@ namespace evdelix.Main.Commands
                 var kcast = new XmlToKategorienCaster(xmlKat);
                 kcast.DoCast();
 
+                using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
+                {
                 CleanupKategorien();
 
                 using (var entities = new ArbeitsschichtContext())
@@ -139,6 +142,8 @@ namespace evdelix.Main.Commands
                     }
                     UpdateProgress(6, "Importieren der Daten.");
                     entities.SaveChanges();
+                }
+                scope.Complete();
                 }
             }
             catch (Exception)
