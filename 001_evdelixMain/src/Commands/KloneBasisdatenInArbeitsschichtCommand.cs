@@ -51,6 +51,11 @@ namespace evdelix.Main.Commands
 
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage());
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.CloneBaseLayer));
+
+                if (e.Error != null)
+                {
+                    System.Windows.MessageBox.Show("Fehler beim Klonen der RZ-Daten:\r\n" + e.Error.Message, "Klonen der RZ-Daten", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                }
             };
 
             Mediator.Instance.NotifyColleagues(this, new BlockUiMessage());
