@@ -88,7 +88,15 @@ namespace evdelix.Main.Commands
 
       bw.RunWorkerCompleted += (sender, e) =>
       {
-        // Runs even when DoWork threw: the error is not checked and success is still reported.
+        // Runs even when DoWork threw: the error is checked before success is reported.
+        if (e.Error != null)
+        {
+          Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), mustBeInvokedOnGuiThread: true);
+          Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.DeleteDatabase), mustBeInvokedOnGuiThread: true);
+          MessageBox.Show("Die Prüfung(en) konnte(n) nicht vollständig gelöscht werden.\r\n" + e.Error.Message, "Löschen",
+            MessageBoxButton.OK, MessageBoxImage.Error);
+          return;
+        }
         _viewModel.IsServerTabOpen = false;
         _viewModel.Result = true;
         Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), mustBeInvokedOnGuiThread: true);
