@@ -44,8 +44,9 @@ namespace evdelix.Main.Commands.Reports
         /// The extra arguments are packed behind the report number as in ReportCommand; the first
         /// two must be a string and a nullable int, or the casts throw.
         /// </summary>
-        public ReportExportToFileCommand(string reportNummer, params object[] parameters) : this()
+        public ReportExportToFileCommand(string reportNummer, params object[] parameters) : base(reportNummer, parameters)
         {
+            _reportNummer = reportNummer;
             if (parameters != null && parameters.Length != 0)
             {
                 var pa = new object[parameters.Length + 1];
@@ -65,7 +66,7 @@ namespace evdelix.Main.Commands.Reports
 
         public override void Execute(object parameter)
         {
-            var parameterString = parameter as string;
+            var parameterString = _reportNummer ?? (parameter as string);
             var reportName = ReportHelpers.GetReportName(parameterString);
             var wiederholen = false;
             var initialDir = Helper.Helper.ToValidFilePath(Helper.Helper.ReplacePlatzHalter(AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Allgemein.Ausgabeverzeichnis));
