@@ -307,8 +307,8 @@ namespace evdelix.Main.Commands
     {
       try
       {
-        // Uses the local connection, not _newServerName, so this drop acts on the local server.
-        using (SqlConnection con = KapDatabase.GetLokaleSqlConnection())
+        // Uses the connection to _newServerName, the server the copy was restored on.
+        using (SqlConnection con = KapDatabase.GetSqlConnection(_newServerName))
         {
           con.Open();
           SqlHelpers.DropDatabase(con, _newDatabaseName);
