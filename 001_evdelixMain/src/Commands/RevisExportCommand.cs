@@ -180,24 +180,24 @@ namespace evdelix.Main.Commands
         {
             using (ArbeitsschichtContext context = new ArbeitsschichtContext())
             {
-                // Only the first Prüfung row is used. If there is none, pruef is null and the cell
-                // writes throw.
+                // Only the first Prüfung row is used. If there is none, pruef is null and the cells
+                // get empty text.
                 Prüfung pruef = context.Prüfung.FirstOrDefault();
                 // The borrower is matched on both number and type. If nothing is found, kn is null
-                // and the C2 cell throws.
+                // and its values are written as empty text.
                 KreditnehmerEinheit kn = context.Kreditnehmer.Where(k => k.KreditnehmerNr == KnNr && k.KreditnehmerArt == KnArt).FirstOrDefault();
 
                 Cell cell = GetSpreadsheetCell(worksheet, "A", 2);
-                if (cell != null) SetTextToCell(outputDoc, cell, pruef.InstitutsNr);
+                if (cell != null) SetTextToCell(outputDoc, cell, pruef?.InstitutsNr ?? string.Empty);
                 cell = GetSpreadsheetCell(worksheet, "B", 2);
-                if (cell != null) SetTextToCell(outputDoc, cell, pruef.RevisPrüfungsName);
+                if (cell != null) SetTextToCell(outputDoc, cell, pruef?.RevisPrüfungsName ?? string.Empty);
                 cell = GetSpreadsheetCell(worksheet, "C", 2);
                 // Example: number "4711", type 2, name "Muster" gives "4711-2-Muster".
-                if (cell != null) SetTextToCell(outputDoc, cell, string.Format("{0}-{1}-{2}", KnNr, KnArt.ToString(), kn.Name));
+                if (cell != null) SetTextToCell(outputDoc, cell, string.Format("{0}-{1}-{2}", KnNr, KnArt.ToString(), kn?.Name));
                 cell = GetSpreadsheetCell(worksheet, "D", 2);
                 if (cell != null) SetTextToCell(outputDoc, cell, "Allgemein");
                 cell = GetSpreadsheetCell(worksheet, "E", 2);
-                if (cell != null) SetTextToCell(outputDoc, cell, kn.Hinweis.Text);
+                if (cell != null) SetTextToCell(outputDoc, cell, kn?.Hinweis?.Text ?? string.Empty);
             }
 
             // geänderte Excel-Zelle speichern
@@ -269,6 +269,7 @@ namespace evdelix.Main.Commands
 
             // Set the value of cell  
             cell.CellValue = new CellValue(index.ToString());
+            cell.DataType = new DocumentFormat.OpenXml.EnumValue<CellValues>(CellValues.SharedString);
         }
         private static int GetIndexSharedStringItem(string text, SharedStringTablePart shareStringPart)
         {
