@@ -17,6 +17,7 @@ namespace evdelix.Main.Commands
     public class SerializeCommand : AktivWennEingeloggtCommand
     {
         private string _fileName;
+        private string _previousBackup;
 
         /// <summary>
         /// When true, the backup runs on the calling thread and blocks it until it is done;
@@ -35,9 +36,15 @@ namespace evdelix.Main.Commands
             _fileName = Helper.Helper.ToValidFileName(Helper.Helper.ReplacePlatzHalter(backend.Einstellungen.AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Datensicherung.BackupDokument));
 
             if (output != null) _fileName = Path.Combine(output, _fileName);
-            // An existing backup of the same name is deleted before the new one is written, so a
-            // failed backup leaves no file behind.
-            if (File.Exists(_fileName)) File.Delete(_fileName);
+            // An existing backup of the same name is set aside before the new one is written and
+            // is restored if the new backup fails.
+            _previousBackup = null;
+            if (File.Exists(_fileName))
+            {
+                _previousBackup = _fileName + ".bak";
+                if (File.Exists(_previousBackup)) File.Delete(_previousBackup);
+                File.Move(_fileName, _previousBackup);
+            }
 
             // Fortschrittsanzeige aktualisieren, da die große XML-Datei unter Umständen lange exportiert wird!
             Mediator.Instance.NotifyColleagues(
@@ -75,6 +82,20 @@ namespace evdelix.Main.Commands
             Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), true);
             Mediator.Instance.NotifyColleagues(
                 this, new ProgressWindowHideMessage(ProgressWindowType.BackupDatabase), true);
+
+            if (_previousBackup != null)
+            {
+                if (e == null)
+                {
+                    File.Delete(_previousBackup);
+                }
+                else
+                {
+                    if (File.Exists(_fileName)) File.Delete(_fileName);
+                    File.Move(_previousBackup, _fileName);
+                }
+                _previousBackup = null;
+            }
 
             if (e == null)
             {
