@@ -56,6 +56,10 @@ namespace evdelix.Main.Commands
             // Runs even if the work throws, so the UI is always unblocked.
             backgroundWorker.RunWorkerCompleted += (sender, args) => {
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage());
+                if (args.Error != null)
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                }
                 Mediator.Instance.NotifyColleagues(this, new RefreshDataMessage());
             };
 
