@@ -42,7 +42,6 @@ namespace evdelix.Main.Commands.Shared
             LayoutPanel lp = (LayoutPanel)parameter;
             LayoutGroup lg = lp.Parent;
             LayoutPanel leftPanel = lp.Name == PanelName ? (LayoutPanel)lg.Items.FirstOrDefault(i => i.Name != PanelName) : (LayoutPanel)lg.Items.FirstOrDefault(i => i.Name == PanelName);
-            MessageBox.Show(lg.ActualWidth.ToString(), "Click");
 
 
 
