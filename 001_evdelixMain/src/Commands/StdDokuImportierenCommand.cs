@@ -179,6 +179,7 @@ namespace evdelix.Main.Commands
 
         private void StartImport(string filename)
         {
+            _isError = false;
             UpdateProgress(1, "Auslesen und verifizieren der XML.");
             var serializer = new XmlSerializer(typeof(stddoku));
             var xmlfile = new StreamReader(filename);
