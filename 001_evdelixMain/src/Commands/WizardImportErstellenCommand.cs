@@ -38,9 +38,9 @@ namespace evdelix.Main.Commands
 
         private void ViewModelOnPropertyChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs)
         {
-            // StichTag is read by CanExecute but not listed here, so setting only the date does
-            // not re-evaluate the button.
-            if (propertyChangedEventArgs.PropertyName == "Prüfungsname" || propertyChangedEventArgs.PropertyName == "ImportProcess")
+            // Every property read by CanExecute is listed here, so the button is re-evaluated
+            // whenever one of them changes.
+            if (propertyChangedEventArgs.PropertyName == "Prüfungsname" || propertyChangedEventArgs.PropertyName == "ImportProcess" || propertyChangedEventArgs.PropertyName == "StichTag")
             {
                 CanExecuteChanged?.Invoke(this, null);
             }
@@ -108,8 +108,13 @@ namespace evdelix.Main.Commands
                 importProcess.MajorStep += UpdateMajorStep;
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowShowMessage(ProgressWindowType.ImportRzData, 0, importProcess.TotalSaveSteps, "Speicherung der Rohdaten", "Initialisierung", "Die Importdauer ist abhängig vom Datenvolumen..."));
                 var saveResult = importProcess.Save();
-                // This reports success even when Save returns false; validation then simply does
-                // not run.
+                // Success is reported only when Save returns true; otherwise the import stops here
+                // and the wizard does not advance.
+                if (!saveResult)
+                {
+                    MessageBox.Show("Die Rohdaten konnten nicht gespeichert werden.", "Importieren der Rohdaten", MessageBoxButton.OK, MessageBoxImage.Error);
+                    return;
+                }
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, "Speicherung erfolgreich"));
 
                 if (saveResult)
