@@ -137,9 +137,15 @@ namespace evdelix.Main.Commands
                 Mediator.Instance.NotifyColleagues(this,
                     new ProgressWindowShowMessage(ProgressWindowType.ImportRzData, 0, importProcess.TotalSaveSteps,
                         "Speicherung der Rohdaten", "Initialisierung", "Die Importdauer ist abhängig vom Datenvolumen..."));
-                // Validation runs only when Save reports success, but the refresh and the tab
-                // change below happen either way.
+                // Validation, the refresh and the tab change below run only when Save reports
+                // success.
                 var result = importProcess.Save();
+                if (!result)
+                {
+                    MessageBox.Show("Die Rohdaten konnten nicht gespeichert werden.", "Importieren der Rohdaten", MessageBoxButton.OK,
+                        MessageBoxImage.Hand);
+                    return;
+                }
                 Mediator.Instance.NotifyColleagues(this,
                     new ProgressWindowUpdateMessage(ProgressWindowType.ImportRzData, "Speicherung erfolgreich"));
                 if (result)
