@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
@@ -23,21 +24,30 @@ namespace evdelix.Main.Controls
             DependencyProperty.Register(nameof(Schicht), typeof (SchichtImControl), typeof (KapTextBoxCurrency), new PropertyMetadata(SchichtImControl.Beide));
 
         private readonly KapTextBoxHelper _kapTextBoxHelper = new KapTextBoxHelper();
+        private readonly EventHandler _wertVergleichChanged;
         public KapTextBoxCurrency()
         {
             InitializeComponent();
 
             // WertVergleich has no change callback in its metadata, so a listener is attached
             // here. It raises change events for both tooltip lists, because both are derived from
-            // WertVergleich.
+            // WertVergleich. It is detached on Unloaded and attached again on Loaded.
+            _wertVergleichChanged = (a, b) =>
+            {
+                OnPropertyChanged("ToolTipListe");
+                OnPropertyChanged("ToolTipListeBasis");
+            };
             var dependencyPropertyDescriptor = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapTextBoxCurrency));
             if (dependencyPropertyDescriptor != null)
             {
-                dependencyPropertyDescriptor.AddValueChanged(this, (a, b) =>
+                dependencyPropertyDescriptor.AddValueChanged(this, _wertVergleichChanged);
+                Loaded += (s, e) =>
                 {
-                    OnPropertyChanged("ToolTipListe");
-                    OnPropertyChanged("ToolTipListeBasis");
-                });
+                    dependencyPropertyDescriptor.RemoveValueChanged(this, _wertVergleichChanged);
+                    dependencyPropertyDescriptor.AddValueChanged(this, _wertVergleichChanged);
+                    _wertVergleichChanged(this, EventArgs.Empty);
+                };
+                Unloaded += (s, e) => dependencyPropertyDescriptor.RemoveValueChanged(this, _wertVergleichChanged);
             }
         }
 
