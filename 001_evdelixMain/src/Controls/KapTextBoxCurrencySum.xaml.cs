@@ -38,14 +38,21 @@ namespace evdelix.Main.Controls
             InitializeComponent();
 
             // WertVergleich has no change callback in its metadata, so a value-changed listener is
-            // attached here to refresh the tooltip binding whenever the compared value is
-            // replaced.
+            // attached while the control is loaded to refresh the tooltip binding whenever the
+            // compared value is replaced.
             var dependencyPropertyDescriptor = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof (KapTextBoxCurrencySum));
             if (dependencyPropertyDescriptor != null)
             {
                 // ToolTipListe is computed from WertVergleich and has no backing field, so
                 // bindings only re-read it when this event is raised.
-                dependencyPropertyDescriptor.AddValueChanged(this, (a, b) => { OnPropertyChanged("ToolTipListe"); });
+                EventHandler wertVergleichChanged = (a, b) => { OnPropertyChanged("ToolTipListe"); };
+                Loaded += (s, e) =>
+                {
+                    dependencyPropertyDescriptor.RemoveValueChanged(this, wertVergleichChanged);
+                    dependencyPropertyDescriptor.AddValueChanged(this, wertVergleichChanged);
+                    OnPropertyChanged("ToolTipListe");
+                };
+                Unloaded += (s, e) => { dependencyPropertyDescriptor.RemoveValueChanged(this, wertVergleichChanged); };
             }
         }
 
