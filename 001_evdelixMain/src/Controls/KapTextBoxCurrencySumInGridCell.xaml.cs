@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -96,10 +97,18 @@ namespace evdelix.Main.Controls
             var dpd = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapTextBoxCurrencySumInGridCell));
             if (dpd != null)
             {
-                dpd.AddValueChanged(this, (o, a) =>
+                EventHandler handler = (o, a) =>
                 {
                     OnPropertyChanged(nameof(ToolTipListe));
-                });
+                };
+                dpd.AddValueChanged(this, handler);
+                Loaded += (s, e) =>
+                {
+                    dpd.RemoveValueChanged(this, handler);
+                    dpd.AddValueChanged(this, handler);
+                    handler(this, EventArgs.Empty);
+                };
+                Unloaded += (s, e) => dpd.RemoveValueChanged(this, handler);
             }
         }
     }
