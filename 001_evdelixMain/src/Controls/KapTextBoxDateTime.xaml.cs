@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
@@ -23,21 +24,29 @@ namespace evdelix.Main.Controls
             DependencyProperty.Register(nameof(Schicht), typeof (SchichtImControl), typeof (KapTextBoxDateTime), new PropertyMetadata(SchichtImControl.Beide));
 
         private readonly KapTextBoxHelper _kapTextBoxHelper = new KapTextBoxHelper();
+        private readonly EventHandler _wertVergleichChangedHandler;
         public KapTextBoxDateTime()
         {
             InitializeComponent();
 
             // WertVergleich has no change callback in its metadata, so a listener is attached
-            // here. It raises change events for both tooltip lists, because both are derived from
-            // WertVergleich.
+            // while the control is loaded. It raises change events for both tooltip lists,
+            // because both are derived from WertVergleich.
             var dependencyPropertyDescriptor = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapTextBoxDateTime));
             if (dependencyPropertyDescriptor != null)
             {
-                dependencyPropertyDescriptor.AddValueChanged(this, (a, b) =>
+                _wertVergleichChangedHandler = (a, b) =>
                 {
                     OnPropertyChanged("ToolTipListe");
                     OnPropertyChanged("ToolTipListeBasis");
-                });
+                };
+                Loaded += (s, e) =>
+                {
+                    dependencyPropertyDescriptor.RemoveValueChanged(this, _wertVergleichChangedHandler);
+                    dependencyPropertyDescriptor.AddValueChanged(this, _wertVergleichChangedHandler);
+                    _wertVergleichChangedHandler(this, EventArgs.Empty);
+                };
+                Unloaded += (s, e) => dependencyPropertyDescriptor.RemoveValueChanged(this, _wertVergleichChangedHandler);
             }
         }
 
