@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
@@ -91,19 +92,26 @@ namespace evdelix.Main.Controls
         {
             InitializeComponent();
             // WertVergleich is registered without a change callback, so a value-changed handler is
-            // attached here to refresh the tooltip properties.
+            // attached while the control is loaded to refresh the tooltip properties.
             var dpd = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapTextBoxDouble));
             // Without a descriptor no handler is attached and the tooltips do not update when
             // WertVergleich changes.
             if (dpd == null)  return;
-            dpd.AddValueChanged(this, (a, b) =>
+            EventHandler handler = (a, b) =>
                                             {
                                                 // Both lists are derived from WertVergleich alone,
                                                 // so raising their names makes bindings read the
                                                 // getters again.
                                                 OnPropertyChanged(nameof(ToolTipListe));
                                                 OnPropertyChanged(nameof(ToolTipListeBasis));
-                                            });
+                                            };
+            Loaded += (s, e) =>
+                      {
+                          dpd.RemoveValueChanged(this, handler);
+                          dpd.AddValueChanged(this, handler);
+                          handler(this, EventArgs.Empty);
+                      };
+            Unloaded += (s, e) => dpd.RemoveValueChanged(this, handler);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
