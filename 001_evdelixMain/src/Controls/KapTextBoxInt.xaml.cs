@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows;
@@ -23,22 +24,33 @@ namespace evdelix.Main.Controls
             DependencyProperty.Register(nameof(Schicht), typeof (SchichtImControl), typeof (KapTextBoxInt), new PropertyMetadata(SchichtImControl.Beide));
 
         private readonly KapTextBoxHelper _kapTextBoxHelper = new KapTextBoxHelper();
+        private readonly EventHandler _wertVergleichChanged;
         public KapTextBoxInt()
         {
             InitializeComponent();
 
             // WertVergleich has no change callback in its metadata, so a listener is attached
-            // here. It raises change events for both tooltip lists, because both are derived from
-            // WertVergleich.
+            // while the control is loaded. It raises change events for both tooltip lists,
+            // because both are derived from WertVergleich.
             var dependencyPropertyDescriptor = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapTextBoxInt));
-            if (dependencyPropertyDescriptor != null)
+            _wertVergleichChanged = (a, b) =>
             {
-                dependencyPropertyDescriptor.AddValueChanged(this, (a, b) =>
+                OnPropertyChanged("ToolTipListe");
+                OnPropertyChanged("ToolTipListeBasis");
+            };
+            Loaded += (s, e) =>
+            {
+                if (dependencyPropertyDescriptor != null)
                 {
-                    OnPropertyChanged("ToolTipListe");
-                    OnPropertyChanged("ToolTipListeBasis");
-                });
-            }
+                    dependencyPropertyDescriptor.RemoveValueChanged(this, _wertVergleichChanged);
+                    dependencyPropertyDescriptor.AddValueChanged(this, _wertVergleichChanged);
+                }
+                _wertVergleichChanged(this, EventArgs.Empty);
+            };
+            Unloaded += (s, e) =>
+            {
+                dependencyPropertyDescriptor?.RemoveValueChanged(this, _wertVergleichChanged);
+            };
         }
 
         public WertVergleichInt WertVergleich
