@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -72,6 +73,7 @@ namespace evdelix.Main.Controls
         }
 
         private readonly KapTextBoxHelper _kapTextBoxHelper = new KapTextBoxHelper();
+        private readonly EventHandler _wertVergleichChanged;
         public List<TooltipListeEintragViewModel> ToolTipListe
         {
             get
@@ -87,11 +89,20 @@ namespace evdelix.Main.Controls
             // The tooltip lists are derived properties; they are refreshed whenever WertVergleich
             // is replaced.
             var dpd = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapTextBoxString));
-            dpd?.AddValueChanged(this, (a, b) =>
+            _wertVergleichChanged = (a, b) =>
             {
                 OnPropertyChanged(nameof(ToolTipListe));
                 OnPropertyChanged(nameof(ToolTipListeBasis));
-            });
+            };
+            dpd?.AddValueChanged(this, _wertVergleichChanged);
+            Loaded += (s, e) =>
+            {
+                dpd?.RemoveValueChanged(this, _wertVergleichChanged);
+                dpd?.AddValueChanged(this, _wertVergleichChanged);
+                OnPropertyChanged(nameof(ToolTipListe));
+                OnPropertyChanged(nameof(ToolTipListeBasis));
+            };
+            Unloaded += (s, e) => dpd?.RemoveValueChanged(this, _wertVergleichChanged);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
