@@ -154,8 +154,11 @@ namespace evdelix.Main.Kalkulation.Handlers
                     {
                         // Handler instances are shared across calls, so the context is set again
                         // before each Execute. It must not be used after this call returns.
-                        handler.DbContext = ctx;
-                        handler.Execute(type, recordId, propertyName, gestartetDurchUser);
+                        lock (handler)
+                        {
+                            handler.DbContext = ctx;
+                            handler.Execute(type, recordId, propertyName, gestartetDurchUser);
+                        }
                     }
                 }
             }
