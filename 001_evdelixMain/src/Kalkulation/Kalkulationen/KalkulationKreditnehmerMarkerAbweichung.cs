@@ -29,17 +29,12 @@ namespace evdelix.Main.Kalkulation.Kalkulationen
                     {
                         using (var noTrackingContext = this.GetNoTrackingContext())
                         {
-                            bool abMarkerOldZukunftMarkerHeute;
-                            // Any query failure is treated as a false past marker rather than
-                            // stopping the parallel run.
-                            try
-                            {
-                                abMarkerOldZukunftMarkerHeute = noTrackingContext.Kreditnehmer
-                                    .Where(r => r.Schicht.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht && r.KreditnehmerNr == kreditnehmer.KreditnehmerNr && r.KreditnehmerArt == kreditnehmer.KreditnehmerArt)
-                                    .Select(r => r.Marker)
-                                    .FirstOrDefault().GetValueOrDefault();
-                            }
-                            catch { abMarkerOldZukunftMarkerHeute = false; }
+                            // A query failure stops the parallel run rather than being treated
+                            // as a false past marker.
+                            bool abMarkerOldZukunftMarkerHeute = noTrackingContext.Kreditnehmer
+                                .Where(r => r.Schicht.SchichtTyp == SchichtTyp.VergleichsArbeitsschicht && r.KreditnehmerNr == kreditnehmer.KreditnehmerNr && r.KreditnehmerArt == kreditnehmer.KreditnehmerArt)
+                                .Select(r => r.Marker)
+                                .FirstOrDefault().GetValueOrDefault();
                             // A missing past borrower or a null marker counts as false, so a null
                             // current marker and no past match give no deviation.
                             var abweichung = !(abMarkerOldZukunftMarkerHeute == kreditnehmer.Marker.GetValueOrDefault(false));
