@@ -30,9 +30,9 @@ public class SwitchConverter : IValueConverter {
     public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
         object x = null;
 
-        // A null binding value throws instead of returning null.
+        // A null binding value yields null.
         if (value == null) {
-            throw new ArgumentNullException("value");
+            return null;
         }
 
         if (this._cases != null && 0 < this._cases.Count) {
