@@ -23,6 +23,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         private bool _firstLoadCompletedRechtlicheEinheit;
         private bool _firstLoadCompletedWirtschaftlicheEinheit;
         private KreditnehmerViewModel _kreditnehmerViewModel;
+        private volatile int _loadVersion;
 
         private bool _aktivFilter;
         public bool AktivFilter
@@ -52,6 +53,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
         {
             // Clearing both selections after logout leaves no borrower data from the previous
             // session on screen.
+            _loadVersion++;
             KreditnehmerViewModel = null;
             SelectedTreeViewItem = null;
         }
@@ -108,6 +110,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
             var msg = mediatorMessageBase as KreditnehmerSelectionChangedMessage;
             if (msg == null)
                 return;
+            var version = ++_loadVersion;
             // Ids below 1 mean no borrower is selected; the detail area is cleared and no loading
             // starts.
             if (msg.Id < 1)
@@ -133,7 +136,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                     switch (types.First())
                     {
                         case 0:
-                            if (!_firstLoadCompletedKunde)
+                            if (!_firstLoadCompletedKunde && version == _loadVersion)
                                 KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
                             var knA =
                                 db.KundeEinheit.WithIncludes().First(r => r.Id == msg.Id);
@@ -147,6 +150,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                             // only afterwards, so handlers reacting to the assignment cannot
                             // trigger a save.
                             kunde.IsSaveEnabled = false;
+                            if (version != _loadVersion) return;
                             KreditnehmerViewModel = kunde;
                             kunde.IsSaveEnabled = true;
                             kunde.SetToSelected(knA.Funktionsprüfung);
@@ -156,7 +160,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                             break;
 
                         case 1:
-                            if (!_firstLoadCompletedRechtlicheEinheit)
+                            if (!_firstLoadCompletedRechtlicheEinheit && version == _loadVersion)
                                 KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
                             var reA =
                                 db.RechtlicheEinheit.WithIncludes().First(r => r.Id == msg.Id);
@@ -167,6 +171,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                             var rechtlicheEinheit = new RechtlicheEinheitViewModel();
                             rechtlicheEinheit.LoadProperties(reA, reD);
                             rechtlicheEinheit.IsSaveEnabled = false;
+                            if (version != _loadVersion) return;
                             KreditnehmerViewModel = rechtlicheEinheit;
                             rechtlicheEinheit.IsSaveEnabled = true;
                             rechtlicheEinheit.SetToSelected(reA.Funktionsprüfung);
@@ -174,7 +179,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                             break;
 
                         case 2:
-                            if (!_firstLoadCompletedWirtschaftlicheEinheit)
+                            if (!_firstLoadCompletedWirtschaftlicheEinheit && version == _loadVersion)
                                 KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
                             var weA =
                                 db.WirtschaftlicheEinheit.WithIncludes().First(r => r.Id == msg.Id);
@@ -185,6 +190,7 @@ namespace evdelix.Main.ViewModel.Feinselektion
                             var wirtschaftlicheEinheit = new WirtschaftlicheEinheitViewModel();
                             wirtschaftlicheEinheit.LoadProperties(weA, weD);
                             wirtschaftlicheEinheit.IsSaveEnabled = false;
+                            if (version != _loadVersion) return;
                             KreditnehmerViewModel = wirtschaftlicheEinheit;
                             wirtschaftlicheEinheit.IsSaveEnabled = true;
                             wirtschaftlicheEinheit.SetToSelected(weA.Funktionsprüfung);
@@ -192,6 +198,12 @@ namespace evdelix.Main.ViewModel.Feinselektion
                             break;
                     }
                 }
+            };
+            bw.RunWorkerCompleted += delegate (object sender, RunWorkerCompletedEventArgs args)
+            {
+                if (args.Error == null || version != _loadVersion) return;
+                KreditnehmerViewModel = null;
+                System.Windows.MessageBox.Show(args.Error.Message);
             };
             bw.RunWorkerAsync();
         }
