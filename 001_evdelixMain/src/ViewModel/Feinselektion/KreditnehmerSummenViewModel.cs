@@ -216,11 +216,9 @@ namespace evdelix.Main.ViewModel.Feinselektion
                 // must stay after the AusfallRisikoVgl assignment. Example: default risk 380 with
                 // restructuring aid 100 gives 280.
                 EwbBedarfVgl = vglSummen.EwbBedarf ?? Math.Max(AusfallRisikoVgl.Value - (vglSummen.Sanierungshilfe ?? 0), 0);
-                // This fallback reads the raw vglSummen.EwbBedarf, not the derived EwbBedarfVgl.
-                // When the stored need is null it counts as zero here, even though EwbBedarfVgl
-                // may have been derived from default risk. Example: opening provision 300, stored
-                // need null, usage 50 gives 250.
-                AuflösungsMöglichkeitVgl = vglSummen.AuflösungsMöglichkeit ?? Math.Max((vglSummen.EwbJahresanfang ?? 0) - (vglSummen.EwbBedarf ?? 0) - (vglSummen.Verbrauch ?? 0), 0);
+                // This fallback reads the derived EwbBedarfVgl, so it depends on the line above
+                // that sets it. Example: opening provision 300, need 0, usage 50 gives 250.
+                AuflösungsMöglichkeitVgl = vglSummen.AuflösungsMöglichkeit ?? Math.Max((vglSummen.EwbJahresanfang ?? 0) - (EwbBedarfVgl ?? 0) - (vglSummen.Verbrauch ?? 0), 0);
                 // Uses the derived EwbBedarfVgl, so it depends on the line above that sets it. The
                 // result is need minus opening provision plus usage, floored at zero. Example:
                 // need 280, opening 300, usage 50 gives 30; need 200 gives 0.
