@@ -57,6 +57,11 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
         private bool _firstLoadCompletedKunde;
         private bool _firstLoadCompletedRechtlicheEinheit;
         private bool _firstLoadCompletedWirtschaftlicheEinheit;
+        /// <summary>
+        /// Counts started detail loads. A background load only sets KreditnehmerViewModel while it
+        /// is still the latest one.
+        /// </summary>
+        private volatile int _loadGeneration;
         private KreditnehmerViewModel _kreditnehmerViewModel;
         public KreditnehmerViewModel KreditnehmerViewModel
         {
@@ -149,6 +154,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
             _selectionChangedBlocked = true;
             SelectedItem = null;
             _selectionChangedBlocked = false;
+            _loadGeneration++;
             KreditnehmerViewModel = null;
             Einträge?.Clear();
             KreditnehmerMitFunktionsprüfungGewählt = false;
@@ -215,7 +221,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
             foreach (var kn in msg.Kreditnehmer)
             {
                 var einträge = Kreditnehmer.Where(r => r.Id.ArbeitsWert == kn.KreditnehmerId).ToList();
-                if (einträge.Count == 0) return;
+                if (einträge.Count == 0) continue;
                 foreach (var eintrag in einträge)
                 {
                     eintrag.SaveEnabled = false;
@@ -469,7 +475,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                     // The colour comes from the stored answer to the section's summary question.
                     // With no stored answer the section stays SektionNormal. An answer that is
                     // neither green nor red shows as transparent.
-                    KreditnehmerFrageAntwort antwortSektion = db.KreditnehmerFrageAntwort.FirstOrDefault(fa => fa.Kreditnehmer.Id == kreditKreditnehmer.Id && fa.Frage.Id == sektion.ZusammenfassungFrage.Id);
+                    KreditnehmerFrageAntwort antwortSektion = sektion.ZusammenfassungFrage == null ? null : db.KreditnehmerFrageAntwort.FirstOrDefault(fa => fa.Kreditnehmer.Id == kreditKreditnehmer.Id && fa.Frage.Id == sektion.ZusammenfassungFrage.Id);
                     if (antwortSektion != null) antwortTypSektion = antwortSektion.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Normal
                                                                 ? FunktionsprüfungEintragAntwortTyp.SektionGrün
                                                                 : antwortSektion.Antwort.AntwortTyp == FunktionsprüfungAntwortTyp.Kritisch
@@ -545,6 +551,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                 SelectedItem = null;
                 _selectionChangedBlocked = false;
 
+                _loadGeneration++;
                 KreditnehmerViewModel = null;
                 Einträge?.Clear();
                 KreditnehmerMitFunktionsprüfungGewählt = false;
@@ -558,13 +565,13 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                     UpdateFunktionsprüfung(kn);
                 }
 
-                // The list selection already matches, so it is not set again. Setting it again
-                // would send the entry selection a second time.
-                if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return;
                 // Remembered so that reloads (RefreshDataHandler,
                 // RefreshKreditnehmerRecordHandler) can restore the selection after the list is
                 // rebuilt.
                 GlobalSelectedItemId = msg.Id;
+                // The list selection already matches, so it is not set again. Setting it again
+                // would send the entry selection a second time.
+                if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return;
                 UpdateKreditnehmer(msg.Id);
             }
         }
@@ -613,7 +620,11 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                 {
                     var kns = Kreditnehmer.Where(r => r.Id.ArbeitsWert == msg.Id).ToList();
                     var kn = dbArbeitsschicht.Kreditnehmer.FirstOrDefault(r => r.Id == msg.Id);
-                    if (kn == null && kns.Count == 0) return;
+                    if (kn == null && kns.Count == 0)
+                    {
+                        _selectionChangedBlocked = false;
+                        return;
+                    }
 
                     if (kn == null)
                     {
@@ -631,6 +642,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                             LoadKreditnehmer(GlobalSelectedItemId);
                         }
 
+                        _selectionChangedBlocked = false;
                         return;
                     }
 
@@ -732,6 +744,7 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
         {
             // Runs on a BackgroundWorker, so this method returns before KreditnehmerViewModel is
             // set. Callers must not rely on the details being loaded when it returns.
+            int generation = ++_loadGeneration;
             BackgroundWorker loadWorker = new System.ComponentModel.BackgroundWorker();
             loadWorker.DoWork += (sender, args) =>
             {
@@ -753,33 +766,36 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                             // The loading placeholder is shown only on the first load of each
                             // borrower kind. Later loads keep the previous details until the new
                             // ones are set.
-                            if (!_firstLoadCompletedKunde) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
+                            if (!_firstLoadCompletedKunde && generation == _loadGeneration) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
 
                             knA = dbArbeitsschicht.KundeEinheit.Single(r => r.Id == kreditnehmerId);
                             var kunde = new KundeEinheitViewModel();
                             kunde.LoadProperties(knA, kaKn);
+                            if (generation != _loadGeneration) return;
                             KreditnehmerViewModel = kunde;
                             _firstLoadCompletedKunde = true;
                         }
 
                         if (knA is RechtlicheEinheit)
                         {
-                            if (!_firstLoadCompletedRechtlicheEinheit) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
+                            if (!_firstLoadCompletedRechtlicheEinheit && generation == _loadGeneration) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
 
                             var rechtlicheEinheit = dbArbeitsschicht.Set<RechtlicheEinheit>().Single(r => r.Id == kreditnehmerId);
                             var knViewModel = new RechtlicheEinheitViewModel();
                             knViewModel.LoadProperties(rechtlicheEinheit, kaKn);
+                            if (generation != _loadGeneration) return;
                             KreditnehmerViewModel = knViewModel;
                             _firstLoadCompletedRechtlicheEinheit = true;
                         }
 
                         if (knA is WirtschaftlicheEinheit)
                         {
-                            if (!_firstLoadCompletedWirtschaftlicheEinheit) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
+                            if (!_firstLoadCompletedWirtschaftlicheEinheit && generation == _loadGeneration) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
 
                             var wirtschaftlicheEinheit = dbArbeitsschicht.Set<WirtschaftlicheEinheit>().Single(r => r.Id == kreditnehmerId);
                             var knViewModel = new WirtschaftlicheEinheitViewModel();
                             knViewModel.LoadProperties(wirtschaftlicheEinheit, kaKn);
+                            if (generation != _loadGeneration) return;
                             KreditnehmerViewModel = knViewModel;
                             _firstLoadCompletedWirtschaftlicheEinheit = true;
                         }
