@@ -112,8 +112,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         .Include(k => k.Risikogruppe)
                         .FirstOrDefault(k => k.KreditnehmerNr == _kreditnehmerNr && k.KreditnehmerArt == _kreditnehmerArt);
                     // The first visit creates the borrower record with empty sums and an empty
-                    // memo. It saves and returns without loading, so Id stays 0 until the next
-                    // reload.
+                    // memo. It is saved and then loaded like an existing record.
                     if (kreditnehmerEinheit == null)
                     {
                         switch (_kreditnehmerArt)
@@ -149,7 +148,6 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
                         vergleichsSchichtContext.Add(kreditnehmerEinheit);
                         vergleichsSchichtContext.SaveChanges();
-                        return;
                     }
                     else
                     {
