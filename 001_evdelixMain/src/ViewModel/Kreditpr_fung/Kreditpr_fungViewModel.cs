@@ -28,6 +28,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         private KreditprüfungKreditnehmerListeViewModel _selectedItem;
         private KreditprüfungKategorieViewModel _selectedKategorie;
         private int _selectedItemId;
+        private volatile int _loadKreditnehmerVersion;
 
         // This bool solves the SelectedItemChanged problem.
         private bool _selectionChangedBlocked;
@@ -465,6 +466,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             if(msg == null || msg.KategorieId < 1) return;
 
             if (SelectedKategorie.KategorieId == msg.KategorieId) return;
+            if (SelectedItem == null) return;
 
             // set category
             UpdateKategoriePrüfung(SelectedItem.Id.ArbeitsWert, msg.KategorieId);
@@ -572,7 +574,11 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
             if (!KapDaten.SchichtExists(SchichtTyp.Basisschicht) ||
                 !KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht))
+            {
+                IsItemSelected = false;
+                _selectionChangedBlocked = false;
                 return;
+            }
 
             SelectedKategorie.KategorieId = -1;
             UpdateKategorien();
@@ -689,8 +695,8 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             LoadKreditnehmer(msg.Id);
             // When the list already shows this borrower, the row is not selected again, which
             // avoids a second round of selection updates.
-            if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return;
             _selectedItemId = msg.Id;
+            if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return;
 
             UpdateKreditnehmer(msg.Id);
         }
@@ -802,6 +808,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         /// </summary>
         private void LoadKreditnehmer(int kreditnehmerId)
         {
+            var version = ++_loadKreditnehmerVersion;
             var bw = new BackgroundWorker();
             bw.DoWork += (sender, args) =>
             {
@@ -821,7 +828,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                             // Shows a loading placeholder only when the current detail view has a
                             // different borrower type. A view of the same type stays visible until
                             // the new one replaces it.
-                            if (!(KreditnehmerViewModel is KreditprüfungKundeViewModel))
+                            if (!(KreditnehmerViewModel is KreditprüfungKundeViewModel) && version == _loadKreditnehmerVersion)
                             {
                                 KreditnehmerViewModel = new KreditprüfungLoading();
                             }
@@ -862,7 +869,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 var mappeVm = new GeschäftsmappeViewModel();
                                 mappeVm.LoadProperties(
                                     kreditnehmer.Geschäftsmappe,
-                                    oldKn.Geschäftsmappe);
+                                    oldKn?.Geschäftsmappe);
                                 mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                 kreditprüfungKreditnehmerViewModel.Geschäftsmappe = mappeVm;
@@ -929,6 +936,9 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
                             foreach (var kundeAuswahlkriteriumA in ((KundeEinheit)kreditnehmer).Auswahlkriterien)
                             {
+                                if (kundeAuswahlkriteriumA.AuswahlKriterium == null)
+                                    continue;
+
                                 var kundeAuswahlkriterium = oldKn?.Auswahlkriterien
                                         .SingleOrDefault(k => k.Id == kundeAuswahlkriteriumA.Id);
 
@@ -955,7 +965,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         // collected into both the entity and each customer.
                         if (kreditnehmer is RechtlicheEinheit)
                         {
-                            if (!(KreditnehmerViewModel is KreditprüfungRechtlicheViewModel))
+                            if (!(KreditnehmerViewModel is KreditprüfungRechtlicheViewModel) && version == _loadKreditnehmerVersion)
                             {
                                 KreditnehmerViewModel = new KreditprüfungLoading();
                             }
@@ -981,7 +991,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                             if (kreditnehmer.Geschäftsmappe != null)
                             {
                                 var mappeVm = new GeschäftsmappeViewModel();
-                                mappeVm.LoadProperties(kreditnehmer.Geschäftsmappe, oldKn.Geschäftsmappe);
+                                mappeVm.LoadProperties(kreditnehmer.Geschäftsmappe, oldKn?.Geschäftsmappe);
                                 mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                 kreditprüfungKreditnehmerViewModel.Geschäftsmappe = mappeVm;
@@ -1096,7 +1106,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 if (kuA.Geschäftsmappe != null)
                                 {
                                     var mappeVm = new GeschäftsmappeViewModel();
-                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku.Geschäftsmappe);
+                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku?.Geschäftsmappe);
                                     mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                     kundeVm.Geschäftsmappe = mappeVm;
@@ -1115,7 +1125,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         // borrowers.
                         if (kreditnehmer is WirtschaftlicheEinheit)
                         {
-                            if (!(KreditnehmerViewModel is KreditprüfungWirtschaftlicheViewModel))
+                            if (!(KreditnehmerViewModel is KreditprüfungWirtschaftlicheViewModel) && version == _loadKreditnehmerVersion)
                             {
                                 KreditnehmerViewModel = new KreditprüfungLoading();
                             }
@@ -1139,7 +1149,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 var mappeVm = new GeschäftsmappeViewModel();
                                 mappeVm.LoadProperties(
                                     kreditnehmer.Geschäftsmappe,
-                                    oldKn.Geschäftsmappe);
+                                    oldKn?.Geschäftsmappe);
                                 mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                 kreditprüfungKreditnehmerViewModel.Geschäftsmappe = mappeVm;
@@ -1257,7 +1267,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 if (kuA.Geschäftsmappe != null)
                                 {
                                     var mappeVm = new GeschäftsmappeViewModel();
-                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku.Geschäftsmappe);
+                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku?.Geschäftsmappe);
                                     mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                     kundeVm.Geschäftsmappe = mappeVm;
@@ -1284,7 +1294,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 if (reA.Geschäftsmappe != null)
                                 {
                                     var mappeVm = new GeschäftsmappeViewModel();
-                                    mappeVm.LoadProperties(reA.Geschäftsmappe, re.Geschäftsmappe);
+                                    mappeVm.LoadProperties(reA.Geschäftsmappe, re?.Geschäftsmappe);
                                     mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
                                     reVm.Geschäftsmappe = mappeVm;
                                 }
@@ -1311,7 +1321,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                     if (kuA.Geschäftsmappe != null)
                                     {
                                         var mappeVm = new GeschäftsmappeViewModel();
-                                        mappeVm.LoadProperties(kuA.Geschäftsmappe, ku.Geschäftsmappe);
+                                        mappeVm.LoadProperties(kuA.Geschäftsmappe, ku?.Geschäftsmappe);
                                         mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                         kundeVm.Geschäftsmappe = mappeVm;
@@ -1384,6 +1394,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
                         // The new view model replaces the placeholder only after it is fully
                         // built, so the view never binds to half-filled collections.
+                        if (version != _loadKreditnehmerVersion) return;
                         KreditnehmerViewModel = kreditprüfungKreditnehmerViewModel;
                         KreditnehmerViewModel.KreditnehmerViewModelAsList = new ObservableCollection<KreditprüfungKreditnehmerViewModel>() { kreditprüfungKreditnehmerViewModel };
 
