@@ -434,23 +434,24 @@ namespace evdelix.Main.ViewModel.Shared
             KapDatabase.SetEingeloggterBenutzer(m.Benutzer);
             AnwendungsEinstellungen.LadeVonDatenbank();
             // The feature flags read live settings, so they must be re-raised after loading, or
-            // ribbon bindings keep the values from before the login. IsZkpExportOn is not
-            // re-raised here.
+            // ribbon bindings keep the values from before the login.
             OnPropertyChanged(nameof(IsFktPrfOn));
             OnPropertyChanged(nameof(IsStdDokuOn));
             OnPropertyChanged(nameof(IsLbkExportOn));
             OnPropertyChanged(nameof(IsAuditAgentExportOn));
             OnPropertyChanged(nameof(IsTeilprüfungExportOn));
             OnPropertyChanged(nameof(IsNachschauExportOn));
+            OnPropertyChanged(nameof(IsZkpExportOn));
             RefreshStatus();
         }
 
         /// <summary>
-        /// This uses the same set of flag notifications as after a login, and IsZkpExportOn is
-        /// again not included. The message content is not used.
+        /// This uses the same set of flag notifications as after a login. The message content is
+        /// not used.
         /// </summary>
         private void EinstellungenSavedHandler(MediatorMessageBase mediatorMessageBase)
         {
+            OnPropertyChanged(nameof(IsZkpExportOn));
             OnPropertyChanged(nameof(IsFktPrfOn));
             OnPropertyChanged(nameof(IsStdDokuOn));
             OnPropertyChanged(nameof(IsLbkExportOn));
