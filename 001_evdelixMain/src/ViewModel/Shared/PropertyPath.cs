@@ -137,8 +137,7 @@ namespace evdelix.Main.ViewModel.Shared
       {
         ViewModelMappedProperty property;
         if (!GetViewModelMappedProperties().TryGetValue(columnName, out property)) return null;
-        // Only the first validation attribute is ever checked, because the loop body returns on
-        // its first pass.
+        // The validation attributes are checked in turn and the first error found is returned.
         foreach (var validationAttribute in property.ValidationAttributes)
         {
           try
@@ -174,7 +173,7 @@ namespace evdelix.Main.ViewModel.Shared
               }
             }
 
-            return error;
+            if (error != null) return error;
           }
           catch (Exception e)
           {
@@ -284,7 +283,7 @@ namespace evdelix.Main.ViewModel.Shared
       IDictionary<string, ViewModelMappedProperty> viewModelProperties = GetViewModelMappedProperties();
       if (propertyName != null)
       {
-        entityProperties = entityProperties.Where(r => r.Key == propertyName).ToDictionary(r => r.Key, r => r.Value);
+        entityProperties = entityProperties.Where(r => viewModelProperties.Where(v => v.Key == propertyName).Any(v => r.Key == v.Value.DbName || r.Key == v.Value.DbName + "Manuell")).ToDictionary(r => r.Key, r => r.Value);
         viewModelProperties = viewModelProperties.Where(r => r.Key == propertyName).ToDictionary(r => r.Key, r => r.Value);
       }
       foreach (var viewModelProperty in viewModelProperties.Values)
