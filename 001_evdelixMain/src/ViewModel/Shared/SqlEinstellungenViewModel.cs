@@ -254,6 +254,8 @@ namespace evdelix.Main.ViewModel.Shared
         /// </summary>
         public void CreateUser()
         {
+            SubstituteDefaults();
+
             // CREATE LOGIN does not take parameters for the name or password, so both are
             // embedded. Doubling ] and ' keeps them inside the bracket and string literals; for
             // example, a password O'Neil becomes 'O''Neil'.
@@ -263,8 +265,8 @@ namespace evdelix.Main.ViewModel.Shared
             string sqlCreateUserCommand2 = "EXEC sys.sp_addsrvrolemember @loginame = @loginName, @rolename = N'dbcreator'";
 
 
-            // SqlAdminPasswordX is only set by SubstituteDefaults. A test has to have run before
-            // this, or the admin password sent is null.
+            // SqlAdminPasswordX is only set by SubstituteDefaults, which runs at the start of
+            // this method.
             using (SqlConnection sqlConnectionAdmin = KapDatabase.GetSqlConnection(HomeServer, null, SqlAdminName, SqlAdminPasswordX))
             {
                 try
