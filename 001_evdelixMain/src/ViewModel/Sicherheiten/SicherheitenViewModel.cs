@@ -96,8 +96,8 @@ namespace evdelix.Main.ViewModel.Sicherheiten
 
         public string InfoTextText
         {
-            // Throws if InfoText is null, since the memo is dereferenced without a check.
-            get => InfoText.Text;
+            // Falls back to the text kept in the field when no memo is loaded.
+            get => InfoText != null ? InfoText.Text : _infoTextText;
             set
             {
                 // Compares with the last text set through this property, so the first assignment
