@@ -162,6 +162,7 @@ namespace evdelix.Main.ViewModel.Wizards
         public void CheckServer(string servername)
         {
             SuchStatus = WizardServerSucheStatus.Loading;
+            List<string> gefundeneDatenbanken = null;
             var worker = new BackgroundWorker();
             worker.DoWork += (sender, e) =>
             {
@@ -174,7 +175,7 @@ namespace evdelix.Main.ViewModel.Wizards
                         var datenbankenDict = SqlHelpers.GetAllDatabaseNames(connection);
                         var datenbanken = new List<string>(datenbankenDict.Keys);
                         //Hier werden die Erstelldaten verworfen, da niemand mehr den Zweck verstanden hat 
-                        DatenbankNamen = datenbanken;
+                        gefundeneDatenbanken = datenbanken;
                         connection.Close();
                     }
                     resultObj.Result = true;
@@ -192,6 +193,7 @@ namespace evdelix.Main.ViewModel.Wizards
                 // Results for a server that is no longer selected are dropped, so a late answer
                 // cannot overwrite the status of the newer choice.
                 if ((string)((WorkerResultInput)e.Result).Input != SelectedServer && ((WorkerResultInput)e.Result).Input as string != SelectedServer) return;
+                if (gefundeneDatenbanken != null) DatenbankNamen = gefundeneDatenbanken;
                 SuchStatus = ((WorkerResultInput)e.Result).Result != null && (bool)((WorkerResultInput)e.Result).Result ? WizardServerSucheStatus.Ok : WizardServerSucheStatus.Error;
             };
             worker.RunWorkerAsync();
