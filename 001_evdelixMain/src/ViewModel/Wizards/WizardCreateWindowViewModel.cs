@@ -314,11 +314,15 @@ namespace evdelix.Main.ViewModel.Wizards
 
                     // Both create commands get the server and its database names only after a
                     // successful open. A failed check leaves their previous values in place.
-                    ImportErstellenCommand.ServerName = servername;
-                    ImportErstellenCommand.DatenbankNamen = datenbankNamen;
+                    Application.Current.Dispatcher.Invoke(() =>
+                    {
+                        if (servername != SelectedServer && servername != ServerComboText) return;
+                        ImportErstellenCommand.ServerName = servername;
+                        ImportErstellenCommand.DatenbankNamen = datenbankNamen;
 
-                    ManuelleDatenbankImportImportErstellenCommand.ServerName = servername;
-                    ManuelleDatenbankImportImportErstellenCommand.DatenbankNamen = datenbankNamen;
+                        ManuelleDatenbankImportImportErstellenCommand.ServerName = servername;
+                        ManuelleDatenbankImportImportErstellenCommand.DatenbankNamen = datenbankNamen;
+                    });
                     con.Close();
                 }
                 result.Result = true;
@@ -419,8 +423,9 @@ namespace evdelix.Main.ViewModel.Wizards
 
         void ReadFilesCompleted(object sender, RunWorkerCompletedEventArgs runWorkerCompletedEventArgs)
         {
-            // A result that is not an import container becomes null here.
-            ImportProcess = runWorkerCompletedEventArgs.Result as IImportProcess;
+            // A result that is not an import container leaves the current container in place.
+            if (runWorkerCompletedEventArgs.Result is IImportProcess container)
+                ImportProcess = container;
         }
 
         void ReadFilesProgress(object sender, string stepname, int? majorStepNumber, int? countMinorSteps)
@@ -440,13 +445,13 @@ namespace evdelix.Main.ViewModel.Wizards
         /// </summary>
         private void ManuelleErfassung()
         {
-            ImportProcess = new ImportContainerList(new string[0], false);
             var r =  MessageBox.Show(
                         "Diesen Befehl sollten Sie nur verwenden, wenn eine Prüfung vollständig manuell erfasst werden soll, also keine Rohdaten des Rechenzentrums zur Verfügung stehen." +
                         Environment.NewLine + "Wollen Sie wirklich eine leere Prüfung zur manuellen Eingabe anlegen?",
                         "Sicherheitsabfrage",
                         MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
             if (r == MessageBoxResult.No) return;
+            ImportProcess = new ImportContainerList(new string[0], false);
             IsServerTabOpen = false;
             ParentTabIndex++;
         }
