@@ -34,8 +34,10 @@ namespace evdelix.Main.Windows
 
             // Font-Size:
             long fontSize = AnwendungsEinstellungen.Instance.ProgrammEinstellungen.Allgemein.DefaultMemoFontSize;
-            // The long setting is converted to a double for FontSize. A size of 0 is not replaced
-            // here, unlike in recMemo_EmptyDocumentCreated.
+            // The long setting is converted to a double for FontSize. A size of 0 counts as unset
+            // and becomes 10 pt, as in recMemo_EmptyDocumentCreated.
+            if (fontSize == 0)
+                fontSize = 10;
             recMemo.FontSize = fontSize;
 
 
