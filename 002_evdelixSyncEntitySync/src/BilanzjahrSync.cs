@@ -38,7 +38,7 @@ namespace evdelix.Sync.EntitySync
         {
             // A flag set for the borrower of the destination's ratio overrides the default rule;
             // when no flag is set the base decision applies. Needs the Verhältnis include below.
-            var updateCondition = KreditnehmerUpdateFlags.GetUpdateFlag(destinationT.Verhältnis.Kunde_Id, IdMapper.CurrentMappingRichtung);
+            var updateCondition = destinationT.Verhältnis == null ? null : KreditnehmerUpdateFlags.GetUpdateFlag(destinationT.Verhältnis.Kunde_Id, IdMapper.CurrentMappingRichtung);
             return updateCondition ?? base.UpdateCondition(sourceT, destinationT);
         }
 
