@@ -296,6 +296,7 @@ namespace evdelix.WordExport
                 // Kunden then give 0.
                 RechtlicheEinheiten = new List<LbkWordModelKn>();
                 Kunden = new List<LbkWordModelKn>();
+                Berichtsnummer = kn.Berichtsnummer;
 
                 if (kn is WirtschaftlicheEinheit)
                 {
@@ -320,7 +321,6 @@ namespace evdelix.WordExport
                 
                 ReportTypWert = kn.ReportTyp != null ? kn.ReportTyp.Wert : "";
                 // These fields are set only after the children above have been built.
-                Berichtsnummer = kn.Berichtsnummer;
                 Alphanummer = kn.Alphanummer;
                 KreditnehmerNr = kn.KreditnehmerNr;
                 KreditnehmerArt = kn.KreditnehmerArt;
@@ -429,6 +429,7 @@ namespace evdelix.WordExport
                     EigenanteilInanspruchnahme = Kunden.Sum(k => k.EigenanteilInanspruchnahme ?? 0);
                     ZusageHöhereInanspruchnahme = Kunden.Sum(k => k.ZusageHöhereInanspruchnahme ?? 0);
                     EwbBedarf = Kunden.Sum(k => k.EwbBedarf ?? 0);
+                    EwbFortschreibungBank = Kunden.Sum(k => k.EwbFortschreibungBank ?? 0);
                     Überziehung = Kunden.Sum(k => k.Überziehung);
                     InanspruchnahmeJahresende = Kunden.Sum(k => k.InanspruchnahmeJahresende);
 
@@ -449,6 +450,7 @@ namespace evdelix.WordExport
                     SiGruppe7Kreditbetrag = Kunden.Sum(k => k.SiGruppe7Kreditbetrag);
                     SiGruppe8Kreditbetrag = Kunden.Sum(k => k.SiGruppe8Kreditbetrag);
                     SicherheitInanspruchnahme = Kunden.Sum(k => k.SicherheitInanspruchnahme);
+                    SicherheitZusage = Kunden.Sum(k => k.SicherheitZusage);
                     SicherheitKreditbetrag = Kunden.Sum(k => k.SicherheitKreditbetrag);
                     BlankoZusage = Kunden.Sum(k => k.BlankoZusage);
                     Risikoänderung = Kunden.Sum(k => k.Risikoänderung);
