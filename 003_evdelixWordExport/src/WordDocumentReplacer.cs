@@ -200,8 +200,12 @@ namespace evdelix.WordExport
         SupplyIncludeDocumentEvent(this, args);
 
         var list = FetchValueFromSourceObject(_model, includeFile.PropertyName) as IEnumerable<object>;
-        // A missing or non-list value stops all remaining include controls too, not just this one.
-        if (list == null) return;
+        // A missing or non-list value removes this control and moves on to the next one.
+        if (list == null)
+          {
+          includeFile.ContentControl.Remove();
+          continue;
+          }
 
         // Each item inserts after the control, so later items land nearer to it and the chunks
         // appear in reverse list order.
