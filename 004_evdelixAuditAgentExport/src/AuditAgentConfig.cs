@@ -11,9 +11,9 @@ namespace evdelix.AuditAgentExport {
         public List<AuditAgentVariable> Variables { get; set; }
 
         public void XmlSerializeToFile(string path) {
-            // OpenWrite does not truncate, so a shorter document leaves trailing bytes of an
-            // older, longer file.
-            using(FileStream fileStream = new FileInfo(path).OpenWrite()) {
+            // Create truncates an existing file, so no trailing bytes of an older, longer file
+            // remain after a shorter document.
+            using(FileStream fileStream = new FileInfo(path).Create()) {
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
                 serializer.Serialize(fileStream, this);
             }
