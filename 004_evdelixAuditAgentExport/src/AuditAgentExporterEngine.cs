@@ -402,7 +402,7 @@ namespace evdelix.AuditAgentExport
                                                                 .SummeÜber(feld);
 
             // The snapshot sum reads the comparison context directly.
-            var vglSumme = _vergleich.Kreditnehmer
+            var vglSumme = _vergleich == null ? 0 : _vergleich.Kreditnehmer
                             .Where(k => (k.KreditnehmerArt == 0 && kds.Contains(k.KreditnehmerNr)) ||
                                         (k.KreditnehmerArt == 1 && res.Contains(k.KreditnehmerNr)) ||
                                         (k.KreditnehmerArt == 2 && wes.Contains(k.KreditnehmerNr)))
