@@ -191,7 +191,7 @@ namespace evdelix.Backend
         /// <summary>
         /// An entry is stamped when its GeändertAm is below 1753, as with a new entity still
         /// holding DateTime.MinValue, or when it is modified and ChangeTracking is on. Added
-        /// entities with a valid GeändertAm keep their values.
+        /// entities with a valid GeändertAm keep their stamp.
         /// </summary>
         private void TrackChanges()
         {
@@ -200,15 +200,18 @@ namespace evdelix.Backend
             // Falls back to "system" when no user name is available, such as in background jobs.
             if (string.IsNullOrEmpty(bearbeiter)) bearbeiter = "system";
 
-            foreach (var dbEntityEntry in ChangeTracker.Entries().Where(e => e.Entity is EntityBase && ((e.Entity        as EntityBase).GeändertAm < SqlDateTime.MinValue.Value || (e.State == EntityState.Modified && ChangeTracking))))
+            foreach (var dbEntityEntry in ChangeTracker.Entries().Where(e => e.Entity is EntityBase && (e.State == EntityState.Added || e.State == EntityState.Modified || (e.Entity as EntityBase).GeändertAm < SqlDateTime.MinValue.Value)))
             {
                 var entity = (dbEntityEntry.Entity as EntityBase);
-                entity.GeändertVon = bearbeiter;
-                entity.GeändertAm = gebucht;
+                if (entity.GeändertAm < SqlDateTime.MinValue.Value || (dbEntityEntry.State == EntityState.Modified && ChangeTracking))
+                {
+                    entity.GeändertVon = bearbeiter;
+                    entity.GeändertAm = gebucht;
+                }
 
                 var values = dbEntityEntry.CurrentValues;
-                // Only stamped entries are clamped. Dates in entries that are not stamped reach
-                // the database unchanged.
+                // Dates are clamped in every added or modified entry, whether it was stamped
+                // or not.
                 foreach (var key in values.PropertyNames)
                 {
                     var value = values[key];
