@@ -1122,7 +1122,7 @@ namespace evdelix.Backend.Migrations
                         Id = c.Int(nullable: false, identity: true),
                         UserId = c.Int(nullable: false),
                         DateEvent = c.DateTime(nullable: false),
-                        TextXORReq = c.Byte(nullable: false, storeType: "image"),
+                        TextXORReq = c.Binary(storeType: "image"),
                         DateTime = c.DateTime(),
                         TextXORReqId = c.Int(),
                     })
