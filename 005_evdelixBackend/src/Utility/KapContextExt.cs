@@ -99,8 +99,8 @@ namespace evdelix.Backend.Utility
         public static bool GetKreditnehmerMarkerByNr(this IQueryable<KreditnehmerEinheit> kreditnehmerEinheiten, string kreditnehmerNr, System.Type dynamicType)
         {
             bool r = false;
-            // Unlike the overload above, no proxy resolution is done here, so passing a proxy type
-            // ends in the catch and returns false.
+            // As in GetKreditnehmerByNr, a proxy type is resolved to the mapped entity type first.
+            dynamicType = ObjectContext.GetObjectType(dynamicType); // get the actual type if it's a proxy
             MethodInfo m = typeof(Queryable).GetMethod("OfType").MakeGenericMethod(dynamicType);
 
             try
