@@ -142,9 +142,13 @@ namespace evdelix.Backend.Utility
                     entity.Wert = wert;
                     _context.Add<Schlüssel>(entity);
                 }
-                // The key is taken from entity.Wert, which equals wert, because the query and the
-                // new record both match on that text.
-                schlüsselDictionary.Add(entity.Wert, entity);
+                // The key is taken from entity.Wert; the query may match a cached record whose text
+                // differs from wert in case or trailing spaces, so that record is reused.
+                Schlüssel cached;
+                if (schlüsselDictionary.TryGetValue(entity.Wert, out cached))
+                    entity = cached;
+                else
+                    schlüsselDictionary.Add(entity.Wert, entity);
             }
 
             return entity;
