@@ -55,10 +55,10 @@ namespace evdelix.Import.Containers
             var identifier = ImportMapper.Instance.GetTableNameByType(typeof(TContainerBase));
             yield return identifier;
 
-            // The entries in _tableNames still carry the provider's '$' suffix, while Set appends
-            // another '$' to every name it queries.
+            // The entries in _tableNames still carry the provider's '$' suffix, which is removed
+            // here because Set appends '$' to every name it queries.
             foreach (var alternativTable in _tableNames.Where(t => t.StartsWith((identifier + "_"))))
-                yield return alternativTable;
+                yield return alternativTable.EndsWith("$") ? alternativTable.Substring(0, alternativTable.Length - 1) : alternativTable;
         }
 
         /// <summary>
@@ -67,6 +67,8 @@ namespace evdelix.Import.Containers
         public IEnumerable<TContainerBase> Set<TContainerBase>(string condition = null) where TContainerBase : ContainerBase
         {
             IEnumerable<string> tableNames = GetTableNamesByType<TContainerBase>();
+            // Alternative sheets are mapped under the base name, which is the one the mapper knows.
+            var identifier = ImportMapper.Instance.GetTableNameByType(typeof(TContainerBase));
 
             foreach (var tableName in tableNames) {
                 // The condition text is placed into the SQL unchanged, so it must be a valid
@@ -97,7 +99,7 @@ namespace evdelix.Import.Containers
                         // The mapping may change the column dictionary through the ref parameter,
                         // so the loop below reads only the columns that are left after the
                         // mapping.
-                        var mappingSuccessful = ImportMapper.Instance.InitTableMapping(tableName, ref columnNamesAndTypes, out mappingResult);
+                        var mappingSuccessful = ImportMapper.Instance.InitTableMapping(identifier, ref columnNamesAndTypes, out mappingResult);
                         // A mapping message only stops the program under a debugger; otherwise it
                         // is ignored.
                         if (!string.IsNullOrEmpty(mappingResult))
@@ -109,7 +111,7 @@ namespace evdelix.Import.Containers
                             yield break;
 
                         while (reader.Read()) {
-                            var containerObject = ImportMapper.Instance.CreateContainerObjectByTableIdentifier(tableName);
+                            var containerObject = ImportMapper.Instance.CreateContainerObjectByTableIdentifier(identifier);
 
                             foreach (var columnName in columnNamesAndTypes.Keys) {
                                 try {
