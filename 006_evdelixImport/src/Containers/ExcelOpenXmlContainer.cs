@@ -4,6 +4,7 @@ namespace evdelix.Import.Containers
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.IO;
     using System.Runtime.InteropServices;
     using DocumentFormat.OpenXml;
@@ -49,10 +50,9 @@ namespace evdelix.Import.Containers
                 _sheetIds[((Sheet) sheet).Name] = ((Sheet) sheet).Id;
             }
 
-            // First() throws if the workbook has no shared string table, so a workbook without one
-            // cannot be opened here.
-            var sharedStringTablePart = _spreadsheetDocument.WorkbookPart.GetPartsOfType<SharedStringTablePart>().First();
-            _sharedString = sharedStringTablePart.SharedStringTable;
+            // A workbook may have no shared string table; then no cell refers to one.
+            var sharedStringTablePart = _spreadsheetDocument.WorkbookPart.GetPartsOfType<SharedStringTablePart>().FirstOrDefault();
+            _sharedString = sharedStringTablePart?.SharedStringTable;
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace evdelix.Import.Containers
                     konten.TilgungsDatum = date.ToShortDateString();
                 }
             if (container is ExcelSheetSicherheiten sicherheiten)
-                if (double.TryParse(sicherheiten.AnlageDatum, out var oaDate))
+                if (double.TryParse(sicherheiten.AnlageDatum, NumberStyles.Float, CultureInfo.InvariantCulture, out var oaDate))
                 {
                     DateTime date = DateTime.FromOADate(oaDate);
                     sicherheiten.AnlageDatum = date.ToString();
