@@ -35,9 +35,6 @@ namespace evdelix.Import.Containers.Xml
                     xS.Serialize(fS, kapRohdaten);
                 }
             }
-            // Ends with an exception even after a successful write, so callers always see a
-            // failure.
-            throw new Exception();
         }
     }
 
