@@ -98,6 +98,7 @@ namespace evdelix.Import.Containers
         [XmlElement("BoesfDat")]
         public DateTime? BoEsfDat { get; set; }
 
+        [XmlElement("KdKrsiSl")]
         public byte? KdKrSiSl { get; set; }
 
         [XmlElement("SiesfHerSl")]
