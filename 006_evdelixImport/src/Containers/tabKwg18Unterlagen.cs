@@ -17,9 +17,9 @@ namespace evdelix.Import.Containers
         public DateTime? UtlLiefDat { get; set; }
 
         /// <summary>
-        /// One row per customer and reference year, so repeated document kinds in a year share one
-        /// key.
+        /// One row per customer, reference year and document kind, so each document kind in a year
+        /// has its own key.
         /// </summary>
-        public override object[] KeyCluster => new object[] { KdNr, BezJahr };
+        public override object[] KeyCluster => new object[] { KdNr, BezJahr, UtlArtSl };
     }
 }
