@@ -270,6 +270,7 @@ namespace evdelix.Import
             }
 
 
+            TransferMissingData(Bilanzjahre,         container.Bilanzjahre);
             TransferMissingData(Darlehen,            container.Darlehen);
             TransferMissingData(Engagements,         container.Engagements);
             TransferMissingData(EngKwg13,            container.EngKwg13);
