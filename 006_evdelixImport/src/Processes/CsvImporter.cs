@@ -220,14 +220,14 @@ namespace evdelix.Import.Processes
                 this.ExtractRes(csvContainer.Rows);
             }
             // Order matters. Numbers must be converted before any grouping, accounts must exist
-            // before the per-customer totals are computed, and KtoGrp is only assigned in
-            // HandleKonten at the very end.
+            // before the per-customer totals are computed, and KtoGrp must be assigned in
+            // HandleKonten before those totals.
             this.ExtractKds(csvContainer.Rows, auswahlKriteriumSchlüssel);
             this.ExtractKdEng(csvContainer.Rows, neueCsvStruktur: versionCsvImport == 1);
             this.ExtractKonten(csvContainer.Rows);
+            this.HandleKonten();
             this.CalculateKdSummen();
             this.ExtractSicherheiten(csvContainer.Rows);
-            this.HandleKonten();
         }
 
         #region CSV-Extraction
@@ -786,7 +786,7 @@ namespace evdelix.Import.Processes
         {
             // Rows with collateral number 0 carry no collateral. Sorting by number makes the first
             // row of each group the one with the lowest number.
-            var csvSicherheiten = csvPrf.Where(c => c.Sicherheit_Sicherheitennummer != 0).OrderBy(c => c.Sicherheit_Sicherheitennummer);
+            var csvSicherheiten = csvPrf.Where(c => (c.Sicherheit_Sicherheitennummer ?? 0) != 0).OrderBy(c => c.Sicherheit_Sicherheitennummer);
             // Grouping is by property number and collateral provider. Without a property number,
             // each collateral number becomes its own collateral with a single right, ReNr 0. With
             // a property number, the group becomes one collateral, numbered by its lowest
@@ -937,8 +937,8 @@ namespace evdelix.Import.Processes
         #region Post-Process
 
         /// <summary>
-        /// KtoGrp is derived here from each finished account record, so it is set only after all
-        /// other extraction steps have run.
+        /// KtoGrp is derived here from each finished account record, so it is set only after the
+        /// accounts have been extracted.
         /// </summary>
         private void HandleKonten()
         {
