@@ -551,13 +551,14 @@ namespace evdelix.Import.Processes
             Dictionary<string, tabKunden> vorVorjahrKunden = vorVorjahrContainer?.Kunden.ToDictionary(x => x.KdNr, x => x);
             foreach (var vermögenGroup in tmpVermögen.GroupBy(b => b.KdNr))
             {
-                // Every customer group must contain an entry dated exactly on the reference date,
-                // because First throws otherwise. Entries for other dates are already gone after
-                // RemoveDummyEntries.
-                var currentVermögen = vermögenGroup.First(b => b.ErmDat == stichtag);
+                // A customer group may lack an entry dated exactly on the reference date, in which
+                // case only its prior-year entries are kept. Entries for other dates are already
+                // gone after RemoveDummyEntries.
+                var currentVermögen = vermögenGroup.FirstOrDefault(b => b.ErmDat == stichtag);
                 var vorjahrVermögen = vermögenGroup.FirstOrDefault(b => vorjahrContainer != null && b.ErmDat == vorjahrContainer.StichTag);
                 var vorVorjahrVermögen = vermögenGroup.FirstOrDefault(b => vorVorjahrContainer != null && b.ErmDat == vorVorjahrContainer.StichTag);
-                _importContainer.Vermögen.Add(currentVermögen);
+                if (currentVermögen != null)
+                    _importContainer.Vermögen.Add(currentVermögen);
                 // Vorjahr hinzufügen (notfalls Kunde dazufügen)
                 if (vorjahrVermögen != null)
                 {
