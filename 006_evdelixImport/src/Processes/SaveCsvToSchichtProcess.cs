@@ -951,7 +951,7 @@ namespace evdelix.Import.Processes
                     DerivateHandelslimitBewilligung = istAktivDerivategeschäft ? zusage : default(long?),
                     DerivateHandelslimitInanspruchnahme = istAktivDerivategeschäft ? habenSaldo : default(long?),
                     FremdanteilZusage = istMetaKredit &&
-                                        ((c.Konto_Gab != 200 && c.Konto_offene_Kreditzusage > 0) ||
+                                        ((c.Konto_Gab == 200 && c.Konto_offene_Kreditzusage > 0) ||
                                          (c.Konto_Gab == 220 && c.Konto_offene_Kreditzusage >= 0) ||
                                          (c.Konto_Gab == 224 && c.Konto_offene_Kreditzusage >= 0))
                         ? (c.Konto_offene_Kreditzusage + c.Konto_Saldo).TEuro()
