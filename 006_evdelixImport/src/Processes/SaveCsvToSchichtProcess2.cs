@@ -177,7 +177,9 @@ namespace evdelix.Import.Processes
 
         public void Execute()
         {
-            ReadFiles(out var _);
+            ReadFiles(out var fehlerhafteDateien);
+            if (!CanExecute)
+                throw new Exception("Fehlerhafte Dateien: " + string.Join(", ", fehlerhafteDateien));
             Save();
         }
 
@@ -452,7 +454,7 @@ namespace evdelix.Import.Processes
             List<ExistingRecht> existingRechte, KapDaten kap)
         {
             var sicherheitenGroups = csvKdBlock
-                .Where(c => c.Sicherheit_Sicherheitennummer != 0) 
+                .Where(c => (c.Sicherheit_Sicherheitennummer ?? 0) != 0) 
                 .OrderBy(c => c.Sicherheit_Sicherheitennummer)
                 .GroupBy(c => c, new CsvRow2Comparer(c => c.Sicherheit_ImmoNummer, c => c.Sicherheit_Sicherheitengeber));
             foreach (var sicherheit in sicherheitenGroups)
@@ -802,7 +804,7 @@ namespace evdelix.Import.Processes
                     DerivateHandelslimitBewilligung = gemeinschaftsKk ? habensaldoTemp : null,
                     DerivateHandelslimitInanspruchnahme = gemeinschaftsKk ? inanspruchnahme : null,
                     FremdanteilZusage = hatMetakredit
-                        && (csvKonto.Konto_Gab != 200 && csvKonto.Konto_offene_Kreditzusage > 0
+                        && (csvKonto.Konto_Gab == 200 && csvKonto.Konto_offene_Kreditzusage > 0
                             || csvKonto.Konto_Gab == 220 && csvKonto.Konto_offene_Kreditzusage >= 0
                             || csvKonto.Konto_Gab == 224 && csvKonto.Konto_offene_Kreditzusage >= 0)
                             ? Helper.Helper.TEuro(csvKonto.Konto_offene_Kreditzusage + csvKonto.Konto_Saldo)
