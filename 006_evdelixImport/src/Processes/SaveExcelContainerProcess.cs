@@ -847,7 +847,7 @@ namespace evdelix.Import.Processes
                     var interne = TEuro(excelKonto.BewilligungInternVorjahr);
                     var externe = TEuro(excelKonto.BewilligungExternVorjahr);
                     // Null if either prior-year approval is missing.
-                    vorjahrsKonto.LimitIntern = interne != null && externe != null ? externe - interne : null;
+                    vorjahrsKonto.LimitIntern = interne != null && externe != null ? interne - externe : null;
 
                     vorjahrsKonto.Bewilligung = TEuro(excelKonto.BewilligungInternVorjahr);
                     vorjahrsKonto.OffeneZusage = TEuro(excelKonto.OffeneZusageVorjahr);
@@ -901,7 +901,7 @@ namespace evdelix.Import.Processes
                     var interne = TEuro(excelKonto.BewilligungInternVorvorjahr);
                     var externe = TEuro(excelKonto.BewilligungExternVorvorjahr);
                     // Null if either pre-prior-year approval is missing.
-                    vorVorjahrsKonto.LimitIntern = interne != null && externe != null ? externe - interne : null;
+                    vorVorjahrsKonto.LimitIntern = interne != null && externe != null ? interne - externe : null;
 
                     vorVorjahrsKonto.Bewilligung = TEuro(excelKonto.BewilligungInternVorvorjahr);
                     vorVorjahrsKonto.OffeneZusage = TEuro(excelKonto.OffeneZusageVorvorjahr);
