@@ -438,6 +438,7 @@ namespace evdelix.Import.Processes
                                     GenehmigenderMarktfolge = beurteilungKunde.MarktfolgeGenehmigungName
                                 };
                                 dbContextWork.Add(arbeitGm);
+                                arbeitKunde.Geschäftsmappe = arbeitGm;
                             }
 
                             Geschäftsmappe baseGm = baseKunde.Geschäftsmappe;                            
@@ -453,6 +454,7 @@ namespace evdelix.Import.Processes
                                     GenehmigenderMarktfolge = beurteilungKunde.MarktfolgeGenehmigungName
                                 };
                                 dbContextBasis.Add(baseGm);
+                                baseKunde.Geschäftsmappe = baseGm;
                             }
 
                             // With several assessment rows, the last row's recommendation and
@@ -892,7 +894,7 @@ namespace evdelix.Import.Processes
                                 case 3: // Linie
                                         // All attributes
                                     vorjahrKonto.Zusage = TEuro(containerKonto.KundenkreditvolumenExternVorjahr);
-                                    vorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungExternVorjahr) - TEuro(containerKonto.BewilligungInternVorjahr);
+                                    vorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungInternVorjahr) - TEuro(containerKonto.BewilligungExternVorjahr);
                                     vorjahrKonto.Bewilligung = TEuro(containerKonto.BewilligungInternVorjahr);
                                     vorjahrKonto.OffeneZusage = TEuro(containerKonto.OffeneZusageVorjahr);
                                     vorjahrKonto.RealkreditMeldewesen = TEuro(containerKonto.RealkreditanteilMeldewesenVorjahr);
@@ -913,7 +915,7 @@ namespace evdelix.Import.Processes
                                     break;
                                 case 10:
                                     vorjahrKonto.Zusage = TEuro(containerKonto.InanspruchnahmeVorjahr);
-                                    vorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungExternVorjahr) - TEuro(containerKonto.BewilligungInternVorjahr);
+                                    vorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungInternVorjahr) - TEuro(containerKonto.BewilligungExternVorjahr);
                                     vorjahrKonto.Bewilligung = TEuro(containerKonto.BewilligungInternVorjahr);
                                     vorjahrKonto.OffeneZusage = TEuro(containerKonto.OffeneZusageVorjahr);
                                     vorjahrKonto.RealkreditMeldewesen = TEuro(containerKonto.RealkreditanteilMeldewesenVorjahr);
@@ -934,7 +936,7 @@ namespace evdelix.Import.Processes
                                     break;
                                 default:
                                     vorjahrKonto.Zusage = TEuro(containerKonto.BewilligungExternVorjahr);
-                                    vorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungExternVorjahr) - TEuro(containerKonto.BewilligungInternVorjahr);
+                                    vorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungInternVorjahr) - TEuro(containerKonto.BewilligungExternVorjahr);
                                     vorjahrKonto.Bewilligung = TEuro(containerKonto.BewilligungInternVorjahr);
                                     vorjahrKonto.OffeneZusage = TEuro(containerKonto.OffeneZusageVorjahr);
                                     vorjahrKonto.RealkreditMeldewesen = TEuro(containerKonto.RealkreditanteilMeldewesenVorjahr);
@@ -980,7 +982,7 @@ namespace evdelix.Import.Processes
                                 case 3: // Linie
                                         // All attributes
                                     vorVorjahrKonto.Zusage = TEuro(containerKonto.KundenkreditvolumenExternVorvorjahr);
-                                    vorVorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungExternVorvorjahr) - TEuro(containerKonto.BewilligungInternVorvorjahr);
+                                    vorVorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungInternVorvorjahr) - TEuro(containerKonto.BewilligungExternVorvorjahr);
                                     vorVorjahrKonto.Bewilligung = TEuro(containerKonto.BewilligungInternVorvorjahr);
                                     vorVorjahrKonto.OffeneZusage = TEuro(containerKonto.OffeneZusageVorvorjahr);
                                     vorVorjahrKonto.RealkreditMeldewesen = TEuro(containerKonto.RealkreditanteilMeldewesenVorvorjahr);
@@ -1001,7 +1003,7 @@ namespace evdelix.Import.Processes
                                     break;
                                 case 10:
                                     vorVorjahrKonto.Zusage = TEuro(containerKonto.InanspruchnahmeVorvorjahr);
-                                    vorVorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungExternVorvorjahr) - TEuro(containerKonto.BewilligungInternVorvorjahr);
+                                    vorVorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungInternVorvorjahr) - TEuro(containerKonto.BewilligungExternVorvorjahr);
                                     vorVorjahrKonto.Bewilligung = TEuro(containerKonto.BewilligungInternVorvorjahr);
                                     vorVorjahrKonto.OffeneZusage = TEuro(containerKonto.OffeneZusageVorvorjahr);
                                     vorVorjahrKonto.RealkreditMeldewesen = TEuro(containerKonto.RealkreditanteilMeldewesenVorvorjahr);
@@ -1022,7 +1024,7 @@ namespace evdelix.Import.Processes
                                     break;
                                 default:
                                     vorVorjahrKonto.Zusage = TEuro(containerKonto.BewilligungExternVorvorjahr);
-                                    vorVorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungExternVorvorjahr) - TEuro(containerKonto.BewilligungInternVorvorjahr);
+                                    vorVorjahrKonto.LimitIntern = TEuro(containerKonto.BewilligungInternVorvorjahr) - TEuro(containerKonto.BewilligungExternVorvorjahr);
                                     vorVorjahrKonto.Bewilligung = TEuro(containerKonto.BewilligungInternVorvorjahr);
                                     vorVorjahrKonto.OffeneZusage = TEuro(containerKonto.OffeneZusageVorvorjahr);
                                     vorVorjahrKonto.RealkreditMeldewesen = TEuro(containerKonto.RealkreditanteilMeldewesenVorvorjahr);
@@ -1127,7 +1129,7 @@ namespace evdelix.Import.Processes
 
                             };
                             dbWork.Add(arbeitGm);
-                            // Unlike the customer step, the new folder is assigned to the unit. A
+                            // As in the customer step, the new folder is assigned to the unit. A
                             // second assessment row in the same run then finds it and does not
                             // create another.
                             arbeitEinheit.Geschäftsmappe = arbeitGm;
