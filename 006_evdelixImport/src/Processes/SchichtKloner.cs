@@ -646,7 +646,7 @@ namespace evdelix.Import.Processes
         var vwzKonto = _mapper.Map<VerwendungszweckKonto>(bVwzKonto);
         vwzKonto.RechtVerteilung = oldIdToNewRechtVerteilung[bVwzKonto.RechtVerteilung.Id];
         if (bVwzKonto.Konto!= null)
-          vwzKonto.Konto = _target.Konto.Single(k => k.KontoNr == vwzKonto.KontoNr);
+          vwzKonto.Konto = _target.Konto.Single(k => k.KontoNr == vwzKonto.KontoNr && k.SkontroNr == bVwzKonto.Konto.SkontroNr);
         _target.AddWithSchlüsselReferences(vwzKonto);
       }
       _target.SaveChanges();
@@ -976,18 +976,17 @@ namespace evdelix.Import.Processes
 
     private void KloneFunktionsprüfungsEinträge(Dictionary<int, Funktionsprüfung.FunktionsprüfungEintragFrage> oldIdToNewFrage, Dictionary<int, Funktionsprüfung.FunktionsprüfungAntwort> oldIdToNewAntwort)
     {
-      var bFrageAntworten = _source.KreditnehmerFrageAntwort.AsNoTracking().Include(a => a.Kreditnehmer).Include(a => a.Antwort);
+      var bFrageAntworten = _source.KreditnehmerFrageAntwort.AsNoTracking().Include(a => a.Kreditnehmer).Include(a => a.Frage).Include(a => a.Antwort);
       OnNewMajorStep("FunktionsprüfungsEinträge", bFrageAntworten.Count());
       foreach (var bFrageAntwort in bFrageAntworten)
       {
         OnNewMinorStep();
         var frageAntwort = _mapper.Map<Funktionsprüfung.KreditnehmerFrageAntwort>(bFrageAntwort);
-        // Borrower numbers can repeat across subtypes, so the runtime type is compared as well.
+        // Borrower numbers can repeat across subtypes, so the borrower kind is compared as well.
         frageAntwort.Kreditnehmer = _target.Kreditnehmer.Single(k => k.KreditnehmerNr == bFrageAntwort.Kreditnehmer.KreditnehmerNr
-          && k.GetType() == bFrageAntwort.Kreditnehmer.GetType());
-        // The question is looked up by the borrower's source id and not by a question id. It only
-        // resolves when such a key is present in the question map.
-        frageAntwort.Frage = oldIdToNewFrage[bFrageAntwort.Kreditnehmer.Id];
+          && k.KreditnehmerArt == bFrageAntwort.Kreditnehmer.KreditnehmerArt);
+        // The question is looked up by its source id in the question map.
+        frageAntwort.Frage = oldIdToNewFrage[bFrageAntwort.Frage.Id];
 
         // über meine Id
         if (bFrageAntwort.Antwort != null)
@@ -1035,7 +1034,7 @@ namespace evdelix.Import.Processes
     private void KloneStdDokus(out Dictionary<int, StdDoku> oldIdToNewPrüfung)
     {
       oldIdToNewPrüfung = new Dictionary<int, StdDoku>();
-      var bPrüfungen = _source.Funktionsprüfung.AsNoTracking();
+      var bPrüfungen = _source.StdDoku.AsNoTracking();
       OnNewMajorStep("StdDokus", bPrüfungen.Count());
       foreach (var bPrüfung in bPrüfungen)
       {
