@@ -401,8 +401,8 @@ INSERT INTO {0}
                             insertCommand.CommandText = queryText;
                             insertCommand.Parameters.AddRange(values.SelectMany(p => p).ToArray());
 
-                            // A failing batch is logged and skipped; the restore continues, so
-                            // that batch's rows are missing from the result.
+                            // A failing batch is logged and the exception is passed on, so the
+                            // restore stops instead of reporting success.
                             try
                             {
                                 insertCommand.ExecuteNonQuery();
@@ -410,6 +410,7 @@ INSERT INTO {0}
                             catch (Exception ex)
                             {
                                 Logger.LogFehler(ex, true);
+                                throw;
                             }
                         }
                     }
