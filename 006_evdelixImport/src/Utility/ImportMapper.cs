@@ -83,7 +83,7 @@ namespace evdelix.Import.Utility
 		{
 			var tableName = _typeMappings.Where(kvp => kvp.Value == containerType).Select(kvp => kvp.Key).FirstOrDefault();
 
-			if (tableName == null)
+			if (tableName == null && System.Diagnostics.Debugger.IsAttached)
             {
 				System.Diagnostics.Debugger.Break();
             }
