@@ -17,7 +17,7 @@ namespace evdelix.Import.Utility
 
 		public void XmlSerializeToFile(string path)
 		{
-			using (var f = new FileInfo(path).OpenWrite())
+			using (var f = new FileInfo(path).Create())
 			{
 				var ser = new XmlSerializer(GetType());
 				ser.Serialize(f, this);
@@ -164,7 +164,7 @@ namespace evdelix.Import.Utility
 			var sqlxpcmd = string.Format(
 			@"
 DECLARE @DeleteDate DATETIME = GETDATE();
-EXECUTE master.dbo.xp_delete_file 0, '{0}', '{1}', @DeleteDate, 0", backupDir, "bak");
+EXECUTE master.dbo.xp_delete_file 0, '{0}'", backupFilePath);
 			using (var xpcmd = new SqlCommand(sqlxpcmd, conn) { CommandTimeout = 600 })
 			{
 				xpcmd.ExecuteNonQuery();
@@ -214,6 +214,11 @@ EXECUTE master.dbo.xp_delete_file 0, '{0}', '{1}', @DeleteDate, 0", backupDir, "
 			if (dateTime == null) return null;
 
 			var deutschlandCulture = new System.Globalization.CultureInfo("de-DE");
+
+			if (DateTime.TryParse(dateTime, deutschlandCulture, System.Globalization.DateTimeStyles.AssumeLocal, out DateTime exactResult))
+			{
+				return ToSqlConformDateTime(exactResult);
+			}
 
 			// SOLVO-Datum ist nicht immer in Ordnung - Falsche Tage austauschen
 			var dateTimeWithoutErrors = dateTime.Replace("30.02.", "28.02.").Replace("29.02.", "28.02.");
