@@ -100,7 +100,7 @@ namespace evdelix.Report.Factories
                                 if (frage != null)
                                 {
                                     fs.ZusammenfassungFrage.Hinweis = frage.Hinweis;
-                                    fs.ZusammenfassungFrage.Antwort = frage.Antwort.Text;
+                                    fs.ZusammenfassungFrage.Antwort = frage.Antwort?.Text;
                                 }
 
                                 fs.FunktionsprüfungEinträge.ForEach(
@@ -112,7 +112,7 @@ namespace evdelix.Report.Factories
                                         if (eintragFrage != null)
                                         {
                                             fe.Hinweis = eintragFrage.Hinweis;
-                                            fe.Antwort = eintragFrage.Antwort.Text;
+                                            fe.Antwort = eintragFrage.Antwort?.Text;
                                         }
                                     }
                                 );
