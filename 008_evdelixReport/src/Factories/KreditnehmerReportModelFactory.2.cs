@@ -38,7 +38,8 @@ namespace evdelix.Report.Factories
         {
             return context.Kreditnehmer
                 .Include(k => k.SicherheitBemerkung)
-                .Where(k => k.Marker.HasValue && k.Marker.Value && k.SicherheitBemerkung != null &&
+                .Where(k => k.Marker.HasValue && k.Marker.Value && k.Abgeschlossen.HasValue && k.Abgeschlossen.Value &&
+                            k.SicherheitBemerkung != null &&
                             !string.IsNullOrEmpty(k.SicherheitBemerkung.Text))
                 .ToList()
                 .Select(Mapper.Map<KreditnehmerReportModel>);
