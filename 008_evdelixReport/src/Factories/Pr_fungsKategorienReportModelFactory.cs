@@ -217,7 +217,7 @@ namespace evdelix.Report.Factories
                 };
 
                 // verfügbare Sektionen durchgehen
-                foreach (var sektion in context.FunktionsprüfungSektion.Where(s => s.Funktionsprüfung.Id == kreditnehmerEinheit.Funktionsprüfung.Id)
+                foreach (var sektion in context.FunktionsprüfungSektion.Where(s => s.Funktionsprüfung.Id == kreditnehmerEinheit.Funktionsprüfung.Id && s.ZusammenfassungFrage != null)
                              .Include(s => s.ZusammenfassungFrage))
                 {
                     // One query per section and borrower; only the first stored answer to the
