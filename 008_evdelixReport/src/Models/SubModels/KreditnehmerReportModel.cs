@@ -99,7 +99,7 @@ namespace evdelix.Report.Models.SubModels
 
         public string OrganText { get; set; }
 
-        public string AuswahlkriterienString => string.Join(", ", SchlüsselAuswahlKriterium.Select(a => $"{{{a.Wert.Trim()}}}"));
+        public string AuswahlkriterienString => SchlüsselAuswahlKriterium != null ? string.Join(", ", SchlüsselAuswahlKriterium.Select(a => $"{{{a.Wert.Trim()}}}")) : null;
 
         /// <summary>
         /// Returns null, not an empty string, when no selection criteria are set.
