@@ -841,7 +841,7 @@ namespace evdelix.Report.Reports.Report00
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary4.FormatString = "{0}";
             xrSummary4.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary4;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
