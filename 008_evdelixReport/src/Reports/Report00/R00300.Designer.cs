@@ -722,7 +722,7 @@ namespace evdelix.Report.Reports.Report00
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary2Detail.FormatString = "{0}";
             xrSummary2Detail.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary2Detail.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2Detail.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary2Detail;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
