@@ -756,7 +756,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewEigKrediteVVJ.StylePriority.UseTextAlignment = false;
             xrSummary13.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary13.IgnoreNullValues = true;
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewEigKrediteVVJ.Summary = xrSummary13;
             this.fldSumBewEigKrediteVVJ.Text = "fldSumBewEigKrediteVVJ";
             this.fldSumBewEigKrediteVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -777,7 +777,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewEigKrediteVJ.StylePriority.UseTextAlignment = false;
             xrSummary14.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary14.IgnoreNullValues = true;
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewEigKrediteVJ.Summary = xrSummary14;
             this.fldSumBewEigKrediteVJ.Text = "fldSumBewEigKrediteVJ";
             this.fldSumBewEigKrediteVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -798,7 +798,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaEigKrediteVJ.StylePriority.UseTextAlignment = false;
             xrSummary15.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary15.IgnoreNullValues = true;
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaEigKrediteVJ.Summary = xrSummary15;
             this.fldSumInaEigKrediteVJ.Text = "fldSumInaEigKrediteVJ";
             this.fldSumInaEigKrediteVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -819,7 +819,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaEigKredite.StylePriority.UseTextAlignment = false;
             xrSummary16.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary16.IgnoreNullValues = true;
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaEigKredite.Summary = xrSummary16;
             this.fldSumInaEigKredite.Text = "fldSumInaEigKredite";
             this.fldSumInaEigKredite.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -840,7 +840,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewEigKredite.StylePriority.UseTextAlignment = false;
             xrSummary17.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary17.IgnoreNullValues = true;
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewEigKredite.Summary = xrSummary17;
             this.fldSumBewEigKredite.Text = "fldSumBewEigKredite";
             this.fldSumBewEigKredite.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -861,7 +861,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaEigKrediteVVJ.StylePriority.UseTextAlignment = false;
             xrSummary18.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary18.IgnoreNullValues = true;
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaEigKrediteVVJ.Summary = xrSummary18;
             this.fldSumInaEigKrediteVVJ.Text = "fldSumInaEigKrediteVVJ";
             this.fldSumInaEigKrediteVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -882,7 +882,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewGSA905VVJ.StylePriority.UseTextAlignment = false;
             xrSummary19.FormatString = "{0:#,##0;-#,##0;0}";
             xrSummary19.IgnoreNullValues = true;
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewGSA905VVJ.Summary = xrSummary19;
             this.fldSumBewGSA905VVJ.Text = "fldSumBewGSA905VVJ";
             this.fldSumBewGSA905VVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -903,7 +903,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewGSA905VJ.StylePriority.UseTextAlignment = false;
             xrSummary20.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary20.IgnoreNullValues = true;
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewGSA905VJ.Summary = xrSummary20;
             this.fldSumBewGSA905VJ.Text = "fldSumBewGSA905VJ";
             this.fldSumBewGSA905VJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -924,7 +924,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaGSA905VJ.StylePriority.UseTextAlignment = false;
             xrSummary21.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary21.IgnoreNullValues = true;
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaGSA905VJ.Summary = xrSummary21;
             this.fldSumInaGSA905VJ.Text = "fldSumInaGSA905VJ";
             this.fldSumInaGSA905VJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -945,7 +945,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaGSA905.StylePriority.UseTextAlignment = false;
             xrSummary22.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary22.IgnoreNullValues = true;
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaGSA905.Summary = xrSummary22;
             this.fldSumInaGSA905.Text = "fldSumInaGSA905";
             this.fldSumInaGSA905.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -966,7 +966,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewGSA905.StylePriority.UseTextAlignment = false;
             xrSummary23.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary23.IgnoreNullValues = true;
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewGSA905.Summary = xrSummary23;
             this.fldSumBewGSA905.Text = "fldSumBewGSA905";
             this.fldSumBewGSA905.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -987,7 +987,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaGSA905VVJ.StylePriority.UseTextAlignment = false;
             xrSummary24.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary24.IgnoreNullValues = true;
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaGSA905VVJ.Summary = xrSummary24;
             this.fldSumInaGSA905VVJ.Text = "fldSumInaGSA905VVJ";
             this.fldSumInaGSA905VVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1008,7 +1008,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaFremdanteilVVJ.StylePriority.UseTextAlignment = false;
             xrSummary25.FormatString = "{0:#,##0;-#,##0;0}";
             xrSummary25.IgnoreNullValues = true;
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaFremdanteilVVJ.Summary = xrSummary25;
             this.fldSumInaFremdanteilVVJ.Text = "fldSumInaFremdanteilVVJ";
             this.fldSumInaFremdanteilVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1271,7 +1271,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewFremdanteil.StylePriority.UseTextAlignment = false;
             xrSummary38.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary38.IgnoreNullValues = true;
-            xrSummary38.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary38.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewFremdanteil.Summary = xrSummary38;
             this.fldSumBewFremdanteil.Text = "fldSumBewFremdanteil";
             this.fldSumBewFremdanteil.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1292,7 +1292,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaFremdanteil.StylePriority.UseTextAlignment = false;
             xrSummary39.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary39.IgnoreNullValues = true;
-            xrSummary39.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary39.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaFremdanteil.Summary = xrSummary39;
             this.fldSumInaFremdanteil.Text = "fldSumInaFremdanteil";
             this.fldSumInaFremdanteil.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1313,7 +1313,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaFremdanteilVJ.StylePriority.UseTextAlignment = false;
             xrSummary40.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary40.IgnoreNullValues = true;
-            xrSummary40.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary40.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaFremdanteilVJ.Summary = xrSummary40;
             this.fldSumInaFremdanteilVJ.Text = "fldSumInaFremdanteilVJ";
             this.fldSumInaFremdanteilVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1411,7 +1411,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSunBewGesamtVVJ.StylePriority.UseTextAlignment = false;
             xrSummary41.FormatString = "{0:#,##0;-#,##0;0}";
             xrSummary41.IgnoreNullValues = true;
-            xrSummary41.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary41.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSunBewGesamtVVJ.Summary = xrSummary41;
             this.fldSunBewGesamtVVJ.Text = "fldSunBewGesamtVVJ";
             this.fldSunBewGesamtVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1432,7 +1432,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaGeamtVVJ.StylePriority.UseTextAlignment = false;
             xrSummary42.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary42.IgnoreNullValues = true;
-            xrSummary42.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary42.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaGeamtVVJ.Summary = xrSummary42;
             this.fldSumInaGeamtVVJ.Text = "fldSumInaGeamtVVJ";
             this.fldSumInaGeamtVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1453,7 +1453,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumEigenGesamtVVJ.StylePriority.UseTextAlignment = false;
             xrSummary43.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary43.IgnoreNullValues = true;
-            xrSummary43.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary43.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumEigenGesamtVVJ.Summary = xrSummary43;
             this.fldSumEigenGesamtVVJ.Text = "fldSumEigenGesamtVVJ";
             this.fldSumEigenGesamtVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1474,7 +1474,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumHabensaldoGeamtVVJ.StylePriority.UseTextAlignment = false;
             xrSummary44.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary44.IgnoreNullValues = true;
-            xrSummary44.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary44.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumHabensaldoGeamtVVJ.Summary = xrSummary44;
             this.fldSumHabensaldoGeamtVVJ.Text = "fldSumHabensaldoGeamtVVJ";
             this.fldSumHabensaldoGeamtVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1495,7 +1495,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaGeamtVJ.StylePriority.UseTextAlignment = false;
             xrSummary45.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary45.IgnoreNullValues = true;
-            xrSummary45.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary45.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaGeamtVJ.Summary = xrSummary45;
             this.fldSumInaGeamtVJ.Text = "fldSumInaGeamtVJ";
             this.fldSumInaGeamtVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1516,7 +1516,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSunBewGesamtVJ.StylePriority.UseTextAlignment = false;
             xrSummary46.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary46.IgnoreNullValues = true;
-            xrSummary46.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary46.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSunBewGesamtVJ.Summary = xrSummary46;
             this.fldSunBewGesamtVJ.Text = "fldSunBewGesamtVJ";
             this.fldSunBewGesamtVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1537,7 +1537,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumHabensaldoGeamtVJ.StylePriority.UseTextAlignment = false;
             xrSummary47.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary47.IgnoreNullValues = true;
-            xrSummary47.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary47.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumHabensaldoGeamtVJ.Summary = xrSummary47;
             this.fldSumHabensaldoGeamtVJ.Text = "fldSumHabensaldoGeamtVJ";
             this.fldSumHabensaldoGeamtVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1558,7 +1558,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumEigenGesamtVJ.StylePriority.UseTextAlignment = false;
             xrSummary48.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary48.IgnoreNullValues = true;
-            xrSummary48.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary48.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumEigenGesamtVJ.Summary = xrSummary48;
             this.fldSumEigenGesamtVJ.Text = "fldSumEigenGesamtVJ";
             this.fldSumEigenGesamtVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1579,7 +1579,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaGeamt.StylePriority.UseTextAlignment = false;
             xrSummary49.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary49.IgnoreNullValues = true;
-            xrSummary49.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary49.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaGeamt.Summary = xrSummary49;
             this.fldSumInaGeamt.Text = "fldSumInaGeamt";
             this.fldSumInaGeamt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1600,7 +1600,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSunBewGesamt.StylePriority.UseTextAlignment = false;
             xrSummary50.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary50.IgnoreNullValues = true;
-            xrSummary50.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary50.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSunBewGesamt.Summary = xrSummary50;
             this.fldSunBewGesamt.Text = "fldSunBewGesamt";
             this.fldSunBewGesamt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1621,7 +1621,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumHabensaldoGeamt.StylePriority.UseTextAlignment = false;
             xrSummary51.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary51.IgnoreNullValues = true;
-            xrSummary51.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary51.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumHabensaldoGeamt.Summary = xrSummary51;
             this.fldSumHabensaldoGeamt.Text = "fldSumHabensaldoGeamt";
             this.fldSumHabensaldoGeamt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1642,7 +1642,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumEigenGesamt.StylePriority.UseTextAlignment = false;
             xrSummary52.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary52.IgnoreNullValues = true;
-            xrSummary52.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary52.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumEigenGesamt.Summary = xrSummary52;
             this.fldSumEigenGesamt.Text = "fldSumEigenGesamt";
             this.fldSumEigenGesamt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1663,7 +1663,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaDlfKredVJ.StylePriority.UseTextAlignment = false;
             xrSummary53.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary53.IgnoreNullValues = true;
-            xrSummary53.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary53.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaDlfKredVJ.Summary = xrSummary53;
             this.fldSumInaDlfKredVJ.Text = "fldSumInaDlfKredVJ";
             this.fldSumInaDlfKredVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1684,7 +1684,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewDlfKredVJ.StylePriority.UseTextAlignment = false;
             xrSummary54.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary54.IgnoreNullValues = true;
-            xrSummary54.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary54.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewDlfKredVJ.Summary = xrSummary54;
             this.fldSumBewDlfKredVJ.Text = "fldSumBewDlfKredVJ";
             this.fldSumBewDlfKredVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1705,7 +1705,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewDlfKredVVJ.StylePriority.UseTextAlignment = false;
             xrSummary55.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary55.IgnoreNullValues = true;
-            xrSummary55.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary55.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewDlfKredVVJ.Summary = xrSummary55;
             this.fldSumBewDlfKredVVJ.Text = "fldSumBewDlfKredVVJ";
             this.fldSumBewDlfKredVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1726,7 +1726,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaDlfKredVVJ.StylePriority.UseTextAlignment = false;
             xrSummary56.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary56.IgnoreNullValues = true;
-            xrSummary56.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary56.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaDlfKredVVJ.Summary = xrSummary56;
             this.fldSumInaDlfKredVVJ.Text = "fldSumInaDlfKredVVJ";
             this.fldSumInaDlfKredVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1747,7 +1747,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewDlfKred.StylePriority.UseTextAlignment = false;
             xrSummary57.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary57.IgnoreNullValues = true;
-            xrSummary57.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary57.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewDlfKred.Summary = xrSummary57;
             this.fldSumBewDlfKred.Text = "fldSumBewDlfKred";
             this.fldSumBewDlfKred.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1768,7 +1768,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumInaDlfKred.StylePriority.UseTextAlignment = false;
             xrSummary58.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary58.IgnoreNullValues = true;
-            xrSummary58.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary58.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumInaDlfKred.Summary = xrSummary58;
             this.fldSumInaDlfKred.Text = "fldSumInaDlfKred";
             this.fldSumInaDlfKred.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1789,7 +1789,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewFremdanteilVVJ.StylePriority.UseTextAlignment = false;
             xrSummary59.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary59.IgnoreNullValues = true;
-            xrSummary59.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary59.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewFremdanteilVVJ.Summary = xrSummary59;
             this.fldSumBewFremdanteilVVJ.Text = "fldSumBewFremdanteilVVJ";
             this.fldSumBewFremdanteilVVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1810,7 +1810,7 @@ namespace evdelix.Report.Reports.Report00.SubReports.Engagement
             this.fldSumBewFremdanteilVJ.StylePriority.UseTextAlignment = false;
             xrSummary60.FormatString = "{0:#,##0;-#,##0;0;\"-\"}";
             xrSummary60.IgnoreNullValues = true;
-            xrSummary60.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary60.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumBewFremdanteilVJ.Summary = xrSummary60;
             this.fldSumBewFremdanteilVJ.Text = "fldSumBewFremdanteilVJ";
             this.fldSumBewFremdanteilVJ.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
