@@ -192,7 +192,8 @@ namespace evdelix.Report.Reports.Report00.SubReports.Kunde
             // DetailReport
             // 
             this.DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.Detail1});
+            this.Detail1,
+            this.ReportFooter1});
             this.DetailReport.DataMember = "KontoDarlehen";
             this.DetailReport.DataSource = this.bsKreditnehmer;
             this.DetailReport.Dpi = 254F;
@@ -340,11 +341,9 @@ namespace evdelix.Report.Reports.Report00.SubReports.Kunde
             this.Detail,
             this.TopMargin,
             this.ReportHeader,
-            this.DetailReport,
-            this.ReportFooter1});
+            this.DetailReport});
             this.ExportOptions.PrintPreview.ShowOptionsBeforeExport = false;
             this.Version = "12.2";
-            this.Controls.SetChildIndex(this.ReportFooter1, 0);
             this.Controls.SetChildIndex(this.DetailReport, 0);
             this.Controls.SetChildIndex(this.ReportHeader, 0);
             this.Controls.SetChildIndex(this.TopMargin, 0);
