@@ -753,7 +753,7 @@ namespace evdelix.Report.Reports.Report10
             fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary3.FormatString = "{0}";
             xrSummary3.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             fldAnzahlKnRepFuss.Summary = xrSummary3;
             fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
