@@ -38,7 +38,7 @@ namespace evdelix.Report.Reports.Report10
         private XRLabel xrLabel26;
         private XRLabel xrLabel27;
         /// <summary>
-        /// Report-footer totals run per page, so each page's footer shows that page's sums and
+        /// Report-footer totals run over the whole report, so the footer shows the grand sums and
         /// count.
         /// </summary>
         private XRLabel lblInaRepFuss;
@@ -623,7 +623,7 @@ namespace evdelix.Report.Reports.Report10
             lblInaRepFuss.StylePriority.UseFont = false;
             lblInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lblInaRepFuss.Summary = xrSummary1;
             lblInaRepFuss.Text = "lblInaRepFuss";
             lblInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -644,7 +644,7 @@ namespace evdelix.Report.Reports.Report10
             lblBlankoInaRepFuss.StylePriority.UseFont = false;
             lblBlankoInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lblBlankoInaRepFuss.Summary = xrSummary2;
             lblBlankoInaRepFuss.Text = "lblBlankoInaRepFuss";
             lblBlankoInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -684,7 +684,7 @@ namespace evdelix.Report.Reports.Report10
             lblZusHoehInaRepFuss.StylePriority.UseFont = false;
             lblZusHoehInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary3.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lblZusHoehInaRepFuss.Summary = xrSummary3;
             lblZusHoehInaRepFuss.Text = "lblZusHoehInaRepFuss";
             lblZusHoehInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -706,7 +706,7 @@ namespace evdelix.Report.Reports.Report10
             fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary4.FormatString = "{0}";
             xrSummary4.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             fldAnzahlKnRepFuss.Summary = xrSummary4;
             fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -902,7 +902,7 @@ namespace evdelix.Report.Reports.Report10
             xrLabel4.StylePriority.UseFont = false;
             xrLabel4.StylePriority.UseTextAlignment = false;
             xrSummary12.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrLabel4.Summary = xrSummary12;
             xrLabel4.Text = "xrLabel4";
             xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
