@@ -704,7 +704,7 @@ namespace evdelix.Report.Reports.Report10
             this.lblBlankoInaRepFuss.StylePriority.UseFont = false;
             this.lblBlankoInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary6.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblBlankoInaRepFuss.Summary = xrSummary6;
             this.lblBlankoInaRepFuss.Text = "lblBlankoInaRepFuss";
             this.lblBlankoInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -726,7 +726,7 @@ namespace evdelix.Report.Reports.Report10
             this.lblZusHoehInaRepFuss.StylePriority.UseFont = false;
             this.lblZusHoehInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary7.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblZusHoehInaRepFuss.Summary = xrSummary7;
             this.lblZusHoehInaRepFuss.Text = "lblZusHoehInaRepFuss";
             this.lblZusHoehInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -748,7 +748,7 @@ namespace evdelix.Report.Reports.Report10
             this.lblAusfallrisikoRepFuss.StylePriority.UseFont = false;
             this.lblAusfallrisikoRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblAusfallrisikoRepFuss.Summary = xrSummary8;
             this.lblAusfallrisikoRepFuss.Text = "Ausfallrisiko";
             this.lblAusfallrisikoRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -770,7 +770,7 @@ namespace evdelix.Report.Reports.Report10
             this.lblInaRepFuss.StylePriority.UseFont = false;
             this.lblInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary9.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblInaRepFuss.Summary = xrSummary9;
             this.lblInaRepFuss.Text = "lblInaRepFuss";
             this.lblInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -793,7 +793,7 @@ namespace evdelix.Report.Reports.Report10
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary10.FormatString = "{0}";
             xrSummary10.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary10;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
