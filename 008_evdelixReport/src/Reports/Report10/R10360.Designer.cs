@@ -125,6 +125,7 @@ namespace evdelix.Report.Reports.Report10 {
 			this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
 				this.pnlDetail
 			});
+			this.Detail.SortFields.Add(new DevExpress.XtraReports.UI.GroupField("Name", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending));
 			// 
 			// GroupHeader1
 			// 
@@ -134,8 +135,7 @@ namespace evdelix.Report.Reports.Report10 {
 				this.fldMAKuerzel
 			});
 			this.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-				new DevExpress.XtraReports.UI.GroupField("Kundenberater", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-				new DevExpress.XtraReports.UI.GroupField("Name", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+				new DevExpress.XtraReports.UI.GroupField("Kundenberater", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 			this.GroupHeader1.HeightF = 97.3334F;
 			// 
 			// GroupFooter1
@@ -631,7 +631,7 @@ namespace evdelix.Report.Reports.Report10 {
 			this.fldSumBlankoIna.StylePriority.UseFont = false;
 			this.fldSumBlankoIna.StylePriority.UseTextAlignment = false;
 			xrSummary7.FormatString = "{0:#,##0;-#,##0;0}";
-			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSumBlankoIna.Summary = xrSummary7;
 			this.fldSumBlankoIna.Text = "fldSumBlankoIna";
 			this.fldSumBlankoIna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -653,7 +653,7 @@ namespace evdelix.Report.Reports.Report10 {
 			this.fldSumAusfallRisiko.StylePriority.UseFont = false;
 			this.fldSumAusfallRisiko.StylePriority.UseTextAlignment = false;
 			xrSummary8.FormatString = "{0:#,##0;-#,##0;0}";
-			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSumAusfallRisiko.Summary = xrSummary8;
 			this.fldSumAusfallRisiko.Text = "fldSumAusfallRisiko";
 			this.fldSumAusfallRisiko.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -675,7 +675,7 @@ namespace evdelix.Report.Reports.Report10 {
 			this.fldSumIna.StylePriority.UseFont = false;
 			this.fldSumIna.StylePriority.UseTextAlignment = false;
 			xrSummary9.FormatString = "{0:#,##0;-#,##0;0}";
-			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSumIna.Summary = xrSummary9;
 			this.fldSumIna.Text = "fldSumIna";
 			this.fldSumIna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -714,7 +714,7 @@ namespace evdelix.Report.Reports.Report10 {
 			this.fldSumZusHoehIna.StylePriority.UseFont = false;
 			this.fldSumZusHoehIna.StylePriority.UseTextAlignment = false;
 			xrSummary10.FormatString = "{0:#,##0;-#,##0;0}";
-			xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSumZusHoehIna.Summary = xrSummary10;
 			this.fldSumZusHoehIna.Text = "fldSumZusHoehIna";
 			this.fldSumZusHoehIna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -735,7 +735,7 @@ namespace evdelix.Report.Reports.Report10 {
 			this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
 			xrSummary11.FormatString = "{0}";
 			xrSummary11.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-			xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldAnzahlKnRepFuss.Summary = xrSummary11;
 			this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
 			this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
