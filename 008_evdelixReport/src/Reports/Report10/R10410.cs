@@ -364,7 +364,7 @@ namespace evdelix.Report.Reports.Report10
          this.xrLabel2.StylePriority.UseBorders = false;
          this.xrLabel2.StylePriority.UseTextAlignment = false;
          xrSummary1.FormatString = "{0:#,##0;-#,##0;0}";
-         xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+         xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
          this.xrLabel2.Summary = xrSummary1;
          this.xrLabel2.Text = "xrLabel2";
          this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -384,7 +384,7 @@ namespace evdelix.Report.Reports.Report10
          this.xrLabel1.StylePriority.UseBorders = false;
          this.xrLabel1.StylePriority.UseTextAlignment = false;
          xrSummary2.FormatString = "{0:#,##0;-#,##0;0}";
-         xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+         xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
          this.xrLabel1.Summary = xrSummary2;
          this.xrLabel1.Text = "xrLabel1";
          this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -405,7 +405,7 @@ namespace evdelix.Report.Reports.Report10
          this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
          xrSummary3.FormatString = "{0}";
          xrSummary3.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-         xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+         xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
          this.fldAnzahlKnRepFuss.Summary = xrSummary3;
          this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
          this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -607,16 +607,15 @@ namespace evdelix.Report.Reports.Report10
       private DevExpress.XtraReports.UI.XRLabel lblKnArt;
       private DevExpress.XtraReports.UI.XRLabel lblKnName;
       /// <summary>
-      /// Sums the bank's own share of drawn credit. The summary runs per page, so the value resets
-      /// on each page rather than covering the whole report.
+      /// Sums the bank's own share of drawn credit. The summary runs over the whole report.
       /// </summary>
       private DevExpress.XtraReports.UI.XRLabel xrLabel2;
       /// <summary>
-      /// Sums the credit amount, also reset on each page.
+      /// Sums the credit amount, also over the whole report.
       /// </summary>
       private DevExpress.XtraReports.UI.XRLabel xrLabel1;
       /// <summary>
-      /// Counts rows by Kreditnehmer.Id, reset on each page.
+      /// Counts rows by Kreditnehmer.Id over the whole report.
       /// </summary>
       private DevExpress.XtraReports.UI.XRLabel fldAnzahlKnRepFuss;
       private DevExpress.XtraReports.UI.XRLabel lblAnzahlKnRepFuss;
