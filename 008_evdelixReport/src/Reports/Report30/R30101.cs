@@ -3,7 +3,7 @@ using evdelix.Report.Tools;
 namespace evdelix.Report.Reports.Report30
 {
 	/// <summary>
-	/// The R30100 and R30110 variants differ only in the period offset string passed to the base
+	/// The R30100 and R30110 variants differ only in the borrower-type string passed to the base
 	/// constructor. The layout itself lives in the base class.
 	/// </summary>
 	[ReportNummer("30101")]
@@ -33,7 +33,7 @@ namespace evdelix.Report.Reports.Report30
 	[ReportNummer("30104")]
 	public class R30104 : R30100
 	{
-		public R30104() : base("1")
+		public R30104() : base("2")
 		{
 		}
 	}
