@@ -141,8 +141,8 @@ namespace evdelix.Report.Reports.Report30
 
 
         /// <summary>
-        /// Group-footer sums run per group and report-footer sums run per page. Totals therefore
-        /// match the whole report only while it fits on one page. Unformatted summaries fall back
+        /// Group-footer sums run per group and report-footer sums run over the whole report. Totals
+        /// therefore match the whole report on any number of pages. Unformatted summaries fall back
         /// to the bound field's raw value.
         /// </summary>
         private void InitializeComponent()
@@ -1377,7 +1377,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary15.FormatString = "{0}";
             xrSummary15.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary15;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1399,7 +1399,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblZusHoehInaRepFuss.StylePriority.UseFont = false;
             this.lblZusHoehInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary16.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblZusHoehInaRepFuss.Summary = xrSummary16;
             this.lblZusHoehInaRepFuss.Text = "lblZusHoehInaRepFuss";
             this.lblZusHoehInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1421,7 +1421,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblInaRepFuss.StylePriority.UseFont = false;
             this.lblInaRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary17.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblInaRepFuss.Summary = xrSummary17;
             this.lblInaRepFuss.Text = "lblInaRepFuss";
             this.lblInaRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1443,7 +1443,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblKommRepFuss.StylePriority.UseFont = false;
             this.lblKommRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary18.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblKommRepFuss.Summary = xrSummary18;
             this.lblKommRepFuss.Text = "lblKommRepFuss";
             this.lblKommRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1465,7 +1465,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblGrdPfandRepFuss.StylePriority.UseFont = false;
             this.lblGrdPfandRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary19.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblGrdPfandRepFuss.Summary = xrSummary19;
             this.lblGrdPfandRepFuss.Text = "lblGrdPfandRepFuss";
             this.lblGrdPfandRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1487,7 +1487,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblPfandRechtRepFuss.StylePriority.UseFont = false;
             this.lblPfandRechtRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary20.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblPfandRechtRepFuss.Summary = xrSummary20;
             this.lblPfandRechtRepFuss.Text = "lblPfandRechtRepFuss";
             this.lblPfandRechtRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1509,7 +1509,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblAbtrSonstRepFuss.StylePriority.UseFont = false;
             this.lblAbtrSonstRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary21.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblAbtrSonstRepFuss.Summary = xrSummary21;
             this.lblAbtrSonstRepFuss.Text = "lblAbtrSonstRepFuss";
             this.lblAbtrSonstRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1531,7 +1531,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblHaftFreiRepFuss.StylePriority.UseFont = false;
             this.lblHaftFreiRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary22.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblHaftFreiRepFuss.Summary = xrSummary22;
             this.lblHaftFreiRepFuss.Text = "lblHaftFreiRepFuss";
             this.lblHaftFreiRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1553,7 +1553,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblBuergRepFuss.StylePriority.UseFont = false;
             this.lblBuergRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary23.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblBuergRepFuss.Summary = xrSummary23;
             this.lblBuergRepFuss.Text = "lblBuergRepFuss";
             this.lblBuergRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1575,7 +1575,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblUebereigRepFuss.StylePriority.UseFont = false;
             this.lblUebereigRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary24.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblUebereigRepFuss.Summary = xrSummary24;
             this.lblUebereigRepFuss.Text = "lblUebereigRepFuss";
             this.lblUebereigRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1597,7 +1597,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblSonstRepFuss.StylePriority.UseFont = false;
             this.lblSonstRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary25.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblSonstRepFuss.Summary = xrSummary25;
             this.lblSonstRepFuss.Text = "lblSonstRepFuss";
             this.lblSonstRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1619,7 +1619,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblSiTotalRepFuss.StylePriority.UseFont = false;
             this.lblSiTotalRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary26.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblSiTotalRepFuss.Summary = xrSummary26;
             this.lblSiTotalRepFuss.Text = "lblSiTotalRepFuss";
             this.lblSiTotalRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1641,7 +1641,7 @@ namespace evdelix.Report.Reports.Report30
             this.lblBlankoRepFuss.StylePriority.UseFont = false;
             this.lblBlankoRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary27.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblBlankoRepFuss.Summary = xrSummary27;
             this.lblBlankoRepFuss.Text = "xrLabel44";
             this.lblBlankoRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
