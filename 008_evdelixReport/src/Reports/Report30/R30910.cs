@@ -376,7 +376,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0}";
             xrSummary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary2;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
