@@ -175,6 +175,7 @@ namespace evdelix.Report.Factories
                     BlankoInanspruchnahmeGesamt = summen.Sum(s => s.BlankoInanspruchnahme.GetValueOrDefault()),
                     BlankoZusageGesamt = summen.Sum(s => s.BlankoZusage.GetValueOrDefault()),
                     BlankoKreditbetragGesamt = summen.Sum(s => s.BlankoKreditbetrag.GetValueOrDefault()),
+                    BlankoKreditbetragNurAbwicklungsKredite = summenImAbwicklung.Sum(s => s.BlankoKreditbetrag.GetValueOrDefault()),
                     BlankoInanspruchnahmeNurAbwicklungsKredite = summenImAbwicklung.Sum(s => s.BlankoInanspruchnahme.GetValueOrDefault()),
                     BlankoZusageNurAbwicklungsKredite = summenImAbwicklung.Sum(s => s.BlankoZusage.GetValueOrDefault())
             };

@@ -103,6 +103,8 @@ namespace evdelix.Report.Models
         public long BlankoZusageOhneAbwicklungsKredite => BlankoZusageGesamt - BlankoZusageNurAbwicklungsKredite;
 
         public long BlankoKreditbetragGesamt { get; set; }
+        public long BlankoKreditbetragNurAbwicklungsKredite { get; set; }
+        public long BlankoKreditbetragOhneAbwicklungsKredite => BlankoKreditbetragGesamt - BlankoKreditbetragNurAbwicklungsKredite;
 
         //Manuelles Freifeld 
         public string FreiFeld1 { get; set; }

@@ -744,7 +744,7 @@ namespace evdelix.Report.Reports.Report40
             this.fldSummeBlankoInaN.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.fldSummeBlankoInaN.BorderWidth = 1F;
             this.fldSummeBlankoInaN.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeOhneAbwicklungsKredite", "{0:#,##0;-#,##0;0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoKreditbetragOhneAbwicklungsKredite", "{0:#,##0;-#,##0;0}")});
             this.fldSummeBlankoInaN.Dpi = 254F;
             this.fldSummeBlankoInaN.LocationFloat = new DevExpress.Utils.PointFloat(1300F, 108.7699F);
             this.fldSummeBlankoInaN.Name = "fldSummeBlankoInaN";
@@ -813,7 +813,7 @@ namespace evdelix.Report.Reports.Report40
             // 
             this.fldSummeBlankoInaJ.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.fldSummeBlankoInaJ.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeNurAbwicklungsKredite", "{0:#,##0;-#,##0;0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoKreditbetragNurAbwicklungsKredite", "{0:#,##0;-#,##0;0}")});
             this.fldSummeBlankoInaJ.Dpi = 254F;
             this.fldSummeBlankoInaJ.LocationFloat = new DevExpress.Utils.PointFloat(1300F, 57.39146F);
             this.fldSummeBlankoInaJ.Name = "fldSummeBlankoInaJ";
@@ -959,7 +959,7 @@ namespace evdelix.Report.Reports.Report40
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary16.FormatString = "{0}";
             xrSummary16.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary16;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
