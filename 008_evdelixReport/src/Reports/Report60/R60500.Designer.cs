@@ -942,7 +942,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtSumKnBlankoIna.StylePriority.UseFont = false;
             this.fldGesamtSumKnBlankoIna.StylePriority.UseTextAlignment = false;
             xrSummary30.FormatString = "{0:#,##0;#,##0;-}";
-            xrSummary30.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary30.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtSumKnBlankoIna.Summary = xrSummary30;
             this.fldGesamtSumKnBlankoIna.Text = "fldGesamtSumKnBlankoIna";
             this.fldGesamtSumKnBlankoIna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -974,7 +974,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtCntKn.StylePriority.UseBorders = false;
             this.fldGesamtCntKn.StylePriority.UseFont = false;
             this.fldGesamtCntKn.StylePriority.UseTextAlignment = false;
-            xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtCntKn.Summary = xrSummary31;
             this.fldGesamtCntKn.Text = "fldGesamtCntKn";
             this.fldGesamtCntKn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -993,7 +993,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtAnzKn19.StylePriority.UseBorders = false;
             this.fldGesamtAnzKn19.StylePriority.UseFont = false;
             this.fldGesamtAnzKn19.StylePriority.UseTextAlignment = false;
-            xrSummary32.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary32.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtAnzKn19.Summary = xrSummary32;
             this.fldGesamtAnzKn19.Text = "fldGesamtAnzKn19";
             this.fldGesamtAnzKn19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1014,7 +1014,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtSumKnBlankoInaDif.StylePriority.UseFont = false;
             this.fldGesamtSumKnBlankoInaDif.StylePriority.UseTextAlignment = false;
             xrSummary33.FormatString = "{0:#,##0;#,##0;-}";
-            xrSummary33.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary33.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtSumKnBlankoInaDif.Summary = xrSummary33;
             this.fldGesamtSumKnBlankoInaDif.Text = "fldGesamtSumKnBlankoInaDif";
             this.fldGesamtSumKnBlankoInaDif.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1035,7 +1035,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtSumKnEigKredInaDif.StylePriority.UseFont = false;
             this.fldGesamtSumKnEigKredInaDif.StylePriority.UseTextAlignment = false;
             xrSummary34.FormatString = "{0:#,##0;#,##0;-}";
-            xrSummary34.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary34.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtSumKnEigKredInaDif.Summary = xrSummary34;
             this.fldGesamtSumKnEigKredInaDif.Text = "fldGesamtSumKnEigKredInaDif";
             this.fldGesamtSumKnEigKredInaDif.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1056,7 +1056,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtSumKnEigKredInaVgl.StylePriority.UseFont = false;
             this.fldGesamtSumKnEigKredInaVgl.StylePriority.UseTextAlignment = false;
             xrSummary35.FormatString = "{0:#,##0;#,##0;-}";
-            xrSummary35.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary35.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtSumKnEigKredInaVgl.Summary = xrSummary35;
             this.fldGesamtSumKnEigKredInaVgl.Text = "fldGesamtSumKnEigKredInaVgl";
             this.fldGesamtSumKnEigKredInaVgl.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1077,7 +1077,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtSumKnBlankoInaVgl.StylePriority.UseFont = false;
             this.fldGesamtSumKnBlankoInaVgl.StylePriority.UseTextAlignment = false;
             xrSummary36.FormatString = "{0:#,##0;#,##0;-}";
-            xrSummary36.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary36.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtSumKnBlankoInaVgl.Summary = xrSummary36;
             this.fldGesamtSumKnBlankoInaVgl.Text = "fldGesamtSumKnBlankoInaVgl";
             this.fldGesamtSumKnBlankoInaVgl.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
