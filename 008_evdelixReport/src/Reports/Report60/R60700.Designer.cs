@@ -1360,7 +1360,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtCntKn.StylePriority.UseBorders = false;
             this.fldGesamtCntKn.StylePriority.UseFont = false;
             this.fldGesamtCntKn.StylePriority.UseTextAlignment = false;
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtCntKn.Summary = xrSummary25;
             this.fldGesamtCntKn.Text = "fldGesamtCntKn";
             this.fldGesamtCntKn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1379,7 +1379,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldGesamtAnzKn19.StylePriority.UseBorders = false;
             this.fldGesamtAnzKn19.StylePriority.UseFont = false;
             this.fldGesamtAnzKn19.StylePriority.UseTextAlignment = false;
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldGesamtAnzKn19.Summary = xrSummary26;
             this.fldGesamtAnzKn19.Text = "fldGesamtAnzKn19";
             this.fldGesamtAnzKn19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1407,7 +1407,7 @@ namespace evdelix.Report.Reports.Report60
             // 
             this.fldGesamtSumKnBlankoInaDif.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.fldGesamtSumKnBlankoInaDif.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeGesamtDif", "{0:#,##0;#,##0;-}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BlankoInanspruchnahmeGesamtDif", "{0:#,##0;-#,##0;-}")});
             this.fldGesamtSumKnBlankoInaDif.Dpi = 254F;
             this.fldGesamtSumKnBlankoInaDif.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldGesamtSumKnBlankoInaDif.LocationFloat = new DevExpress.Utils.PointFloat(1620F, 4.187567F);
@@ -1425,7 +1425,7 @@ namespace evdelix.Report.Reports.Report60
             // 
             this.fldGesamtSumKnEigKredInaDif.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.fldGesamtSumKnEigKredInaDif.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeGesamtDif", "{0:#,##0;#,##0;-}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "EigentanteilInanspruchnahmeGesamtDif", "{0:#,##0;-#,##0;-}")});
             this.fldGesamtSumKnEigKredInaDif.Dpi = 254F;
             this.fldGesamtSumKnEigKredInaDif.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldGesamtSumKnEigKredInaDif.LocationFloat = new DevExpress.Utils.PointFloat(1072F, 4.187567F);
