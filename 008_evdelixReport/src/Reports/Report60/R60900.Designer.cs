@@ -836,7 +836,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldInaFremdSum.StylePriority.UseFont = false;
             this.fldInaFremdSum.StylePriority.UseTextAlignment = false;
             xrSummary9.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldInaFremdSum.Summary = xrSummary9;
             this.fldInaFremdSum.Text = "fldInaFremdSum";
             this.fldInaFremdSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -858,7 +858,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldInaFremdKKSum.StylePriority.UseFont = false;
             this.fldInaFremdKKSum.StylePriority.UseTextAlignment = false;
             xrSummary10.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldInaFremdKKSum.Summary = xrSummary10;
             this.fldInaFremdKKSum.Text = "fldInaFremdKKSum";
             this.fldInaFremdKKSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -880,7 +880,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldInaDurchlKrediteSum.StylePriority.UseFont = false;
             this.fldInaDurchlKrediteSum.StylePriority.UseTextAlignment = false;
             xrSummary11.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldInaDurchlKrediteSum.Summary = xrSummary11;
             this.fldInaDurchlKrediteSum.Text = "fldInaDurchlKrediteSum";
             this.fldInaDurchlKrediteSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -902,7 +902,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldInaInanspruchnahmeSum.StylePriority.UseFont = false;
             this.fldInaInanspruchnahmeSum.StylePriority.UseTextAlignment = false;
             xrSummary12.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldInaInanspruchnahmeSum.Summary = xrSummary12;
             this.fldInaInanspruchnahmeSum.Text = "fldInaInanspruchnahmeSum";
             this.fldInaInanspruchnahmeSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -924,7 +924,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldZusHoehInaSum.StylePriority.UseFont = false;
             this.fldZusHoehInaSum.StylePriority.UseTextAlignment = false;
             xrSummary13.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldZusHoehInaSum.Summary = xrSummary13;
             this.fldZusHoehInaSum.Text = "fldZusHoehInaSum";
             this.fldZusHoehInaSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -946,7 +946,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldZusFremdSum.StylePriority.UseFont = false;
             this.fldZusFremdSum.StylePriority.UseTextAlignment = false;
             xrSummary14.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldZusFremdSum.Summary = xrSummary14;
             this.fldZusFremdSum.Text = "fldZusFremdSum";
             this.fldZusFremdSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -968,7 +968,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldZusDurchlKredSum.StylePriority.UseFont = false;
             this.fldZusDurchlKredSum.StylePriority.UseTextAlignment = false;
             xrSummary15.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldZusDurchlKredSum.Summary = xrSummary15;
             this.fldZusDurchlKredSum.Text = "fldZusDurchlKredSum";
             this.fldZusDurchlKredSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
@@ -1008,7 +1008,7 @@ namespace evdelix.Report.Reports.Report60 {
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary17.FormatString = "{0}";
             xrSummary17.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary17;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
