@@ -940,7 +940,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiUebereignungRepSum.StylePriority.UseBorders = false;
             this.fldSiUebereignungRepSum.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiUebereignungRepSum.Summary = xrSummary1;
             this.fldSiUebereignungRepSum.Text = "fldSiUebereignungRepSum";
             this.fldSiUebereignungRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -958,7 +958,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiPfandrechteRepSum.StylePriority.UseBorders = false;
             this.fldSiPfandrechteRepSum.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiPfandrechteRepSum.Summary = xrSummary2;
             this.fldSiPfandrechteRepSum.Text = "fldSiPfandrechteRepSum";
             this.fldSiPfandrechteRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -976,7 +976,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiBuergschaftenRepSum.StylePriority.UseBorders = false;
             this.fldSiBuergschaftenRepSum.StylePriority.UseTextAlignment = false;
             xrSummary3.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiBuergschaftenRepSum.Summary = xrSummary3;
             this.fldSiBuergschaftenRepSum.Text = "fldSiBuergschaftenRepSum";
             this.fldSiBuergschaftenRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -994,7 +994,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiSonstigeRepSum.StylePriority.UseBorders = false;
             this.fldSiSonstigeRepSum.StylePriority.UseTextAlignment = false;
             xrSummary4.FormatString = "{0:#,##0;-#,##0;0;-}";
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiSonstigeRepSum.Summary = xrSummary4;
             this.fldSiSonstigeRepSum.Text = "x";
             this.fldSiSonstigeRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1012,7 +1012,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiSonstAbtretRepSum.StylePriority.UseBorders = false;
             this.fldSiSonstAbtretRepSum.StylePriority.UseTextAlignment = false;
             xrSummary5.FormatString = "{0:#,##0;-#,##0;0;-}";
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiSonstAbtretRepSum.Summary = xrSummary5;
             this.fldSiSonstAbtretRepSum.Text = "fldSiSonstAbtretRepSum";
             this.fldSiSonstAbtretRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1031,7 +1031,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiHaftungFreiVglRepSum.StylePriority.UseBorders = false;
             this.fldSiHaftungFreiVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary6.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiHaftungFreiVglRepSum.Summary = xrSummary6;
             this.fldSiHaftungFreiVglRepSum.Text = "-";
             this.fldSiHaftungFreiVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1050,7 +1050,7 @@ namespace evdelix.Report.Reports.Report60
             this.SiGrundPfandVglRepSum.StylePriority.UseBorders = false;
             this.SiGrundPfandVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary7.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SiGrundPfandVglRepSum.Summary = xrSummary7;
             this.SiGrundPfandVglRepSum.Text = "-";
             this.SiGrundPfandVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1069,7 +1069,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiPfandrechteVglRepSum.StylePriority.UseBorders = false;
             this.fldSiPfandrechteVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0:#,##0;-#,##0;0;-}";
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiPfandrechteVglRepSum.Summary = xrSummary8;
             this.fldSiPfandrechteVglRepSum.Text = "x";
             this.fldSiPfandrechteVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1087,7 +1087,7 @@ namespace evdelix.Report.Reports.Report60
             this.SiGrundPfandRepSum.StylePriority.UseBorders = false;
             this.SiGrundPfandRepSum.StylePriority.UseTextAlignment = false;
             xrSummary9.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SiGrundPfandRepSum.Summary = xrSummary9;
             this.SiGrundPfandRepSum.Text = "SiGrundPfandRepSum";
             this.SiGrundPfandRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1143,7 +1143,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary11.FormatString = "{0}";
             xrSummary11.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary11;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
