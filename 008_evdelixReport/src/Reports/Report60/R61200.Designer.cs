@@ -1280,7 +1280,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiUebereignungRepSum.StylePriority.UseBorders = false;
             this.fldSiUebereignungRepSum.StylePriority.UseTextAlignment = false;
             xrSummary14.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiUebereignungRepSum.Summary = xrSummary14;
             this.fldSiUebereignungRepSum.Text = "fldSiUebereignungRepSum";
             this.fldSiUebereignungRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1298,7 +1298,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiPfandrechteRepSum.StylePriority.UseBorders = false;
             this.fldSiPfandrechteRepSum.StylePriority.UseTextAlignment = false;
             xrSummary15.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiPfandrechteRepSum.Summary = xrSummary15;
             this.fldSiPfandrechteRepSum.Text = "fldSiPfandrechteRepSum";
             this.fldSiPfandrechteRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1316,7 +1316,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiBuergschaftenRepSum.StylePriority.UseBorders = false;
             this.fldSiBuergschaftenRepSum.StylePriority.UseTextAlignment = false;
             xrSummary16.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiBuergschaftenRepSum.Summary = xrSummary16;
             this.fldSiBuergschaftenRepSum.Text = "fldSiBuergschaftenRepSum";
             this.fldSiBuergschaftenRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1334,7 +1334,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiSonstigeRepSum.StylePriority.UseBorders = false;
             this.fldSiSonstigeRepSum.StylePriority.UseTextAlignment = false;
             xrSummary17.FormatString = "{0:#,##0;-#,##0;0;-}";
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiSonstigeRepSum.Summary = xrSummary17;
             this.fldSiSonstigeRepSum.Text = "x";
             this.fldSiSonstigeRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1352,7 +1352,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiSonstAbtretRepSum.StylePriority.UseBorders = false;
             this.fldSiSonstAbtretRepSum.StylePriority.UseTextAlignment = false;
             xrSummary18.FormatString = "{0:#,##0;-#,##0;0;-}";
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiSonstAbtretRepSum.Summary = xrSummary18;
             this.fldSiSonstAbtretRepSum.Text = "fldSiSonstAbtretRepSum";
             this.fldSiSonstAbtretRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1371,7 +1371,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiHaftungFreiVglRepSum.StylePriority.UseBorders = false;
             this.fldSiHaftungFreiVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary19.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiHaftungFreiVglRepSum.Summary = xrSummary19;
             this.fldSiHaftungFreiVglRepSum.Text = "-";
             this.fldSiHaftungFreiVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1390,7 +1390,7 @@ namespace evdelix.Report.Reports.Report60
             this.SiGrundPfandVglRepSum.StylePriority.UseBorders = false;
             this.SiGrundPfandVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary20.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SiGrundPfandVglRepSum.Summary = xrSummary20;
             this.SiGrundPfandVglRepSum.Text = "-";
             this.SiGrundPfandVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1409,7 +1409,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiPfandrechteVglRepSum.StylePriority.UseBorders = false;
             this.fldSiPfandrechteVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary21.FormatString = "{0:#,##0;-#,##0;0;-}";
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiPfandrechteVglRepSum.Summary = xrSummary21;
             this.fldSiPfandrechteVglRepSum.Text = "x";
             this.fldSiPfandrechteVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1428,7 +1428,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiBuergschaftenVglRepSum.StylePriority.UseBorders = false;
             this.fldSiBuergschaftenVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary22.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiBuergschaftenVglRepSum.Summary = xrSummary22;
             this.fldSiBuergschaftenVglRepSum.Text = "-";
             this.fldSiBuergschaftenVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1446,7 +1446,7 @@ namespace evdelix.Report.Reports.Report60
             this.SiGrundPfandRepSum.StylePriority.UseBorders = false;
             this.SiGrundPfandRepSum.StylePriority.UseTextAlignment = false;
             xrSummary23.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SiGrundPfandRepSum.Summary = xrSummary23;
             this.SiGrundPfandRepSum.Text = "SiGrundPfandRepSum";
             this.SiGrundPfandRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1465,7 +1465,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldSiUebereignungVglRepSum.StylePriority.UseBorders = false;
             this.fldSiUebereignungVglRepSum.StylePriority.UseTextAlignment = false;
             xrSummary24.FormatString = "{0:#,##0;#,##0;0;-}";
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSiUebereignungVglRepSum.Summary = xrSummary24;
             this.fldSiUebereignungVglRepSum.Text = "-";
             this.fldSiUebereignungVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1521,7 +1521,7 @@ namespace evdelix.Report.Reports.Report60
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary26.FormatString = "{0}";
             xrSummary26.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary26;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
