@@ -1401,7 +1401,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiHaftungFreiRepSum.StylePriority.UseBorders = false;
 			this.fldSiHaftungFreiRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary19.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiHaftungFreiRepSum.Summary = xrSummary19;
 			this.fldSiHaftungFreiRepSum.Text = "fldSiHaftungFreiRepSum";
 			this.fldSiHaftungFreiRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1419,7 +1419,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiUebereignungRepSum.StylePriority.UseBorders = false;
 			this.fldSiUebereignungRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary20.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiUebereignungRepSum.Summary = xrSummary20;
 			this.fldSiUebereignungRepSum.Text = "fldSiUebereignungRepSum";
 			this.fldSiUebereignungRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1437,7 +1437,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiPfandrechteRepSum.StylePriority.UseBorders = false;
 			this.fldSiPfandrechteRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary21.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiPfandrechteRepSum.Summary = xrSummary21;
 			this.fldSiPfandrechteRepSum.Text = "fldSiPfandrechteRepSum";
 			this.fldSiPfandrechteRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1455,7 +1455,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiKommDeckRepSum.StylePriority.UseBorders = false;
 			this.fldSiKommDeckRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary22.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiKommDeckRepSum.Summary = xrSummary22;
 			this.fldSiKommDeckRepSum.Text = "fldSiKommDeckRepSum";
 			this.fldSiKommDeckRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1473,7 +1473,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiBuergschaftenRepSum.StylePriority.UseBorders = false;
 			this.fldSiBuergschaftenRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary23.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiBuergschaftenRepSum.Summary = xrSummary23;
 			this.fldSiBuergschaftenRepSum.Text = "fldSiBuergschaftenRepSum";
 			this.fldSiBuergschaftenRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1492,7 +1492,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiSonstigeVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiSonstigeVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary24.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiSonstigeVglRepSum.Summary = xrSummary24;
 			this.fldSiSonstigeVglRepSum.Text = "-";
 			this.fldSiSonstigeVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1510,7 +1510,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiSonstigeRepSum.StylePriority.UseBorders = false;
 			this.fldSiSonstigeRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary25.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiSonstigeRepSum.Summary = xrSummary25;
 			this.fldSiSonstigeRepSum.Text = "fldSiSonstigeRepSum";
 			this.fldSiSonstigeRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1528,7 +1528,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiSonstAbtretRepSum.StylePriority.UseBorders = false;
 			this.fldSiSonstAbtretRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary26.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiSonstAbtretRepSum.Summary = xrSummary26;
 			this.fldSiSonstAbtretRepSum.Text = "fldSiSonstAbtretRepSum";
 			this.fldSiSonstAbtretRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1547,7 +1547,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiKommDeckVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiKommDeckVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary27.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiKommDeckVglRepSum.Summary = xrSummary27;
 			this.fldSiKommDeckVglRepSum.Text = "-";
 			this.fldSiKommDeckVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1566,7 +1566,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiHaftungFreiVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiHaftungFreiVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary28.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary28.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary28.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiHaftungFreiVglRepSum.Summary = xrSummary28;
 			this.fldSiHaftungFreiVglRepSum.Text = "-";
 			this.fldSiHaftungFreiVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1585,7 +1585,7 @@ namespace evdelix.Report.Reports.Report60
 			this.SiGrundPfandVglRepSum.StylePriority.UseBorders = false;
 			this.SiGrundPfandVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary29.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary29.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary29.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.SiGrundPfandVglRepSum.Summary = xrSummary29;
 			this.SiGrundPfandVglRepSum.Text = "-";
 			this.SiGrundPfandVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1604,7 +1604,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiPfandrechteVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiPfandrechteVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary30.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary30.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary30.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiPfandrechteVglRepSum.Summary = xrSummary30;
 			this.fldSiPfandrechteVglRepSum.Text = "-";
 			this.fldSiPfandrechteVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1623,7 +1623,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiBuergschaftenVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiBuergschaftenVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary31.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiBuergschaftenVglRepSum.Summary = xrSummary31;
 			this.fldSiBuergschaftenVglRepSum.Text = "fldSiBuergschaftenVglRepSum";
 			this.fldSiBuergschaftenVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1641,7 +1641,7 @@ namespace evdelix.Report.Reports.Report60
 			this.SiGrundPfandRepSum.StylePriority.UseBorders = false;
 			this.SiGrundPfandRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary32.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary32.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary32.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.SiGrundPfandRepSum.Summary = xrSummary32;
 			this.SiGrundPfandRepSum.Text = "SiGrundPfandRepSum";
 			this.SiGrundPfandRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1660,7 +1660,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiUebereignungVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiUebereignungVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary33.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary33.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary33.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiUebereignungVglRepSum.Summary = xrSummary33;
 			this.fldSiUebereignungVglRepSum.Text = "-";
 			this.fldSiUebereignungVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1679,7 +1679,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldSiSonstAbtretVglRepSum.StylePriority.UseBorders = false;
 			this.fldSiSonstAbtretVglRepSum.StylePriority.UseTextAlignment = false;
 			xrSummary34.FormatString = "{0:#,##0;#,##0;0;-}";
-			xrSummary34.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary34.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldSiSonstAbtretVglRepSum.Summary = xrSummary34;
 			this.fldSiSonstAbtretVglRepSum.Text = "-";
 			this.fldSiSonstAbtretVglRepSum.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1735,7 +1735,7 @@ namespace evdelix.Report.Reports.Report60
 			this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
 			xrSummary36.FormatString = "{0}";
 			xrSummary36.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-			xrSummary36.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary36.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.fldAnzahlKnRepFuss.Summary = xrSummary36;
 			this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
 			this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
