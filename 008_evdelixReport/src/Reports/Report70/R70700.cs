@@ -1201,7 +1201,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel28.StylePriority.UseBorders = false;
             this.xrLabel28.StylePriority.UseTextAlignment = false;
             xrSummary13.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel28.Summary = xrSummary13;
             this.xrLabel28.Text = "xrLabel10";
             this.xrLabel28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1257,7 +1257,7 @@ namespace evdelix.Report.Reports.Report70
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary15.FormatString = "{0}";
             xrSummary15.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary15;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1277,7 +1277,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel26.StylePriority.UseBorders = false;
             this.xrLabel26.StylePriority.UseTextAlignment = false;
             xrSummary16.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel26.Summary = xrSummary16;
             this.xrLabel26.Text = "xrLabel26";
             this.xrLabel26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1297,7 +1297,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel23.StylePriority.UseBorders = false;
             this.xrLabel23.StylePriority.UseTextAlignment = false;
             xrSummary17.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel23.Summary = xrSummary17;
             this.xrLabel23.Text = "xrLabel23";
             this.xrLabel23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1317,7 +1317,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel24.StylePriority.UseBorders = false;
             this.xrLabel24.StylePriority.UseTextAlignment = false;
             xrSummary18.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel24.Summary = xrSummary18;
             this.xrLabel24.Text = "xrLabel24";
             this.xrLabel24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1337,7 +1337,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel22.StylePriority.UseBorders = false;
             this.xrLabel22.StylePriority.UseTextAlignment = false;
             xrSummary19.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel22.Summary = xrSummary19;
             this.xrLabel22.Text = "fldRiAendSach";
             this.xrLabel22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1357,7 +1357,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel21.StylePriority.UseBorders = false;
             this.xrLabel21.StylePriority.UseTextAlignment = false;
             xrSummary20.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel21.Summary = xrSummary20;
             this.xrLabel21.Text = "fldBlankoIna";
             this.xrLabel21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1377,7 +1377,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel9.StylePriority.UseBorders = false;
             this.xrLabel9.StylePriority.UseTextAlignment = false;
             xrSummary21.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel9.Summary = xrSummary21;
             this.xrLabel9.Text = "fldBVRJahresanfang";
             this.xrLabel9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1397,7 +1397,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel11.StylePriority.UseBorders = false;
             this.xrLabel11.StylePriority.UseTextAlignment = false;
             xrSummary22.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel11.Summary = xrSummary22;
             this.xrLabel11.Text = "fldBVRIna";
             this.xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1417,7 +1417,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel13.StylePriority.UseBorders = false;
             this.xrLabel13.StylePriority.UseTextAlignment = false;
             xrSummary23.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel13.Summary = xrSummary23;
             this.xrLabel13.Text = "fldBVRUmgliederung";
             this.xrLabel13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -1437,7 +1437,7 @@ namespace evdelix.Report.Reports.Report70
             this.xrLabel29.StylePriority.UseBorders = false;
             this.xrLabel29.StylePriority.UseTextAlignment = false;
             xrSummary24.FormatString = "{0:#,##0;-#,##0;0}";
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel29.Summary = xrSummary24;
             this.xrLabel29.Text = "fldBVRUebertragung";
             this.xrLabel29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
