@@ -323,7 +323,7 @@ namespace evdelix.Report.Reports.Report80
             this.xrLabel42.StylePriority.UseTextAlignment = false;
             summary2.FormatString = "{0}";
             summary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrLabel42.Summary = summary2;
             xrLabel42.Text = "fldAnzahlKnRepFuss";
             xrLabel42.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
