@@ -345,7 +345,7 @@ namespace evdelix.Report.Reports.Report80 {
             this.xrLabel42.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0}";
             xrSummary8.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel42.Summary = xrSummary8;
             this.xrLabel42.Text = "fldAnzahlKnRepFuss";
             this.xrLabel42.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
