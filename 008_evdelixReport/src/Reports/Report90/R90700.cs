@@ -94,7 +94,7 @@ namespace evdelix.Report.Reports.Report90
         }
 
         /// <summary>
-        /// Group footer subtotals run per group and report footer totals run per page, each with
+        /// Group footer subtotals run per group and report footer totals run over the whole report, each with
         /// the same "#,##0;#,##0;0" format, so negative amounts print without a sign.
         /// </summary>
         private void InitializeComponent()
@@ -720,7 +720,7 @@ namespace evdelix.Report.Reports.Report90
             this.fldSumEwb.StylePriority.UseBorders = false;
             this.fldSumEwb.StylePriority.UseTextAlignment = false;
             xrSummary7.FormatString = "{0:#,##0;#,##0;0}";
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumEwb.Summary = xrSummary7;
             this.fldSumEwb.Text = "fldSumEwb";
             this.fldSumEwb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -738,7 +738,7 @@ namespace evdelix.Report.Reports.Report90
             this.fldSumAusfallRis.StylePriority.UseBorders = false;
             this.fldSumAusfallRis.StylePriority.UseTextAlignment = false;
             xrSummary8.FormatString = "{0:#,##0;#,##0;0}";
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumAusfallRis.Summary = xrSummary8;
             this.fldSumAusfallRis.Text = "fldSumAusfallRis";
             this.fldSumAusfallRis.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
@@ -756,7 +756,7 @@ namespace evdelix.Report.Reports.Report90
             this.fldSumZusHoehIna.StylePriority.UseBorders = false;
             this.fldSumZusHoehIna.StylePriority.UseTextAlignment = false;
             xrSummary9.FormatString = "{0:#,##0;#,##0;0}";
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumZusHoehIna.Summary = xrSummary9;
             this.fldSumZusHoehIna.Text = "fldSumZusHoehIna";
             this.fldSumZusHoehIna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -774,7 +774,7 @@ namespace evdelix.Report.Reports.Report90
             this.fldSumIna.StylePriority.UseBorders = false;
             this.fldSumIna.StylePriority.UseTextAlignment = false;
             xrSummary10.FormatString = "{0:#,##0;#,##0;0}";
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldSumIna.Summary = xrSummary10;
             this.fldSumIna.Text = "fldSumIna";
             this.fldSumIna.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -814,7 +814,7 @@ namespace evdelix.Report.Reports.Report90
             this.fldAnzahlKnRepFuss.StylePriority.UseTextAlignment = false;
             xrSummary12.FormatString = "{0}";
             xrSummary12.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.fldAnzahlKnRepFuss.Summary = xrSummary12;
             this.fldAnzahlKnRepFuss.Text = "fldAnzahlKnRepFuss";
             this.fldAnzahlKnRepFuss.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
