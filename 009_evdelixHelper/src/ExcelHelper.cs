@@ -133,9 +133,8 @@ namespace evdelix.Helper
 			// Iterate through every cell in the row to find the correct position.
 			foreach (var item in row.Elements<Cell>())
 			{
-				// Plain string comparison, so "AA1" sorts before "B1"; position is right only for
-				// same-length column names.
-				if (string.Compare(item.CellReference.Value, cellReference, true) > 0)
+				// Within one row a longer reference has a longer column name, so compare length first.
+				if (item.CellReference.Value.Length > cellReference.Length || (item.CellReference.Value.Length == cellReference.Length && string.Compare(item.CellReference.Value, cellReference, true) > 0))
 				{
 					refCell = item;
 
@@ -154,8 +153,9 @@ namespace evdelix.Helper
 		{
 			var row = new Row() { RowIndex = rowIndex };
 
-			// Appended at the end regardless of index, so rows can end up out of order.
-			sheetData.Append(row);
+			// Inserted before the first row with a greater index, or appended at the end.
+			var refRow = sheetData.Elements<Row>().FirstOrDefault(r => r.RowIndex > rowIndex);
+			sheetData.InsertBefore(row, refRow);
 
 			return row;
 		}
