@@ -74,9 +74,10 @@ namespace evdelix.Helper
 
 		public bool Remove(TItemType item)
 		{
-			// The key is removed even when the item itself is not in the list.
+			// The key is removed only when the item itself was in the list.
+			if (!_list.Remove(item)) return false;
 			_dictionary.Remove(_makeKeyFunc(item));
-			return _list.Remove(item);
+			return true;
 		}
 
 		public int Count
