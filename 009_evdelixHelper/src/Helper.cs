@@ -160,7 +160,7 @@ namespace evdelix.Helper
 				.Replace("%L", KapDatabase.Lizenznehmer)
 				.Replace("%M", KapDatabase.Databasename)
 				.Replace("%P", prüfung?.Stichtag == null ? string.Empty : prüfung.Stichtag.Value.ToString("d"))
-				.Replace("%R", prüfung?.Programmversion.Split('.').Last())
+				.Replace("%R", prüfung?.Programmversion?.Split('.').Last())
 				.Replace("%s", now.ToString("yyyyMMddHHmmssffff"))
 				.Replace("%T", now.ToString("HH-mm"))
 				.Replace("%t", now.ToString("HHmm"))
