@@ -176,7 +176,7 @@ namespace evdelix.Main.Commands.Batch
 
     /// <summary>
     /// Unlike SetRechtswirksam and SetRisikorelevant, there is no confirmation dialog even outside
-    /// a batch, and errors from the worker are not reported.
+    /// a batch.
     /// </summary>
     public class SetOrganLbkMarkerCommand : ICommandReportCompleted, System.Windows.Input.ICommand
     {
@@ -200,6 +200,12 @@ namespace evdelix.Main.Commands.Batch
 
                 Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.SetOrganMarker));
                 Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage());
+
+                if (e.Error != null)
+                {
+                    Logger.LogFehler(e.Error);
+                    System.Windows.MessageBox.Show("Ein Fehler ist aufgetreten.", "Setze Kennzeichen Organdarstellung", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
+                }
 
                 CommandCompleted?.Invoke(this, System.EventArgs.Empty);
             };
