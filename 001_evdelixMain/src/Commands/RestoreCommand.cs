@@ -272,6 +272,9 @@ namespace evdelix.Main.Commands
       if (args.Error != null)
       {
         Logger.LogFehler(args.Error);
+        // An incompatible copy leaves it selected; switch back before it is dropped.
+        if (KapDatabase.Databasename == _newDatabaseName)
+          KapDatabase.VerbindungsdatenZurückSetzen();
         DropTempDatabase();
         Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), mustBeInvokedOnGuiThread: true);
         MessageBox.Show(args.Error.Message, "Fehler", MessageBoxButton.OK, MessageBoxImage.Error);
