@@ -115,6 +115,7 @@ namespace evdelix.Main.Commands
 
         private void StartImport(string filename)
         {
+            _isError = false;
             UpdateProgress(1, "Auslesen und verifizieren der XML.");
 
             var ser = new XmlSerializer(typeof(kreditprüfung));
