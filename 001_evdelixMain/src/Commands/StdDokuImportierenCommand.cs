@@ -10,6 +10,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Transactions;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
@@ -191,8 +192,10 @@ namespace evdelix.Main.Commands
                 var stdDokuCaster = new XmlToStdDokuCaster(stdDoku);
                 stdDokuCaster.DoCast();
 
-                // Cleanup and insert run in separate contexts; if the insert fails after the
-                // cleanup has succeeded, the catalogue is left empty.
+                // Cleanup and insert run in separate contexts but in one transaction; if the
+                // insert fails, the cleanup is rolled back and the old catalogue stays.
+                using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
+                {
                 CleanupStdDoku();
 
                 using (var ctx = new ArbeitsschichtContext())
@@ -211,6 +214,8 @@ namespace evdelix.Main.Commands
 
                     UpdateProgress(9, "Importieren der Daten.");
                     ctx.SaveChanges();
+                }
+                scope.Complete();
                 }
             }
             catch (Exception)
