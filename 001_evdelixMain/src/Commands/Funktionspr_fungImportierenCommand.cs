@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Transactions;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
@@ -229,8 +230,10 @@ namespace evdelix.Main.Commands
                 var caster = new XmlToFunktionsprüfungCaster(fktprf);
                 caster.DoCast();
 
-			    // From here on, a failure while saving the new data happens after the old data is
-			    // already gone.
+			    // From here on, cleanup and saving run in one transaction, so a failure while saving
+			    // the new data rolls the deletion of the old data back.
+			    using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
+			    {
 			    CleanupFunktionsprüfung();
 
 			    using (var db = new ArbeitsschichtContext())
@@ -247,6 +250,8 @@ namespace evdelix.Main.Commands
 
 			        UpdateProgress(9, "Importieren der Daten.");
 			        db.SaveChanges();
+			    }
+			    scope.Complete();
 			    }
 		    }
 		    catch (Exception)
