@@ -166,7 +166,7 @@ namespace evdelix.Main.Commands
               }
               else
               {
-                SelectSyncTargetDatabaseViewModel vm = new SelectSyncTargetDatabaseViewModel(_existingPrüfungen);
+                SelectSyncTargetDatabaseViewModel vm = new SelectSyncTargetDatabaseViewModel(_existingPrüfungen, _newServerName);
                 SelectSyncTargetDatabaseWindow dialog = new SelectSyncTargetDatabaseWindow()
                 {
                   Owner = Application.Current.MainWindow,

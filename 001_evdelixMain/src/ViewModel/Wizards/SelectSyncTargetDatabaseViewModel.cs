@@ -22,7 +22,8 @@ namespace evdelix.Main.ViewModel.Wizards
         /// Funktion: Datenbanknamen durch Infos ergänzen.
         /// </summary>
         /// <param name="existingPrüfungen">Datenbanknamen + Erstelldatum</param>
-        public SelectSyncTargetDatabaseViewModel(List<KeyValuePair<string, DateTime>> existingPrüfungen)
+        /// <param name="serverName">Server, auf dem die Datenbanken liegen</param>
+        public SelectSyncTargetDatabaseViewModel(List<KeyValuePair<string, DateTime>> existingPrüfungen, string serverName)
         {
             // One blocking query per database runs on the calling thread, so the dialog is built
             // only after every database has answered or hit the 600 second timeout.
@@ -31,7 +32,7 @@ namespace evdelix.Main.ViewModel.Wizards
             {
                 // Any failure to open a database or run the query propagates out of the
                 // constructor; no database is skipped.
-                using (var connection = KapDatabase.GetLokaleSqlConnection(pru.Key))
+                using (var connection = KapDatabase.GetSqlConnection(serverName, pru.Key))
                 {
                     connection.Open();
                     var command = new SqlCommand(
