@@ -49,10 +49,13 @@ namespace evdelix.Main.Commands
                     fileName = Path.Combine(backupVerzeichnis, fileName);
             }
 
-            // Any existing file with the same name is removed first, so an earlier backup under
-            // that name is lost even if the new backup fails.
+            // Any existing file with the same name is set aside first and is put back if the new
+            // backup fails.
             if (File.Exists(fileName))
-                File.Delete(fileName);
+            {
+                if (File.Exists(fileName + ".bak")) File.Delete(fileName + ".bak");
+                File.Move(fileName, fileName + ".bak");
+            }
 
             Mediator.Instance.NotifyColleagues(this, new BlockUiMessage(), true);
             Mediator.Instance.NotifyColleagues(this, new
@@ -93,6 +96,19 @@ namespace evdelix.Main.Commands
         {
             Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), true);
             Mediator.Instance.NotifyColleagues(this, new ProgressWindowHideMessage(ProgressWindowType.BackupDatabase), true);
+
+            if (File.Exists(fileName + ".bak"))
+            {
+                if (e == null)
+                {
+                    File.Delete(fileName + ".bak");
+                }
+                else
+                {
+                    if (File.Exists(fileName)) File.Delete(fileName);
+                    File.Move(fileName + ".bak", fileName);
+                }
+            }
 
             if (e == null)
             {
