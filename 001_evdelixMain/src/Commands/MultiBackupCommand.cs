@@ -134,11 +134,28 @@ namespace evdelix.Main.Commands
                 fileName = doc.ReplacePlatzHalter().ToValidFileName();
                 fileName = Path.Combine(backupVerzeichnis, fileName);
 
-                // An existing file with the same name is replaced.
+                // An existing file with the same name is set aside and is put back if this backup
+                // fails.
                 if (File.Exists(fileName))
-                    File.Delete(fileName);
+                {
+                    if (File.Exists(fileName + ".bak")) File.Delete(fileName + ".bak");
+                    File.Move(fileName, fileName + ".bak");
+                }
 
-                KapBackupFile.Backup(databaseName, fileName, false);
+                try
+                {
+                    KapBackupFile.Backup(databaseName, fileName, false);
+                }
+                catch
+                {
+                    if (File.Exists(fileName + ".bak"))
+                    {
+                        if (File.Exists(fileName)) File.Delete(fileName);
+                        File.Move(fileName + ".bak", fileName);
+                    }
+                    throw;
+                }
+                if (File.Exists(fileName + ".bak")) File.Delete(fileName + ".bak");
             }
         }
     }
