@@ -119,9 +119,10 @@ namespace evdelix.Main.Commands
             UpdateProgress(1, "Auslesen und verifizieren der XML.");
 
             var ser = new XmlSerializer(typeof(kreditprüfung));
-            var reader = new StreamReader(filename);
+            StreamReader reader = null;
             try
             {
+                reader = new StreamReader(filename);
                 var xmlKat = (kreditprüfung)ser.Deserialize(reader);
 
                 var kcast = new XmlToKategorienCaster(xmlKat);
@@ -152,7 +153,7 @@ namespace evdelix.Main.Commands
                 _isError = true;
                 MessageBox.Show("Es gab einen Fehler mit der XML-Datei. Bitte prüfen Sie diese auf ihre Vollständigkeit.", "Fehler in der XML-Datei", MessageBoxButton.OK, MessageBoxImage.Error);
             }
-            reader.Close();
+            reader?.Close();
         }
     }
 }
