@@ -183,9 +183,10 @@ namespace evdelix.Main.Commands
             _isError = false;
             UpdateProgress(1, "Auslesen und verifizieren der XML.");
             var serializer = new XmlSerializer(typeof(stddoku));
-            var xmlfile = new StreamReader(filename);
+            StreamReader xmlfile = null;
             try
             {
+                xmlfile = new StreamReader(filename);
                 // The XML is deserialized and converted before the old data is deleted, so a
                 // broken file leaves the existing catalogue in place.
                 var stdDoku = (stddoku)serializer.Deserialize(xmlfile);
@@ -228,7 +229,7 @@ namespace evdelix.Main.Commands
 
             // The reader is closed after both success and a caught error, but an exception thrown
             // outside the try would leave it open.
-            xmlfile.Close();
+            xmlfile?.Close();
 
         }
 
