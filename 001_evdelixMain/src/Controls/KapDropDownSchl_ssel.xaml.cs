@@ -143,13 +143,22 @@ namespace evdelix.Main.Controls
             InitializeComponent();
 
             // Both tooltip lists are computed from WertVergleich, so a new value object must raise
-            // change notifications for them to refresh bindings.
+            // change notifications for them to refresh bindings. The listener is detached on
+            // Unloaded and attached again on Loaded.
             var dpd = DependencyPropertyDescriptor.FromProperty(WertVergleichProperty, typeof(KapDropDownSchlüssel));
-            dpd?.AddValueChanged(this, (a, b) =>
+            EventHandler wertVergleichChanged = (a, b) =>
             {
                 OnPropertyChanged(nameof(ToolTipListe));
                 OnPropertyChanged(nameof(ToolTipListeBasis));
-            });
+            };
+            dpd?.AddValueChanged(this, wertVergleichChanged);
+            Loaded += (s, e) =>
+            {
+                dpd?.RemoveValueChanged(this, wertVergleichChanged);
+                dpd?.AddValueChanged(this, wertVergleichChanged);
+                wertVergleichChanged(this, EventArgs.Empty);
+            };
+            Unloaded += (s, e) => dpd?.RemoveValueChanged(this, wertVergleichChanged);
         }
 
 
