@@ -54,8 +54,8 @@ namespace evdelix.Main.ViewModel.Sicherheiten
 
         public string VerteilungsBemerkungText
         {
-            // The getter reads the memo directly, so it throws if VerteilungsBemerkung is null.
-            get => VerteilungsBemerkung.Text;
+            // Falls back to the text kept in the field when no memo is loaded.
+            get => VerteilungsBemerkung != null ? VerteilungsBemerkung.Text : _verteilungsBemerkungText;
             set
             {
                 // Compared against the last value set here, not against the memo, so the first
