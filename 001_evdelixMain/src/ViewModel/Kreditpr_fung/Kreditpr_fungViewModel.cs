@@ -216,6 +216,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             SelectedItem = null;
             _selectionChangedBlocked = false;
             IsItemSelected = false;
+            _loadKreditnehmerVersion++;
             KreditnehmerViewModel = null;
             Kreditnehmer?.Clear();
             Kategorien?.Clear();
@@ -244,8 +245,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
         /// <summary>
         /// Takes one entry per borrower from the message and copies its count of indirect active
-        /// links into every matching row. As soon as one borrower is not in the list, the remaining
-        /// entries of this message are not processed.
+        /// links into every matching row. A borrower that is not in the list is skipped.
         /// </summary>
         private void RefreshMehrfacherfassungHandler(MediatorMessageBase mediatorMessageBase)
         {
@@ -259,7 +259,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 {
                     var refreshedData = Kreditnehmer.Where(r => r.Id.ArbeitsWert == kn.KreditnehmerId).ToList();
                     if (refreshedData.Count == 0) //Wird der Kredit gerade bearbeitet, ist es im falschen Filter und taucht hier nicht auf
-                        return;
+                        continue;
                     foreach (var record in refreshedData)
                     {
                         // SaveEnabled is turned off around the assignment, so this update from
@@ -679,6 +679,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 SelectedItem = null;
                 _selectionChangedBlocked = false;
                 IsItemSelected = false;
+                _loadKreditnehmerVersion++;
                 KreditnehmerViewModel = null;
                 return;
             }
@@ -1427,6 +1428,12 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         OnPropertyChanged("SicherheitenGeberViewModel");
                     }
                 }
+            };
+            bw.RunWorkerCompleted += (sender, args) =>
+            {
+                if (args.Error == null || version != _loadKreditnehmerVersion) return;
+                KreditnehmerViewModel = null;
+                System.Windows.MessageBox.Show(args.Error.Message);
             };
             bw.RunWorkerAsync();
         }
