@@ -698,7 +698,10 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
             Kreditnehmer.Clear();
 
             if (!KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht) || !KapDaten.SchichtExists(SchichtTyp.Basisschicht))
+            {
+                _selectionChangedBlocked = false;
                 return;
+            }
 
             using (var db = new ArbeitsschichtContext())
             {
@@ -801,6 +804,12 @@ namespace evdelix.Main.ViewModel.Funktionsprüfung
                         }
                     }
                 }
+            };
+            loadWorker.RunWorkerCompleted += (sender, args) =>
+            {
+                if (args.Error == null || generation != _loadGeneration) return;
+                KreditnehmerViewModel = null;
+                System.Windows.MessageBox.Show(args.Error.Message);
             };
             loadWorker.RunWorkerAsync();
         }
