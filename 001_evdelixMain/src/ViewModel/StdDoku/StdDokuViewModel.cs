@@ -28,6 +28,7 @@ namespace evdelix.Main.ViewModel.StdDoku
         private bool _firstLoadCompletedWirtschaftlicheEinheit = false;
 
         private KreditnehmerViewModel _kreditnehmerViewModel;
+        private volatile int _loadVersion;
         private bool _selectionChangedBlocked = false;
         private StdDokuKreditnehmerListViewModel _selectedItem;
         private int _kreditnehmerId;
@@ -154,6 +155,7 @@ namespace evdelix.Main.ViewModel.StdDoku
             SelectedItem = null;
             _selectionChangedBlocked = false;
 
+            _loadVersion++;
             KreditnehmerViewModel = null;
             Sektionen.Clear();
             SelectedSektion = null;
@@ -313,6 +315,7 @@ namespace evdelix.Main.ViewModel.StdDoku
                 SelectedItem = null;
                 _selectionChangedBlocked = false;
 
+                _loadVersion++;
                 KreditnehmerViewModel = null;
                 KreditnehmerGewählt = false;
             }
@@ -325,12 +328,12 @@ namespace evdelix.Main.ViewModel.StdDoku
                     UpdateStdDoku(kreditnehmer);
                 }
 
+                _kreditnehmerId = msg.Id;
                 // The list selection is only re-synced when it differs from the incoming id; when
                 // this view raised the message itself, SelectedItem already matches and the method
                 // ends here after the sections are rebuilt.
                 if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return; // so muss es mind. 1 x ganz am Anfang ein return geben...
 
-                _kreditnehmerId = msg.Id;
                 UpdateKreditnehmer(msg.Id);
             }
         }
@@ -376,7 +379,11 @@ namespace evdelix.Main.ViewModel.StdDoku
             {
                 var toModify = Kreditnehmer.Where(r => r.Id.ArbeitsWert == msg.Id).ToList();
                 KreditnehmerEinheit kreditnehmer = contextAs.Kreditnehmer.FirstOrDefault(r => r.Id == msg.Id);
-                if (kreditnehmer == null && toModify.Count == 0) return; // Kreditnehmer wurde nach Markierungsaufhebung oder Aktualisierung entfernt
+                if (kreditnehmer == null && toModify.Count == 0) // Kreditnehmer wurde nach Markierungsaufhebung oder Aktualisierung entfernt
+                {
+                    _selectionChangedBlocked = false;
+                    return;
+                }
                 if (kreditnehmer == null)
                 {
                     foreach (var item in toModify)
@@ -394,6 +401,7 @@ namespace evdelix.Main.ViewModel.StdDoku
                         UpdateStdDoku(kreditnehmer2);
                         LoadKreditnehmer(_kreditnehmerId);
                     }
+                    _selectionChangedBlocked = false;
                     return;
                 }
                 else if (toModify.Count == 0 && kreditnehmer.StdDoku != null && kreditnehmer.Marker == true)
@@ -445,7 +453,10 @@ namespace evdelix.Main.ViewModel.StdDoku
             // Without both a working layer and a base layer the list stays empty and no totals are
             // computed.
             if (!KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht) || !KapDaten.SchichtExists(SchichtTyp.Basisschicht))
+            {
+                _selectionChangedBlocked = false;
                 return;
+            }
             using (var contextAs = new ArbeitsschichtContext())
             {
                 // Risk group and sums are loaded eagerly because the list items read them after
@@ -491,6 +502,7 @@ namespace evdelix.Main.ViewModel.StdDoku
         /// </summary>
         private void LoadKreditnehmer(int kreditnehmerId)
         {
+            var version = ++_loadVersion;
             var worker = new BackgroundWorker();
 
             worker.DoWork += (sender, args) =>
@@ -509,34 +521,43 @@ namespace evdelix.Main.ViewModel.StdDoku
                     // kind; later loads keep the previous details until the new ones are ready.
                     if (knA is KundeEinheit)
                     {
-                        if (!_firstLoadCompletedKunde) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
+                        if (!_firstLoadCompletedKunde && version == _loadVersion) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
                         // The entity is queried again through its own set so that the properties
                         // of that subtype are loaded.
                         knA = contextAs.KundeEinheit.Single(r => r.Id == kreditnehmerId);
                         var kundeViewModel = new KundeEinheitViewModel();
                         kundeViewModel.LoadProperties(knA, kreditnehmerSummenVs);
+                        if (version != _loadVersion) return;
                         KreditnehmerViewModel = kundeViewModel;
                         _firstLoadCompletedKunde = true;
                     }
                     if (knA is RechtlicheEinheit)
                     {
-                        if (!_firstLoadCompletedRechtlicheEinheit) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
+                        if (!_firstLoadCompletedRechtlicheEinheit && version == _loadVersion) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
                         knA = contextAs.Set<RechtlicheEinheit>().Single(r => r.Id == kreditnehmerId);
                         var rechtlicheViewModel = new RechtlicheEinheitViewModel();
                         rechtlicheViewModel.LoadProperties(knA, kreditnehmerSummenVs);
+                        if (version != _loadVersion) return;
                         KreditnehmerViewModel = rechtlicheViewModel;
                         _firstLoadCompletedRechtlicheEinheit = true;
                     }
                     if (knA is WirtschaftlicheEinheit)
                     {
-                        if (!_firstLoadCompletedWirtschaftlicheEinheit) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
+                        if (!_firstLoadCompletedWirtschaftlicheEinheit && version == _loadVersion) KreditnehmerViewModel = new KreditnehmerLoadingViewModel();
                         knA = contextAs.Set<WirtschaftlicheEinheit>().Single(r => r.Id == kreditnehmerId);
                         var wirtschaftlicheViewModel = new WirtschaftlicheEinheitViewModel();
                         wirtschaftlicheViewModel.LoadProperties(knA, kreditnehmerSummenVs);
+                        if (version != _loadVersion) return;
                         KreditnehmerViewModel = wirtschaftlicheViewModel;
                         _firstLoadCompletedWirtschaftlicheEinheit = true;
                     }
                 }
+            };
+            worker.RunWorkerCompleted += (sender, args) =>
+            {
+                if (args.Error == null || version != _loadVersion) return;
+                KreditnehmerViewModel = null;
+                System.Windows.MessageBox.Show(args.Error.Message);
             };
 
             worker.RunWorkerAsync();
