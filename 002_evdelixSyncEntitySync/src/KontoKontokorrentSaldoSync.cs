@@ -40,7 +40,7 @@ namespace evdelix.Sync.EntitySync
 
         protected override bool UpdateCondition(KontoKontokorrentSaldo sourceT, KontoKontokorrentSaldo destinationT)
         {
-            bool? updateFlag = KreditnehmerUpdateFlags.GetUpdateFlag(destinationT.KontoKontokorrent.Konto.Kunde_Id, IdMapper.CurrentMappingRichtung);
+            bool? updateFlag = KreditnehmerUpdateFlags.GetUpdateFlag(destinationT.KontoKontokorrent?.Konto.Kunde_Id, IdMapper.CurrentMappingRichtung);
             return updateFlag ?? base.UpdateCondition(sourceT, destinationT);
         }
     }
