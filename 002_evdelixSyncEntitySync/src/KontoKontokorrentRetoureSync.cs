@@ -43,7 +43,7 @@ namespace evdelix.Sync.EntitySync
         {
             // The decision is made per customer, using the destination-side customer id of the
             // account.
-            bool? updateFlag = KreditnehmerUpdateFlags.GetUpdateFlag(destinationT.KontoKontokorrent.Konto.Kunde_Id, IdMapper.CurrentMappingRichtung);
+            bool? updateFlag = KreditnehmerUpdateFlags.GetUpdateFlag(destinationT.KontoKontokorrent?.Konto.Kunde_Id, IdMapper.CurrentMappingRichtung);
             return updateFlag ?? base.UpdateCondition(sourceT, destinationT);
         }
     }
