@@ -22,5 +22,11 @@ namespace evdelix.Tests.Backend
             Assert.Equal("ohne Platzhalter", "ohne Platzhalter".ReplacePlatzHalter());
             KapDatabase.SelectDatabase(null, null);
         }
+
+        [Fact]
+        public void ReleaseAndVersion_AreEmpty_WhenTheAuditHasNoProgramVersion()
+        {
+            Assert.Equal("R_V", "R%R_V%V".ReplacePlatzHalter(new Prüfung()));
+        }
     }
 }
