@@ -153,5 +153,23 @@ namespace evdelix.Tests.Export
                     Assert.Contains("<p>Befund</p>", reader.ReadToEnd());
             }
         }
+
+        [Fact]
+        public void Process_IncludeOfANonList_IsRemoved_AndLaterIncludesStillRun()
+        {
+            var posten = Dokument(Absatz(Feld("Name")));
+            var vorlage = Dokument(
+                Absatz(Feld("Institut", "[[Posten.docx]]")),
+                Absatz(Feld("PostenListe", "[[Posten.docx]]")));
+
+            var ergebnis = Fülle(vorlage, NeuesModell(), (s, e) => e.DocumentContent = posten);
+
+            using (var document = WordprocessingDocument.Open(new MemoryStream(ergebnis), false))
+            {
+                var body = document.MainDocumentPart.Document.Body;
+                Assert.Empty(body.Descendants<SdtElement>());
+                Assert.Equal(2, body.Elements<AltChunk>().Count());
+            }
+        }
     }
 }
