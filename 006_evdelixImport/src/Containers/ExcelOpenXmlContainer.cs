@@ -229,7 +229,7 @@ namespace evdelix.Import.Containers
         private void ConvertOADates<TContainerBase>(TContainerBase container) where TContainerBase : ContainerBase
         {
             if (container is ExcelSheetKonten konten)
-                if (double.TryParse(konten.TilgungsDatum, out var oaDate))
+                if (double.TryParse(konten.TilgungsDatum, NumberStyles.Float, CultureInfo.InvariantCulture, out var oaDate))
                 {
                     DateTime date = DateTime.FromOADate(oaDate);
                     // The account date becomes a date-only string in the current culture, while
