@@ -604,12 +604,13 @@ namespace evdelix.Import.Processes
             Dictionary<string, tabKunden> vorVorjahrKunden = vorVorjahrContainer?.Kunden.ToDictionary(x => x.KdNr, x => x);
             foreach (var kdSummenGroup in tmpKdSummen.GroupBy(b => b.KdNr))
             {
-                // Every customer group must contain a sum dated exactly on the reference date,
-                // because First throws otherwise.
-                var currentKdSummen = kdSummenGroup.First(b => b.ErmDat == stichtag);
+                // A customer group may lack a sum dated exactly on the reference date, in which
+                // case only its prior-year sums are kept.
+                var currentKdSummen = kdSummenGroup.FirstOrDefault(b => b.ErmDat == stichtag);
                 var vorjahrKdSummen = kdSummenGroup.FirstOrDefault(b => vorjahrContainer != null && b.ErmDat == vorjahrContainer.StichTag);
                 var vorVorjahrKdSummen = kdSummenGroup.FirstOrDefault(b => vorVorjahrContainer != null && b.ErmDat == vorVorjahrContainer.StichTag);
-                _importContainer.KdSummen.Add(currentKdSummen);
+                if (currentKdSummen != null)
+                    _importContainer.KdSummen.Add(currentKdSummen);
                 // Vorjahr hinzufügen (notfalls Kunde dazufügen)
                 if (vorjahrKdSummen != null)
                 {
