@@ -694,7 +694,7 @@ namespace evdelix.Import.Processes
                     KtoIna = konto.Konto_Saldo < 0 ? -1 * konto.Konto_Saldo.TEuro() : (long?)null,
                     KtoLimExt = hatMetakreditKorrektur ? (long?)null : konto.Konto_externes_Limit.TEuro(),
                     KtoFrmAntIna = hatMetakreditKorrektur ? konto.Konto_Saldo.TEuro() : (long?)null,
-                    KtoFrmAntZus = hatMetakreditKorrektur && ((konto.Konto_Gab != 200 && konto.Konto_offene_Kreditzusage > 0) || (konto.Konto_Gab == 220 && konto.Konto_offene_Kreditzusage >= 0)) ? (konto.Konto_offene_Kreditzusage + konto.Konto_Saldo).TEuro() : (long?)null,
+                    KtoFrmAntZus = hatMetakreditKorrektur && ((konto.Konto_Gab == 200 && konto.Konto_offene_Kreditzusage > 0) || (konto.Konto_Gab == 220 && konto.Konto_offene_Kreditzusage >= 0) || (konto.Konto_Gab == 224 && konto.Konto_offene_Kreditzusage >= 0)) ? (konto.Konto_offene_Kreditzusage + konto.Konto_Saldo).TEuro() : (long?)null,
                     KtoDlfKredIna = konto.Konto_Gab == 240 ? (long?)(korrekturvorzeichen * konto.Konto_Saldo).TEuro() : null,
                     KtoDlfKredZus = konto.Konto_Gab == 240 ? (long?)konto.Konto_externes_Limit.TEuro() : null,
                     Ursprungssaldo = istImaginäresGab ? Math.Max(Math.Round((konto.Konto_Saldo ?? 0) / 1000, MidpointRounding.AwayFromZero), 0) : Math.Round((konto.Konto_Ursprungssaldo ?? 0) / 1000, MidpointRounding.AwayFromZero),
