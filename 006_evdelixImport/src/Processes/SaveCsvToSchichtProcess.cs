@@ -286,11 +286,14 @@ namespace evdelix.Import.Processes
         }
 
         /// <summary>
-        /// Runs without the file check result. Save runs even if files were reported as faulty.
+        /// Save runs only if no file was reported as faulty; otherwise the faulty files are named in
+        /// an exception.
         /// </summary>
         public void Execute()
         {
-            ReadFiles(out _);
+            ReadFiles(out var fehlerhafteDateien);
+            if (!CanExecute)
+                throw new Exception("Fehlerhafte Dateien: " + string.Join(", ", fehlerhafteDateien));
             Save();
         }
 
@@ -586,7 +589,7 @@ namespace evdelix.Import.Processes
         private void ImportSicherheiten(CsvRow[] csvKdBlock, KundeEinheit sicherheitenNehmer, List<ExistingRecht> existingRechte, KapDaten kap)
         {
             var csvSicherheiten = csvKdBlock
-                .Where(c => c.Sicherheit_Sicherheitennummer != 0)
+                .Where(c => (c.Sicherheit_Sicherheitennummer ?? 0) != 0)
                 .OrderBy(c => c.Sicherheit_Sicherheitennummer);
             var csvImmos = csvSicherheiten.GroupBy(c => c, new CsvRowComparer(c => c.Sicherheit_ImmoNummer, c => c.Sicherheit_Sicherheitengeber));
             foreach (var csvImmo in csvImmos)
