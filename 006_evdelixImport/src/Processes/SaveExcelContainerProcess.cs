@@ -426,6 +426,7 @@ namespace evdelix.Import.Processes
                         GenehmigungMarktfolgeDatum = marktfolgeDatum == default ? (DateTime?) null : marktfolgeDatum,
                       };
                       arbeitContext.Add(mappe);
+                      arbeitKunde.Geschäftsmappe = mappe;
                     }
                   }
 
@@ -442,6 +443,7 @@ namespace evdelix.Import.Processes
                         GenehmigungMarktfolgeDatum = marktfolgeDatum == default ? (DateTime?) null : marktfolgeDatum,
                       };
                       basisContext.Add(mappe);
+                      basisKunde.Geschäftsmappe = mappe;
                     }
                   }
                 }
