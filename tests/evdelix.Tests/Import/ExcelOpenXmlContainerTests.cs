@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using evdelix.Import.Containers;
@@ -99,6 +101,64 @@ namespace evdelix.Tests.Import
             }
             finally
             {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void Open_ReadsAWorkbookWithoutSharedStrings()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "evdelix-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                // Texts written inline, as some exporters do, leave out the shared string part.
+                using (var doc = SpreadsheetDocument.Create(path, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+                {
+                    var workbookPart = doc.AddWorkbookPart();
+                    var worksheetPart = workbookPart.AddNewPart<WorksheetPart>();
+                    Cell Zelle(string reference, string text) => new Cell(new InlineString(new Text(text))) { CellReference = reference, DataType = CellValues.InlineString };
+                    worksheetPart.Worksheet = new Worksheet(new SheetData(
+                        new Row(Zelle("A1", "PNr"), Zelle("B1", "Vorname")) { RowIndex = 1 },
+                        new Row(Zelle("A2", "12345"), Zelle("B2", "Hans")) { RowIndex = 2 }));
+                    workbookPart.Workbook = new Workbook(new Sheets(new Sheet { Id = workbookPart.GetIdOfPart(worksheetPart), SheetId = 1, Name = "KdStamm" }));
+                }
+
+                using (var container = new ExcelOpenXmlContainer(path))
+                {
+                    container.Open();
+                    var person = container.Personen().Single();
+                    Assert.Equal("0000012345", person.PersonenNummerKAP);
+                    Assert.Equal("Hans", person.Vorname);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void DateColumns_KeepADateWrittenAsText_InAGermanCulture()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "evdelix-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                SchreibeXlsx(path,
+                    ("Si", new[] { new[] { "SiNr", "SiDat" }, new[] { "1", "16.03.2023" } }),
+                    ("OblKto", new[] { new[] { "KtoNr", "nTilgDat" }, new[] { "100", "16.03.2023" } }));
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+
+                using (var container = new ExcelOpenXmlContainer(path))
+                {
+                    container.Open();
+                    Assert.Equal("16.03.2023", container.Sicherheiten().Single().AnlageDatum);
+                    Assert.Equal("16.03.2023", container.Konten().Single().TilgungsDatum);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultur;
                 File.Delete(path);
             }
         }
