@@ -95,6 +95,33 @@ namespace evdelix.Tests.Import
         }
 
         [Fact]
+        public void Merge_TransfersTheBalanceYears()
+        {
+            NeuerDatapath();
+            var a = new ImportContainer(ImportType.Dbf, "a01.dbf");
+            var b = new ImportContainer(ImportType.Dbf, "b01.dbf");
+            b.Bilanzjahre.Add(new tabBilanzjahre { KdNr = "1", BilJahr1 = "2022" });
+
+            a.Merge(b);
+
+            Assert.Equal("1:2022", a.Bilanzjahre.Select(j => j.KdNr + ":" + j.BilJahr1).Single());
+        }
+
+        [Fact]
+        public void Merge_KeepsEachDocumentKindOfAYear()
+        {
+            NeuerDatapath();
+            var a = new ImportContainer(ImportType.Dbf, "a01.dbf");
+            var b = new ImportContainer(ImportType.Dbf, "b01.dbf");
+            b.Kwg18Unterlagen.Add(new tabKwg18Unterlagen { KdNr = "1", BezJahr = "2023", UtlArtSl = 1 });
+            b.Kwg18Unterlagen.Add(new tabKwg18Unterlagen { KdNr = "1", BezJahr = "2023", UtlArtSl = 2 });
+
+            a.Merge(b);
+
+            Assert.Equal(new byte?[] { 1, 2 }, a.Kwg18Unterlagen.Select(u => u.UtlArtSl));
+        }
+
+        [Fact]
         public void FiltereNachUndErsetzeKreditnehmer_KeepsOneCustomerUnderItsNewNumber()
         {
             NeuerDatapath(Key("A", "1", "A eins"));
