@@ -80,5 +80,21 @@ namespace evdelix.Tests.Import
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void ReadCsvRows_KeepsTheLeapDayOfALeapYear()
+        {
+            string path = SchreibeCsv("Stichtag;Person Datum letztes Rating", "29.02.2024;29.02.2024");
+            try
+            {
+                var row = new CsvReader(path, '#').ReadCsvRows<CsvRow>().Single();
+                Assert.Equal(new DateTime(2024, 2, 29), row.Stichtag);
+                Assert.Equal(new DateTime(2024, 2, 29), row.Person_Datum_letztes_Rating);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
