@@ -42,9 +42,9 @@ namespace evdelix.Report.Factories
                                     Text = fs.Text,
                                     ZusammenfassungFrage = new FunktionsprüfungEintragReportModel()
                                     {
-                                        Id = fs.ZusammenfassungFrage.Id,
-                                        Label = fs.ZusammenfassungFrage.Label,
-                                        Text = fs.ZusammenfassungFrage.Text,
+                                        Id = fs.ZusammenfassungFrage?.Id ?? 0,
+                                        Label = fs.ZusammenfassungFrage?.Label,
+                                        Text = fs.ZusammenfassungFrage?.Text,
                                         XmlId = fs.XmlId
                                     },
                                     FunktionsprüfungEinträge = context.FunktionsprüfungEintrag
