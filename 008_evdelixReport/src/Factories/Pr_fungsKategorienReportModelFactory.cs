@@ -228,7 +228,7 @@ namespace evdelix.Report.Factories
 
                     // Sections without an answer, or answered with a date, leave their column
                     // empty.
-                    if (zusammenfassung != null && zusammenfassung.Antwort.AntwortTyp != FunktionsprüfungAntwortTyp.Datum)
+                    if (zusammenfassung?.Antwort != null && zusammenfassung.Antwort.AntwortTyp != FunktionsprüfungAntwortTyp.Datum)
                         kreditnehmerModel[kategorien[sektion.XmlId].Index - 1] = beurteilungen[zusammenfassung.Antwort.Id].Nummer;
                 }
 
