@@ -21,5 +21,15 @@ namespace evdelix.Tests.Report
             Assert.Equal("Muster GmbH", model.Name);
             Assert.Equal("Vorstand", model.OrganText);
         }
+
+        [Fact]
+        public void CustomerMappedWithoutSelectionCriteriaHasNoCriteriaText()
+        {
+            // As the list factories map it: the selection criteria stay unset.
+            AutoMapperConfiguration.CreateMappings();
+            var model = evdelix.Report.Mapper.Map<KreditnehmerReportModel>(new KundeEinheit { KreditnehmerNr = "4711" });
+
+            Assert.Null(model.AuswahlkriterienString);
+        }
     }
 }
