@@ -603,7 +603,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldGFBlankoZurZusageNetto.Dpi = 254F;
             this.fldGFBlankoZurZusageNetto.LocationFloat = new DevExpress.Utils.PointFloat(1350F, 103.0695F);
             this.fldGFBlankoZurZusageNetto.Name = "fldGFBlankoZurZusageNetto";
-            this.fldGFBlankoZurZusageNetto.NullValueText = "456";
+            this.fldGFBlankoZurZusageNetto.NullValueText = "";
             this.fldGFBlankoZurZusageNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldGFBlankoZurZusageNetto.SizeF = new System.Drawing.SizeF(200F, 39.99999F);
             this.fldGFBlankoZurZusageNetto.StylePriority.UseBorders = false;
@@ -668,7 +668,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldGFBlankoInaNetto.Dpi = 254F;
             this.fldGFBlankoInaNetto.LocationFloat = new DevExpress.Utils.PointFloat(1550F, 103.0728F);
             this.fldGFBlankoInaNetto.Name = "fldGFBlankoInaNetto";
-            this.fldGFBlankoInaNetto.NullValueText = "789";
+            this.fldGFBlankoInaNetto.NullValueText = "";
             this.fldGFBlankoInaNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldGFBlankoInaNetto.SizeF = new System.Drawing.SizeF(200F, 40F);
             this.fldGFBlankoInaNetto.StylePriority.UseBorders = false;
@@ -702,7 +702,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldGFZusHoehInaNetto.Dpi = 254F;
             this.fldGFZusHoehInaNetto.LocationFloat = new DevExpress.Utils.PointFloat(940.0004F, 103.0728F);
             this.fldGFZusHoehInaNetto.Name = "fldGFZusHoehInaNetto";
-            this.fldGFZusHoehInaNetto.NullValueText = "123";
+            this.fldGFZusHoehInaNetto.NullValueText = "";
             this.fldGFZusHoehInaNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldGFZusHoehInaNetto.SizeF = new System.Drawing.SizeF(200.0001F, 39.99999F);
             this.fldGFZusHoehInaNetto.StylePriority.UseBorders = false;
@@ -720,7 +720,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldGFInaNetto.Dpi = 254F;
             this.fldGFInaNetto.LocationFloat = new DevExpress.Utils.PointFloat(1150F, 103.0728F);
             this.fldGFInaNetto.Name = "fldGFInaNetto";
-            this.fldGFInaNetto.NullValueText = "456";
+            this.fldGFInaNetto.NullValueText = "";
             this.fldGFInaNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldGFInaNetto.SizeF = new System.Drawing.SizeF(200F, 39.99999F);
             this.fldGFInaNetto.StylePriority.UseBorders = false;
@@ -939,7 +939,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldRFBlankoZurZusageNetto.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldRFBlankoZurZusageNetto.LocationFloat = new DevExpress.Utils.PointFloat(1350F, 114.4996F);
             this.fldRFBlankoZurZusageNetto.Name = "fldRFBlankoZurZusageNetto";
-            this.fldRFBlankoZurZusageNetto.NullValueText = "654";
+            this.fldRFBlankoZurZusageNetto.NullValueText = "";
             this.fldRFBlankoZurZusageNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldRFBlankoZurZusageNetto.SizeF = new System.Drawing.SizeF(200F, 39.99999F);
             this.fldRFBlankoZurZusageNetto.StylePriority.UseBorders = false;
@@ -1013,7 +1013,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldRFZusHoehInaNetto.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldRFZusHoehInaNetto.LocationFloat = new DevExpress.Utils.PointFloat(939.9998F, 114.5001F);
             this.fldRFZusHoehInaNetto.Name = "fldRFZusHoehInaNetto";
-            this.fldRFZusHoehInaNetto.NullValueText = "321";
+            this.fldRFZusHoehInaNetto.NullValueText = "";
             this.fldRFZusHoehInaNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldRFZusHoehInaNetto.SizeF = new System.Drawing.SizeF(200.0001F, 39.99999F);
             this.fldRFZusHoehInaNetto.StylePriority.UseBorders = false;
@@ -1034,7 +1034,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldRFBlankoInaNetto.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldRFBlankoInaNetto.LocationFloat = new DevExpress.Utils.PointFloat(1550F, 114.5001F);
             this.fldRFBlankoInaNetto.Name = "fldRFBlankoInaNetto";
-            this.fldRFBlankoInaNetto.NullValueText = "987";
+            this.fldRFBlankoInaNetto.NullValueText = "";
             this.fldRFBlankoInaNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldRFBlankoInaNetto.SizeF = new System.Drawing.SizeF(200F, 40F);
             this.fldRFBlankoInaNetto.StylePriority.UseBorders = false;
@@ -1055,7 +1055,7 @@ namespace evdelix.Report.Reports.Report30
             this.fldRFInaNetto.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldRFInaNetto.LocationFloat = new DevExpress.Utils.PointFloat(1150F, 114.5001F);
             this.fldRFInaNetto.Name = "fldRFInaNetto";
-            this.fldRFInaNetto.NullValueText = "654";
+            this.fldRFInaNetto.NullValueText = "";
             this.fldRFInaNetto.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             this.fldRFInaNetto.SizeF = new System.Drawing.SizeF(200F, 39.99999F);
             this.fldRFInaNetto.StylePriority.UseBorders = false;
