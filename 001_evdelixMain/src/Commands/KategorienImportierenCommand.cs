@@ -7,6 +7,7 @@ using evdelix.Main.ViewModel.Wizards;
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Transactions;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
@@ -114,17 +115,21 @@ namespace evdelix.Main.Commands
 
         private void StartImport(string filename)
         {
+            _isError = false;
             UpdateProgress(1, "Auslesen und verifizieren der XML.");
 
             var ser = new XmlSerializer(typeof(kreditprüfung));
-            var reader = new StreamReader(filename);
+            StreamReader reader = null;
             try
             {
+                reader = new StreamReader(filename);
                 var xmlKat = (kreditprüfung)ser.Deserialize(reader);
 
                 var kcast = new XmlToKategorienCaster(xmlKat);
                 kcast.DoCast();
 
+                using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
+                {
                 CleanupKategorien();
 
                 using (var entities = new ArbeitsschichtContext())
@@ -140,13 +145,15 @@ namespace evdelix.Main.Commands
                     UpdateProgress(6, "Importieren der Daten.");
                     entities.SaveChanges();
                 }
+                scope.Complete();
+                }
             }
             catch (Exception)
             {
                 _isError = true;
                 MessageBox.Show("Es gab einen Fehler mit der XML-Datei. Bitte prüfen Sie diese auf ihre Vollständigkeit.", "Fehler in der XML-Datei", MessageBoxButton.OK, MessageBoxImage.Error);
             }
-            reader.Close();
+            reader?.Close();
         }
     }
 }

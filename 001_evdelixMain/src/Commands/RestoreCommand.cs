@@ -166,7 +166,7 @@ namespace evdelix.Main.Commands
               }
               else
               {
-                SelectSyncTargetDatabaseViewModel vm = new SelectSyncTargetDatabaseViewModel(_existingPrüfungen);
+                SelectSyncTargetDatabaseViewModel vm = new SelectSyncTargetDatabaseViewModel(_existingPrüfungen, _newServerName);
                 SelectSyncTargetDatabaseWindow dialog = new SelectSyncTargetDatabaseWindow()
                 {
                   Owner = Application.Current.MainWindow,
@@ -272,6 +272,9 @@ namespace evdelix.Main.Commands
       if (args.Error != null)
       {
         Logger.LogFehler(args.Error);
+        // An incompatible copy leaves it selected; switch back before it is dropped.
+        if (KapDatabase.Databasename == _newDatabaseName)
+          KapDatabase.VerbindungsdatenZurückSetzen();
         DropTempDatabase();
         Mediator.Instance.NotifyColleagues(this, new UnBlockUiMessage(), mustBeInvokedOnGuiThread: true);
         MessageBox.Show(args.Error.Message, "Fehler", MessageBoxButton.OK, MessageBoxImage.Error);
@@ -307,8 +310,8 @@ namespace evdelix.Main.Commands
     {
       try
       {
-        // Uses the local connection, not _newServerName, so this drop acts on the local server.
-        using (SqlConnection con = KapDatabase.GetLokaleSqlConnection())
+        // Uses the connection to _newServerName, the server the copy was restored on.
+        using (SqlConnection con = KapDatabase.GetSqlConnection(_newServerName))
         {
           con.Open();
           SqlHelpers.DropDatabase(con, _newDatabaseName);

@@ -10,6 +10,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Transactions;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml.Serialization;
@@ -179,19 +180,23 @@ namespace evdelix.Main.Commands
 
         private void StartImport(string filename)
         {
+            _isError = false;
             UpdateProgress(1, "Auslesen und verifizieren der XML.");
             var serializer = new XmlSerializer(typeof(stddoku));
-            var xmlfile = new StreamReader(filename);
+            StreamReader xmlfile = null;
             try
             {
+                xmlfile = new StreamReader(filename);
                 // The XML is deserialized and converted before the old data is deleted, so a
                 // broken file leaves the existing catalogue in place.
                 var stdDoku = (stddoku)serializer.Deserialize(xmlfile);
                 var stdDokuCaster = new XmlToStdDokuCaster(stdDoku);
                 stdDokuCaster.DoCast();
 
-                // Cleanup and insert run in separate contexts; if the insert fails after the
-                // cleanup has succeeded, the catalogue is left empty.
+                // Cleanup and insert run in separate contexts but in one transaction; if the
+                // insert fails, the cleanup is rolled back and the old catalogue stays.
+                using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
+                {
                 CleanupStdDoku();
 
                 using (var ctx = new ArbeitsschichtContext())
@@ -211,6 +216,8 @@ namespace evdelix.Main.Commands
                     UpdateProgress(9, "Importieren der Daten.");
                     ctx.SaveChanges();
                 }
+                scope.Complete();
+                }
             }
             catch (Exception)
             {
@@ -222,7 +229,7 @@ namespace evdelix.Main.Commands
 
             // The reader is closed after both success and a caught error, but an exception thrown
             // outside the try would leave it open.
-            xmlfile.Close();
+            xmlfile?.Close();
 
         }
 

@@ -42,9 +42,9 @@ namespace evdelix.Report.Factories
                                     Text = fs.Text,
                                     ZusammenfassungFrage = new FunktionsprüfungEintragReportModel()
                                     {
-                                        Id = fs.ZusammenfassungFrage.Id,
-                                        Label = fs.ZusammenfassungFrage.Label,
-                                        Text = fs.ZusammenfassungFrage.Text,
+                                        Id = fs.ZusammenfassungFrage?.Id ?? 0,
+                                        Label = fs.ZusammenfassungFrage?.Label,
+                                        Text = fs.ZusammenfassungFrage?.Text,
                                         XmlId = fs.XmlId
                                     },
                                     FunktionsprüfungEinträge = context.FunktionsprüfungEintrag
@@ -100,7 +100,7 @@ namespace evdelix.Report.Factories
                                 if (frage != null)
                                 {
                                     fs.ZusammenfassungFrage.Hinweis = frage.Hinweis;
-                                    fs.ZusammenfassungFrage.Antwort = frage.Antwort.Text;
+                                    fs.ZusammenfassungFrage.Antwort = frage.Antwort?.Text;
                                 }
 
                                 fs.FunktionsprüfungEinträge.ForEach(
@@ -112,7 +112,7 @@ namespace evdelix.Report.Factories
                                         if (eintragFrage != null)
                                         {
                                             fe.Hinweis = eintragFrage.Hinweis;
-                                            fe.Antwort = eintragFrage.Antwort.Text;
+                                            fe.Antwort = eintragFrage.Antwort?.Text;
                                         }
                                     }
                                 );

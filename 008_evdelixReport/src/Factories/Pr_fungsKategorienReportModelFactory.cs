@@ -217,7 +217,7 @@ namespace evdelix.Report.Factories
                 };
 
                 // verfügbare Sektionen durchgehen
-                foreach (var sektion in context.FunktionsprüfungSektion.Where(s => s.Funktionsprüfung.Id == kreditnehmerEinheit.Funktionsprüfung.Id)
+                foreach (var sektion in context.FunktionsprüfungSektion.Where(s => s.Funktionsprüfung.Id == kreditnehmerEinheit.Funktionsprüfung.Id && s.ZusammenfassungFrage != null)
                              .Include(s => s.ZusammenfassungFrage))
                 {
                     // One query per section and borrower; only the first stored answer to the
@@ -228,7 +228,7 @@ namespace evdelix.Report.Factories
 
                     // Sections without an answer, or answered with a date, leave their column
                     // empty.
-                    if (zusammenfassung != null && zusammenfassung.Antwort.AntwortTyp != FunktionsprüfungAntwortTyp.Datum)
+                    if (zusammenfassung?.Antwort != null && zusammenfassung.Antwort.AntwortTyp != FunktionsprüfungAntwortTyp.Datum)
                         kreditnehmerModel[kategorien[sektion.XmlId].Index - 1] = beurteilungen[zusammenfassung.Antwort.Id].Nummer;
                 }
 

@@ -28,6 +28,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         private KreditprüfungKreditnehmerListeViewModel _selectedItem;
         private KreditprüfungKategorieViewModel _selectedKategorie;
         private int _selectedItemId;
+        private volatile int _loadKreditnehmerVersion;
 
         // This bool solves the SelectedItemChanged problem.
         private bool _selectionChangedBlocked;
@@ -215,6 +216,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             SelectedItem = null;
             _selectionChangedBlocked = false;
             IsItemSelected = false;
+            _loadKreditnehmerVersion++;
             KreditnehmerViewModel = null;
             Kreditnehmer?.Clear();
             Kategorien?.Clear();
@@ -243,8 +245,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
         /// <summary>
         /// Takes one entry per borrower from the message and copies its count of indirect active
-        /// links into every matching row. As soon as one borrower is not in the list, the remaining
-        /// entries of this message are not processed.
+        /// links into every matching row. A borrower that is not in the list is skipped.
         /// </summary>
         private void RefreshMehrfacherfassungHandler(MediatorMessageBase mediatorMessageBase)
         {
@@ -258,7 +259,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 {
                     var refreshedData = Kreditnehmer.Where(r => r.Id.ArbeitsWert == kn.KreditnehmerId).ToList();
                     if (refreshedData.Count == 0) //Wird der Kredit gerade bearbeitet, ist es im falschen Filter und taucht hier nicht auf
-                        return;
+                        continue;
                     foreach (var record in refreshedData)
                     {
                         // SaveEnabled is turned off around the assignment, so this update from
@@ -465,6 +466,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             if(msg == null || msg.KategorieId < 1) return;
 
             if (SelectedKategorie.KategorieId == msg.KategorieId) return;
+            if (SelectedItem == null) return;
 
             // set category
             UpdateKategoriePrüfung(SelectedItem.Id.ArbeitsWert, msg.KategorieId);
@@ -572,7 +574,11 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
             if (!KapDaten.SchichtExists(SchichtTyp.Basisschicht) ||
                 !KapDaten.SchichtExists(SchichtTyp.Arbeitsschicht))
+            {
+                IsItemSelected = false;
+                _selectionChangedBlocked = false;
                 return;
+            }
 
             SelectedKategorie.KategorieId = -1;
             UpdateKategorien();
@@ -673,6 +679,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 SelectedItem = null;
                 _selectionChangedBlocked = false;
                 IsItemSelected = false;
+                _loadKreditnehmerVersion++;
                 KreditnehmerViewModel = null;
                 return;
             }
@@ -689,8 +696,8 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
             LoadKreditnehmer(msg.Id);
             // When the list already shows this borrower, the row is not selected again, which
             // avoids a second round of selection updates.
-            if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return;
             _selectedItemId = msg.Id;
+            if (SelectedItem != null && SelectedItem.Id.ArbeitsWert == msg.Id) return;
 
             UpdateKreditnehmer(msg.Id);
         }
@@ -802,6 +809,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
         /// </summary>
         private void LoadKreditnehmer(int kreditnehmerId)
         {
+            var version = ++_loadKreditnehmerVersion;
             var bw = new BackgroundWorker();
             bw.DoWork += (sender, args) =>
             {
@@ -821,7 +829,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                             // Shows a loading placeholder only when the current detail view has a
                             // different borrower type. A view of the same type stays visible until
                             // the new one replaces it.
-                            if (!(KreditnehmerViewModel is KreditprüfungKundeViewModel))
+                            if (!(KreditnehmerViewModel is KreditprüfungKundeViewModel) && version == _loadKreditnehmerVersion)
                             {
                                 KreditnehmerViewModel = new KreditprüfungLoading();
                             }
@@ -862,7 +870,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 var mappeVm = new GeschäftsmappeViewModel();
                                 mappeVm.LoadProperties(
                                     kreditnehmer.Geschäftsmappe,
-                                    oldKn.Geschäftsmappe);
+                                    oldKn?.Geschäftsmappe);
                                 mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                 kreditprüfungKreditnehmerViewModel.Geschäftsmappe = mappeVm;
@@ -929,6 +937,9 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
                             foreach (var kundeAuswahlkriteriumA in ((KundeEinheit)kreditnehmer).Auswahlkriterien)
                             {
+                                if (kundeAuswahlkriteriumA.AuswahlKriterium == null)
+                                    continue;
+
                                 var kundeAuswahlkriterium = oldKn?.Auswahlkriterien
                                         .SingleOrDefault(k => k.Id == kundeAuswahlkriteriumA.Id);
 
@@ -955,7 +966,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         // collected into both the entity and each customer.
                         if (kreditnehmer is RechtlicheEinheit)
                         {
-                            if (!(KreditnehmerViewModel is KreditprüfungRechtlicheViewModel))
+                            if (!(KreditnehmerViewModel is KreditprüfungRechtlicheViewModel) && version == _loadKreditnehmerVersion)
                             {
                                 KreditnehmerViewModel = new KreditprüfungLoading();
                             }
@@ -981,7 +992,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                             if (kreditnehmer.Geschäftsmappe != null)
                             {
                                 var mappeVm = new GeschäftsmappeViewModel();
-                                mappeVm.LoadProperties(kreditnehmer.Geschäftsmappe, oldKn.Geschäftsmappe);
+                                mappeVm.LoadProperties(kreditnehmer.Geschäftsmappe, oldKn?.Geschäftsmappe);
                                 mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                 kreditprüfungKreditnehmerViewModel.Geschäftsmappe = mappeVm;
@@ -1096,7 +1107,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 if (kuA.Geschäftsmappe != null)
                                 {
                                     var mappeVm = new GeschäftsmappeViewModel();
-                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku.Geschäftsmappe);
+                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku?.Geschäftsmappe);
                                     mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                     kundeVm.Geschäftsmappe = mappeVm;
@@ -1115,7 +1126,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         // borrowers.
                         if (kreditnehmer is WirtschaftlicheEinheit)
                         {
-                            if (!(KreditnehmerViewModel is KreditprüfungWirtschaftlicheViewModel))
+                            if (!(KreditnehmerViewModel is KreditprüfungWirtschaftlicheViewModel) && version == _loadKreditnehmerVersion)
                             {
                                 KreditnehmerViewModel = new KreditprüfungLoading();
                             }
@@ -1139,7 +1150,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 var mappeVm = new GeschäftsmappeViewModel();
                                 mappeVm.LoadProperties(
                                     kreditnehmer.Geschäftsmappe,
-                                    oldKn.Geschäftsmappe);
+                                    oldKn?.Geschäftsmappe);
                                 mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                 kreditprüfungKreditnehmerViewModel.Geschäftsmappe = mappeVm;
@@ -1257,7 +1268,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 if (kuA.Geschäftsmappe != null)
                                 {
                                     var mappeVm = new GeschäftsmappeViewModel();
-                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku.Geschäftsmappe);
+                                    mappeVm.LoadProperties(kuA.Geschäftsmappe, ku?.Geschäftsmappe);
                                     mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                     kundeVm.Geschäftsmappe = mappeVm;
@@ -1284,7 +1295,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                 if (reA.Geschäftsmappe != null)
                                 {
                                     var mappeVm = new GeschäftsmappeViewModel();
-                                    mappeVm.LoadProperties(reA.Geschäftsmappe, re.Geschäftsmappe);
+                                    mappeVm.LoadProperties(reA.Geschäftsmappe, re?.Geschäftsmappe);
                                     mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
                                     reVm.Geschäftsmappe = mappeVm;
                                 }
@@ -1311,7 +1322,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                                     if (kuA.Geschäftsmappe != null)
                                     {
                                         var mappeVm = new GeschäftsmappeViewModel();
-                                        mappeVm.LoadProperties(kuA.Geschäftsmappe, ku.Geschäftsmappe);
+                                        mappeVm.LoadProperties(kuA.Geschäftsmappe, ku?.Geschäftsmappe);
                                         mappeVm.ReadOnly = kreditprüfungKreditnehmerViewModel.ReadOnly;
 
                                         kundeVm.Geschäftsmappe = mappeVm;
@@ -1384,6 +1395,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
                         // The new view model replaces the placeholder only after it is fully
                         // built, so the view never binds to half-filled collections.
+                        if (version != _loadKreditnehmerVersion) return;
                         KreditnehmerViewModel = kreditprüfungKreditnehmerViewModel;
                         KreditnehmerViewModel.KreditnehmerViewModelAsList = new ObservableCollection<KreditprüfungKreditnehmerViewModel>() { kreditprüfungKreditnehmerViewModel };
 
@@ -1416,6 +1428,12 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                         OnPropertyChanged("SicherheitenGeberViewModel");
                     }
                 }
+            };
+            bw.RunWorkerCompleted += (sender, args) =>
+            {
+                if (args.Error == null || version != _loadKreditnehmerVersion) return;
+                KreditnehmerViewModel = null;
+                System.Windows.MessageBox.Show(args.Error.Message);
             };
             bw.RunWorkerAsync();
         }
