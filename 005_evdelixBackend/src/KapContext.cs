@@ -137,7 +137,7 @@ namespace evdelix.Backend
         /// The command timeout is read from the system settings for every new context, so long bulk
         /// deletes depend on that setting.
         /// </summary>
-        public KapContext(string asdf) : base(asdf)
+        public KapContext(string nameOrConnectionString) : base(nameOrConnectionString)
         {
             Database.CommandTimeout = (int)AnwendungsEinstellungen.Instance.SytemEinstellungen.CommandTimeout;
         }

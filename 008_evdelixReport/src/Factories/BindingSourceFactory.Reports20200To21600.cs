@@ -17,14 +17,14 @@ namespace evdelix.Report.Factories
         /// </summary>
         internal List<RisikoGruppeListeReportModel> GetR21030BindingSource()
         {
-            var test = new RisikoGruppeListeReportModel(_context
+            var model = new RisikoGruppeListeReportModel(_context
                                                         , "Kreditnehmer nach Risikogruppe KI/WP"
                                                         , "alle geprüften Kreditinstitute und Wertpapiere"
                                                         , "sortiert nach Name"
                                                         ,
                                                         RisikoGruppeReportModelFactory.AlleMitAbgeschlossenenKreditinstitutenUndWertpapieren(_context));
 
-            return new List<RisikoGruppeListeReportModel>() {test };
+            return new List<RisikoGruppeListeReportModel>() {model };
         }
 
         internal List<RisikoGruppeListeReportModel> GetR21500BindingSource()
