@@ -61,12 +61,12 @@ namespace evdelix.Main.Commands
                 if (hinweisMemo.Text != null)
                 {
                     var content = _htmlToContentConverter.Convert(hinweisMemo.Text, null, null, null);
-                    memoText = ((object)_contentToPlainConverter.Convert(content, null, null, null)).ToString();
+                    memoText = _contentToPlainConverter.Convert(content, null, null, null).ToString();
                 }
 
 		        memoText = memoText + "\n" + hinweis;
                 var newContent = _plainToContentConverter.Convert(memoText, null, null, null);
-                var newHtml = ((object)_contentToHtmlConverter.Convert(newContent, null, null, null)).ToString();
+                var newHtml = _contentToHtmlConverter.Convert(newContent, null, null, null).ToString();
 
                 using (var db = new ArbeitsschichtContext())
                 {

@@ -66,7 +66,7 @@ public class SchnelldruckNummerToLabelConverter : IValueConverter
         var quickNummer = (string)parameter;
         // With no parameter the result is the boolean true, not a label.
         if (string.IsNullOrEmpty(quickNummer)) return true;
-        var item = ((BereichEinstellungen)AnwendungsEinstellungen.Instance.ReportEinstellungen.Schnelldruck).Einstellungen.FirstOrDefault(e => e.Name == quickNummer);
+        var item = AnwendungsEinstellungen.Instance.ReportEinstellungen.Schnelldruck.Einstellungen.FirstOrDefault(e => e.Name == quickNummer);
         if (item != null)
         {
             var einstellung = item.Label;

@@ -119,7 +119,7 @@ namespace evdelix.Report.Factories
 
             // A KreditnehmerArt equal to the enum default is treated as a single borrower: it gets
             // an empty contained list and its own selection criteria.
-            if (k.KreditnehmerArt != (int)default(KreditnehmerArt))
+            if (k.KreditnehmerArt != (int)KreditnehmerArt.Kunde)
             {
                 // Only a group (a KreditnehmerArt other than the enum default) has contained
                 // borrowers; they are resolved from the mapped model, not from k directly.
@@ -170,7 +170,7 @@ namespace evdelix.Report.Factories
             // Funktionsprüfung.
             var model = Mapper.Map<KreditnehmerReportModel>(k);
 
-            if (k.KreditnehmerArt != (int)default(KreditnehmerArt))
+            if (k.KreditnehmerArt != (int)KreditnehmerArt.Kunde)
             {
                 // The contained borrowers are loaded with their selection criteria so the cast and
                 // criteria lookup below do not need further queries.
