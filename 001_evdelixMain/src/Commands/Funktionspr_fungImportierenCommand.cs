@@ -234,24 +234,24 @@ namespace evdelix.Main.Commands
 			    // the new data rolls the deletion of the old data back.
 			    using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
 			    {
-			    CleanupFunktionsprüfung();
+			        CleanupFunktionsprüfung();
 
-			    using (var db = new ArbeitsschichtContext())
-			    {
-                    foreach (var entity in caster.AntwortSets)
-                    {
-                        db.Add(entity);
-                    }
-
-			        foreach (var entity in caster.Funktionsprüfungen)
+			        using (var db = new ArbeitsschichtContext())
 			        {
-                        db.Add(entity);
-			        }
+                        foreach (var entity in caster.AntwortSets)
+                        {
+                            db.Add(entity);
+                        }
 
-			        UpdateProgress(9, "Importieren der Daten.");
-			        db.SaveChanges();
-			    }
-			    scope.Complete();
+			            foreach (var entity in caster.Funktionsprüfungen)
+			            {
+                            db.Add(entity);
+			            }
+
+			            UpdateProgress(9, "Importieren der Daten.");
+			            db.SaveChanges();
+			        }
+			        scope.Complete();
 			    }
 		    }
 		    catch (Exception)

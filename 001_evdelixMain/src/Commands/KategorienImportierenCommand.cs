@@ -130,22 +130,22 @@ namespace evdelix.Main.Commands
 
                 using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
                 {
-                CleanupKategorien();
+                    CleanupKategorien();
 
-                using (var entities = new ArbeitsschichtContext())
-                {
-                    foreach (var vm in kcast.Beurteilungen)
+                    using (var entities = new ArbeitsschichtContext())
                     {
-                        entities.Add(vm);
+                        foreach (var vm in kcast.Beurteilungen)
+                        {
+                            entities.Add(vm);
+                        }
+                        foreach (var vm in kcast.Kategorien)
+                        {
+                            entities.Add(vm);
+                        }
+                        UpdateProgress(6, "Importieren der Daten.");
+                        entities.SaveChanges();
                     }
-                    foreach (var vm in kcast.Kategorien)
-                    {
-                        entities.Add(vm);
-                    }
-                    UpdateProgress(6, "Importieren der Daten.");
-                    entities.SaveChanges();
-                }
-                scope.Complete();
+                    scope.Complete();
                 }
             }
             catch (Exception)

@@ -197,26 +197,26 @@ namespace evdelix.Main.Commands
                 // insert fails, the cleanup is rolled back and the old catalogue stays.
                 using (var scope = new TransactionScope(TransactionScopeOption.Required, TransactionManager.MaximumTimeout))
                 {
-                CleanupStdDoku();
+                    CleanupStdDoku();
 
-                using (var ctx = new ArbeitsschichtContext())
-                {
-                    foreach (var antwortSet in stdDokuCaster.AntwortSets)
+                    using (var ctx = new ArbeitsschichtContext())
                     {
-                        // Answer sets are added before the documentation entries that refer to
-                        // them.
-                        ctx.Add(antwortSet);
-                    }
+                        foreach (var antwortSet in stdDokuCaster.AntwortSets)
+                        {
+                            // Answer sets are added before the documentation entries that refer to
+                            // them.
+                            ctx.Add(antwortSet);
+                        }
 
-                    foreach (var doku in stdDokuCaster.StdDokus)
-                    {
-                        ctx.Add(doku);
-                    }
+                        foreach (var doku in stdDokuCaster.StdDokus)
+                        {
+                            ctx.Add(doku);
+                        }
 
-                    UpdateProgress(9, "Importieren der Daten.");
-                    ctx.SaveChanges();
-                }
-                scope.Complete();
+                        UpdateProgress(9, "Importieren der Daten.");
+                        ctx.SaveChanges();
+                    }
+                    scope.Complete();
                 }
             }
             catch (Exception)

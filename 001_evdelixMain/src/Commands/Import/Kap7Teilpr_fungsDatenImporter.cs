@@ -447,14 +447,14 @@ namespace evdelix.Main.Commands.Import
                                     // question answers.
                                     var zusammenfassungsFrageAntwort = vergleichKreditnehmer.Antworten.FirstOrDefault(a => a.Frage_Id == vergleichSektion.ZusammenfassungFrage_Id);
                                     if (zusammenfassungsFrageAntwort != null)
-                                    arbeitsContext.Add(new KreditnehmerFrageAntwort
-                                    {
-                                        Hinweis = zusammenfassungsFrageAntwort.Hinweis,
-                                        Kreditnehmer = arbeitsKreditnehmer,
-                                        Schicht = arbeitsKreditnehmer.Schicht,
-                                        Antwort = zusammenfassungsFrageAntwort.Antwort == null ? null : arbeitsContext.FunktionsprüfungAntwort.FirstOrDefault(f => f.XmlId == zusammenfassungsFrageAntwort.Antwort.XmlId && f.FunktionsprüfungAntwortSet.XmlId == zusammenfassungsFrageAntwort.Antwort.FunktionsprüfungAntwortSet.XmlId),
-                                        Frage_Id = arbeitsSektion.ZusammenfassungFrage_Id
-                                    });
+                                        arbeitsContext.Add(new KreditnehmerFrageAntwort
+                                        {
+                                            Hinweis = zusammenfassungsFrageAntwort.Hinweis,
+                                            Kreditnehmer = arbeitsKreditnehmer,
+                                            Schicht = arbeitsKreditnehmer.Schicht,
+                                            Antwort = zusammenfassungsFrageAntwort.Antwort == null ? null : arbeitsContext.FunktionsprüfungAntwort.FirstOrDefault(f => f.XmlId == zusammenfassungsFrageAntwort.Antwort.XmlId && f.FunktionsprüfungAntwortSet.XmlId == zusammenfassungsFrageAntwort.Antwort.FunktionsprüfungAntwortSet.XmlId),
+                                            Frage_Id = arbeitsSektion.ZusammenfassungFrage_Id
+                                        });
                                     // The same entry lookup on the target section returns null
                                     // when the question's XmlId is not found there.
                                     foreach (var vergleichFrage in vergleichSektion.FunktionsprüfungEinträge.ToList().OfType<FunktionsprüfungEintragFrage>())

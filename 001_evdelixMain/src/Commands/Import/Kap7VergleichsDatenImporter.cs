@@ -179,41 +179,41 @@ namespace evdelix.Main.Commands.Import
 
             try
             {
-            // Zunächst überprüfen, welche Schichten in der Import-Prüfung vorhanden sind.
-            List<Tuple<SchichtTyp, DateTime?>> zuBereinigendeSchichten;
-            using (var db = new KapContext())
-            {
-                zuBereinigendeSchichten = db.Schicht
-                    .Where(s => s.SchichtTyp != SchichtTyp.Arbeitsschicht)
-                    .Select(s => new { s.SchichtTyp, s.Stichtag })
-                    .ToList()
-                    .Select(s => Tuple.Create(s.SchichtTyp, s.Stichtag))
-                    .ToList();
-            }
+                // Zunächst überprüfen, welche Schichten in der Import-Prüfung vorhanden sind.
+                List<Tuple<SchichtTyp, DateTime?>> zuBereinigendeSchichten;
+                using (var db = new KapContext())
+                {
+                    zuBereinigendeSchichten = db.Schicht
+                        .Where(s => s.SchichtTyp != SchichtTyp.Arbeitsschicht)
+                        .Select(s => new { s.SchichtTyp, s.Stichtag })
+                        .ToList()
+                        .Select(s => Tuple.Create(s.SchichtTyp, s.Stichtag))
+                        .ToList();
+                }
 
-            // One cleanup pass is already counted in Import; with three non-working layers the
-            // maximum becomes 6 + merge steps + 3 cleanup steps.
-            UpdateProgress(default(string), 6 + Synchronizer.TotalStepsStatic + CleanupSchichtProcess.TotalStepsStatic * zuBereinigendeSchichten.Count );
+                // One cleanup pass is already counted in Import; with three non-working layers the
+                // maximum becomes 6 + merge steps + 3 cleanup steps.
+                UpdateProgress(default(string), 6 + Synchronizer.TotalStepsStatic + CleanupSchichtProcess.TotalStepsStatic * zuBereinigendeSchichten.Count );
 
-            foreach (var t in zuBereinigendeSchichten)
-            {
-                var clean = new CleanupSchichtProcess(t.Item1, t.Item2, true);
-                clean.MajorStep += (o, name, number, steps) => UpdateProgress();
-                clean.Execute();
-            }
+                foreach (var t in zuBereinigendeSchichten)
+                {
+                    var clean = new CleanupSchichtProcess(t.Item1, t.Item2, true);
+                    clean.MajorStep += (o, name, number, steps) => UpdateProgress();
+                    clean.Execute();
+                }
 
-            using (var db = new KapContext())
-            {
-                // Arbeitsschicht der Import-Prüfung in Vergleichsschicht umwidmen.
-                var schicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
-                // Only one working layer is expected in the temporary database; First throws if
-                // there is none.
-                schicht.SchichtTyp = SchichtTyp.VergleichsArbeitsschicht;
+                using (var db = new KapContext())
+                {
+                    // Arbeitsschicht der Import-Prüfung in Vergleichsschicht umwidmen.
+                    var schicht = db.Schicht.First(s => s.SchichtTyp == SchichtTyp.Arbeitsschicht);
+                    // Only one working layer is expected in the temporary database; First throws if
+                    // there is none.
+                    schicht.SchichtTyp = SchichtTyp.VergleichsArbeitsschicht;
 
-                // Alle Protokolleinträge löschen
-                db.Protokoll.RemoveRange(db.Protokoll);
-                db.SaveChanges();
-            }
+                    // Alle Protokolleinträge löschen
+                    db.Protokoll.RemoveRange(db.Protokoll);
+                    db.SaveChanges();
+                }
             }
             finally
             {
