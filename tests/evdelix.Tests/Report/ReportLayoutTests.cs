@@ -10,10 +10,10 @@ namespace evdelix.Tests.Report
     public class ReportLayoutTests
     {
         [Fact]
-        public void ReportFooterTotalsOfTheListsFrom30000OnSumTheWholeReport()
+        public void ReportFooterTotalsSumTheWholeReport()
         {
             // A page-running summary in the report footer would only add up the rows of the last page.
-            var fehler = Labels(n => string.CompareOrdinal(n, "30000") >= 0)
+            var fehler = Labels(n => true)
                 .Where(l => l.Band is ReportFooterBand && l.Label.Summary?.Running == SummaryRunning.Page)
                 .Select(l => l.Wo).ToList();
 
