@@ -26,11 +26,14 @@ namespace evdelix.Main.Kalkulation.Handlers
       var geaendert = new List<int>();
       var enthalteneKunden = kn.GetEnthalteneKunden().ToList();
 
-      foreach (var kunde in enthalteneKunden.Where(k => k.Kwg18Prüfung.HatUnterlagen != kn.Kwg18Prüfung.HatUnterlagen))
+      foreach (var kunde in enthalteneKunden.Where(k => k.Kwg18Prüfung?.HatUnterlagen != kn.Kwg18Prüfung.HatUnterlagen))
       {
         // nur nicht abgeschlossene Kunden übernehmen den Wert
         if (kunde.Abgeschlossen != true)
         {
+          // A missing check record is created so the value can be set on it.
+          if (kunde.Kwg18Prüfung == null)
+            kunde.Kwg18Prüfung = new Backend.DbModel.Kwg.Kwg18Prüfung();
           kunde.Kwg18Prüfung.HatUnterlagen = kn.Kwg18Prüfung.HatUnterlagen;
           geaendert.Add(kunde.Id);
         }
