@@ -41,9 +41,17 @@ namespace evdelix.Main.Commands
             {
                 if(_memoViewModel != null)
                 {
+                    // A missing or unreadable template leaves the report text unchanged.
+                    var vorlage = KnBerichtHtml;
+                    if (vorlage == null)
+                    {
+                        MessageBox.Show("Die Verbandsvorlage konnte nicht gelesen werden.", "Fehler", MessageBoxButton.OK, MessageBoxImage.Error);
+                        return;
+                    }
+
                     // The memo display is refreshed after the text is replaced so the editor shows
                     // the new content.
-                    _memoViewModel.Bericht.Text = KnBerichtHtml;
+                    _memoViewModel.Bericht.Text = vorlage;
                     _memoViewModel.RefreshSelectedMemo();
                 }
             }
@@ -55,14 +63,13 @@ namespace evdelix.Main.Commands
 
         /// <summary>
         /// Reads KnBericht.html from the template folder under the data path, resolved per
-        /// institution. A missing file or any read error yields an empty string, which then
-        /// overwrites the report with empty text.
+        /// institution. A missing file or any read error yields null.
         /// </summary>
         private static string KnBerichtHtml
         {
             get
             {
-                var result = string.Empty;
+                string result = null;
 
                 try
                 {
@@ -80,7 +87,7 @@ namespace evdelix.Main.Commands
                 }
                 catch (Exception)
                 {
-                    result = string.Empty;
+                    result = null;
                 }
 
                 return result;
