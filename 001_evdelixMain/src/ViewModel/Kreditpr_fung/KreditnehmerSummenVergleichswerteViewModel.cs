@@ -566,6 +566,10 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                 // to a full write of the totals.
                 PropertyChanged += (sender, args) => { Save(args.PropertyName); };
             };
+            bw.RunWorkerCompleted += (senderW, argsW) =>
+            {
+                if (argsW.Error != null) System.Windows.MessageBox.Show(argsW.Error.Message);
+            };
             bw.RunWorkerAsync();
         }
         /// <summary>
@@ -640,7 +644,7 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                     if (context == null) return;
                     // First throws if no row has this Id. The exception is raised inside DoWork,
                     // so the BackgroundWorker captures it and it does not reach the caller of the
-                    // setter.
+                    // setter; its message is shown when the worker completes.
                     var summe = context.KreditnehmerSummen.First(s => s.Id == Id);
                     summe.EigenanteilInanspruchnahme = EigenanteilInanspruchnahme;
                     summe.EigenanteilZusage = EigenanteilZusage;
@@ -680,6 +684,10 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                     // onto the tracked entity.
                     context.SaveChanges();
                 }
+            };
+            bw.RunWorkerCompleted += (senderW, argsW) =>
+            {
+                if (argsW.Error != null) System.Windows.MessageBox.Show(argsW.Error.Message);
             };
             bw.RunWorkerAsync();
         }
