@@ -170,6 +170,10 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
                     PropertyChanged += Save;
                 }
             };
+            background.RunWorkerCompleted += (senderW, argsW) =>
+            {
+                if (argsW.Error != null) System.Windows.MessageBox.Show(argsW.Error.Message);
+            };
             background.RunWorkerAsync();
         }
 
@@ -225,6 +229,10 @@ namespace evdelix.Main.ViewModel.Kreditprüfung
 
                     vergleichsSchichtContext.SaveChanges();
                 }
+            };
+            background.RunWorkerCompleted += (senderW, argsW) =>
+            {
+                if (argsW.Error != null) System.Windows.MessageBox.Show(argsW.Error.Message);
             };
             background.RunWorkerAsync();
         }
