@@ -14,5 +14,25 @@ namespace evdelix.Tests.Main
             Assert.Equal("", Sha1Helper.GetSha1Hash(""));
             Assert.Equal("", Sha1Helper.GetSha1Hash(null));
         }
+
+        [Fact]
+        public void GetPasswortHash_IsSaltedPerUser_AndPruefePasswortStillTakesTheOldSha1Value()
+        {
+            string erster = Sha1Helper.GetPasswortHash("Geheim12");
+            string zweiter = Sha1Helper.GetPasswortHash("Geheim12");
+
+            // Two users with the same password get different stored values, neither of them SHA-1.
+            Assert.NotEqual(erster, zweiter);
+            Assert.NotEqual(Sha1Helper.GetSha1Hash("Geheim12"), erster);
+            Assert.True(Sha1Helper.PruefePasswort("Geheim12", erster));
+            Assert.True(Sha1Helper.PruefePasswort("Geheim12", zweiter));
+            Assert.False(Sha1Helper.PruefePasswort("Geheim13", erster));
+
+            // A value stored before the change still logs its user in.
+            Assert.True(Sha1Helper.PruefePasswort("abc", "qZk+NkcGgWq6PiVxeFDCbJzQ2J0="));
+            Assert.False(Sha1Helper.PruefePasswort("abd", "qZk+NkcGgWq6PiVxeFDCbJzQ2J0="));
+            // No password set yet.
+            Assert.False(Sha1Helper.PruefePasswort("abc", null));
+        }
     }
 }

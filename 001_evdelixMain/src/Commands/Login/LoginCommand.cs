@@ -47,7 +47,7 @@ namespace evdelix.Main.Commands.Login
                 var benutzer = context.Benutzer.FirstOrDefault(b => b.Benutzername == _viewModel.Benutzername);
                 if (benutzer != null)
                 {
-                    if (benutzer.Passwort == Sha1Helper.GetSha1Hash(_viewModel.BenutzerPasswort))
+                    if (Sha1Helper.PruefePasswort(_viewModel.BenutzerPasswort, benutzer.Passwort))
                     {
                         Mediator.Instance.NotifyColleagues(this, new LoginErfolgreichMessage(benutzer), true);
                         Mediator.Instance.NotifyColleagues(this, new ProgressWindowShowMessage(ProgressWindowType.AnsichtLaden, 1, 2, "Aufbau der Ansichten", "Bitte warten", null), true);
@@ -65,7 +65,7 @@ namespace evdelix.Main.Commands.Login
                         if (string.IsNullOrEmpty(regex) || Regex.IsMatch(_viewModel.BenutzerPasswort, regex))
                         {
 
-                            benutzer.Passwort = Sha1Helper.GetSha1Hash(_viewModel.BenutzerPasswort);
+                            benutzer.Passwort = Sha1Helper.GetPasswortHash(_viewModel.BenutzerPasswort);
                             benutzer.PasswortZurückAm = DateTime.Now;
                             benutzer.LetzerLoginAm = DateTime.Now;
                             context.SaveChanges();
