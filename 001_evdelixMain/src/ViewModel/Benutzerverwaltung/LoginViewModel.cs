@@ -132,7 +132,7 @@ namespace evdelix.Main.ViewModel.Benutzerverwaltung
         {
             using var context = new KapContext();
             var benutzer = context.Benutzer.Single(b => b.Benutzername == Benutzername);
-            benutzer.Passwort = Sha1Helper.GetSha1Hash(BenutzerPasswort);
+            benutzer.Passwort = Sha1Helper.GetPasswortHash(BenutzerPasswort);
             benutzer.PasswortZurückAm = DateTime.Now;
             context.SaveChanges();
             Backend.Logger.LogInformation(LogType.Anwendung, $"Der Benutzer {benutzer.Benutzername} ({benutzer.Vorname} {benutzer.Nachname}) hat sein Passwort geändert.");
