@@ -55,7 +55,7 @@ namespace evdelix.Main.Commands
                     //Ein neuer Benutzer wird angelegt
                     benutzer = new Benutzer();
                     benutzer.Benutzername = _viewModel.Benutzername;
-                    benutzer.Passwort = Sha1Helper.GetSha1Hash(_viewModel.BenutzerPasswort);
+                    benutzer.Passwort = Sha1Helper.GetPasswortHash(_viewModel.BenutzerPasswort);
                     benutzer.Vorname = _viewModel.Vorname;
                     benutzer.Nachname = _viewModel.Nachname;
                     benutzer.RegistriertAm = DateTime.Now;
@@ -76,7 +76,7 @@ namespace evdelix.Main.Commands
                         return;
                     }
                     //Ein vorhandener User hat sein PW neu gesetzt
-                    benutzer.Passwort = Sha1Helper.GetSha1Hash(_viewModel.BenutzerPasswort);
+                    benutzer.Passwort = Sha1Helper.GetPasswortHash(_viewModel.BenutzerPasswort);
                     benutzer.Vorname = _viewModel.Vorname;
                     benutzer.Nachname = _viewModel.Nachname;
                     benutzer.PasswortZurückAm = DateTime.Now;
