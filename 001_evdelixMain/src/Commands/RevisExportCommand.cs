@@ -48,6 +48,12 @@ namespace evdelix.Main.Commands
         private int sleepTime = 3000;
         private bool sqlGenerateFormatfile = false;
         private bool sqlConfig = false;
+        /// <summary>
+        /// Server settings 'show advanced options' and 'xp_cmdshell' as found before SqlSetOptions;
+        /// null when they could not be read.
+        /// </summary>
+        private int? sqlAdvancedVorher = null;
+        private int? sqlCmdShellVorher = null;
         private readonly string tabName = "tmpRevisTransfer";
         private readonly string colId = "[Id]";
         private readonly string colFilename = "[Filename]";
@@ -103,23 +109,33 @@ namespace evdelix.Main.Commands
                     System.Threading.Thread.Sleep(sleepTime);
 
                     // Server configuration is changed only when RevisSqlConfig is enabled in the
-                    // settings.
+                    // settings, and set back to its previous values after the export.
                     if (sqlConfig)
                     {
                         SqlSetOptions(sqlConn);
                         System.Threading.Thread.Sleep(sleepTime);
                     }
 
-                    // The bcp format file is generated only on request. Otherwise it must already
-                    // exist under the target path.
-                    if (sqlGenerateFormatfile)
+                    try
                     {
-                        SqlCreateFormatFile(sqlConn);
-                        System.Threading.Thread.Sleep(sleepTime);
-                    }
+                        // The bcp format file is generated only on request. Otherwise it must already
+                        // exist under the target path.
+                        if (sqlGenerateFormatfile)
+                        {
+                            SqlCreateFormatFile(sqlConn);
+                            System.Threading.Thread.Sleep(sleepTime);
+                        }
 
-                    // The export runs last, because it reads the row inserted above.
-                    SqlExportFile(sqlConn);
+                        // The export runs last, because it reads the row inserted above.
+                        SqlExportFile(sqlConn);
+                    }
+                    finally
+                    {
+                        if (sqlConfig)
+                        {
+                            SqlResetOptions(sqlConn);
+                        }
+                    }
                     sqlConn.Close();
                 }
             }
@@ -377,6 +393,15 @@ namespace evdelix.Main.Commands
 
         private void SqlSetOptions(SqlConnection sqlConn)
         {
+            // The values in use before are kept first, so SqlResetOptions can set them back.
+            var advancedVorher = new SqlParameter("@advanced", System.Data.SqlDbType.Int) { Direction = System.Data.ParameterDirection.Output };
+            var cmdShellVorher = new SqlParameter("@cmdShell", System.Data.SqlDbType.Int) { Direction = System.Data.ParameterDirection.Output };
+            SqlExecute("SELECT @advanced = CONVERT(int, value_in_use) FROM sys.configurations WHERE name = 'show advanced options';\n" +
+                "SELECT @cmdShell = CONVERT(int, value_in_use) FROM sys.configurations WHERE name = 'xp_cmdshell';\n",
+                sqlConn, advancedVorher, cmdShellVorher);
+            sqlAdvancedVorher = advancedVorher.Value as int?;
+            sqlCmdShellVorher = cmdShellVorher.Value as int?;
+
             // RECONFIGURE must follow each sp_configure call for the setting to take effect. The
             // advanced options switch must be on before xp_cmdshell can be set.
             string sqlString = "EXEC sp_configure 'show advanced options', 1;\n" +
@@ -385,6 +410,27 @@ namespace evdelix.Main.Commands
                 "RECONFIGURE;\n";
 
             Exception ex = SqlExecute(sqlString, sqlConn);
+            if (ex != null)
+            {
+            }
+        }
+
+        private void SqlResetOptions(SqlConnection sqlConn)
+        {
+            // Sets back the values that SqlSetOptions found, xp_cmdshell first while the advanced
+            // options are still shown. Nothing is set when they could not be read.
+            if (sqlAdvancedVorher == null || sqlCmdShellVorher == null)
+            {
+                return;
+            }
+            string sqlString = "EXEC sp_configure 'xp_cmdshell', @cmdShell;\n" +
+                "RECONFIGURE;\n" +
+                "EXEC sp_configure 'show advanced options', @advanced;\n" +
+                "RECONFIGURE;\n";
+
+            Exception ex = SqlExecute(sqlString, sqlConn,
+                new SqlParameter("@cmdShell", (object)sqlCmdShellVorher.Value),
+                new SqlParameter("@advanced", (object)sqlAdvancedVorher.Value));
             if (ex != null)
             {
             }
