@@ -131,7 +131,12 @@ namespace evdelix.Main.ViewModel.Benutzerverwaltung
         private void PasswortReset()
         {
             using var context = new KapContext();
-            var benutzer = context.Benutzer.Single(b => b.Benutzername == Benutzername);
+            var benutzer = context.Benutzer.FirstOrDefault(b => b.Benutzername == Benutzername);
+            if (benutzer == null)
+            {
+                LoginFehlgeschlagen = true;
+                return;
+            }
             benutzer.Passwort = Sha1Helper.GetPasswortHash(BenutzerPasswort);
             benutzer.PasswortZurückAm = DateTime.Now;
             context.SaveChanges();
