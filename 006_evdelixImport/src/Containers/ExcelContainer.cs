@@ -117,7 +117,8 @@ namespace evdelix.Import.Containers
                                 try {
                                     containerObject[columnName] = reader[columnName];
                                 }
-                                catch (Exception) {
+                                catch (Exception exc) {
+                                    throw new Exception($"Fehler in Excel-Sheet {tableName}: {exc.Message}", exc);
                                 }
                             }
                             // The 'as' cast yields null if the mapper creates an object of another
@@ -157,7 +158,8 @@ namespace evdelix.Import.Containers
                     try {
                         containerObject[columnName] = reader[columnName];
                     }
-                    catch (Exception) {
+                    catch (Exception exc) {
+                        throw new Exception($"Fehler in Excel-Sheet {setNr}: {exc.Message}", exc);
                     }
                 }
 

@@ -175,8 +175,8 @@ namespace evdelix.Import.Containers
                                 string cellValue = cellValues[i];
                                 try
                                 {
-                                    // A value that cannot be converted leaves that property at its
-                                    // default, and the row is still returned.
+                                    // A value that cannot be converted ends the read with an
+                                    // error that names sheet, row and cell value.
                                     containerObject[columnName] = cellValue;
                                 }
                                 catch (Exception exc)
@@ -185,6 +185,7 @@ namespace evdelix.Import.Containers
                                     {
                                         System.Diagnostics.Debugger.Break();
                                     }
+                                    throw new Exception($"Fehler in Excel-Sheet {tableName}-{sheetId}, Zeile {row.RowIndex}: {exc.Message}", exc);
                                 }
                             }
 

@@ -196,8 +196,8 @@ namespace evdelix.Import.Utility
 								{
 									if (!(value is string str)) return value;
 
-									// A text that fails to parse becomes 0 instead of an error.
-									decimal.TryParse(str, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal ret);
+									// An empty text becomes 0; any other text that fails to parse throws.
+									decimal ret = string.IsNullOrWhiteSpace(str) ? 0m : decimal.Parse(str, NumberStyles.Any, CultureInfo.InvariantCulture);
 									return Convert.ChangeType(ret, targetType);
 								};
 							}

@@ -162,5 +162,32 @@ namespace evdelix.Tests.Import
                 File.Delete(path);
             }
         }
+
+        [Theory]
+        [InlineData("k.A.")]
+        [InlineData("3000000000")]
+        public void Personen_ACellThatCannotBeConverted_StopsTheReadWithSheetRowAndValue(string zwgSt)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "evdelix-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                SchreibeXlsx(path,
+                    ("KdStamm", new[] { new[] { "PNr", "Vorname", "ZwgSt" }, new[] { "1", "Hans", "" }, new[] { "2", "Eva", zwgSt } }));
+
+                using (var container = new ExcelOpenXmlContainer(path))
+                {
+                    container.Open();
+                    // An empty cell is no error; the second data row (row 3) is.
+                    var fehler = Assert.Throws<Exception>(() => container.Personen().ToList());
+                    Assert.Contains("KdStamm", fehler.Message);
+                    Assert.Contains("Zeile 3", fehler.Message);
+                    Assert.Contains(zwgSt, fehler.Message);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
