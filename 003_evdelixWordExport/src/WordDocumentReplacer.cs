@@ -547,12 +547,13 @@ namespace evdelix.WordExport
         }
             else
             {
-          return new ErrorElementWrapper
+          // A path into a non-list object, e.g. in a layout table, is a single field as outside
+          // a table.
+          wrapper = new SingleWordElementWrapper
               {
                 ContentControl = control,
-                PropertyName = parts[0],
-                Error =
-            $"Property {parts[0]} kein IEnumerable im Typ {_model.GetType().Name}"
+                FormatString = description,
+                PropertyName = content
               };
             }
 

@@ -29,6 +29,7 @@ namespace evdelix.Tests.Export
             public bool IstTeilprüfung { get; set; }
             public List<Posten> PostenListe { get; set; }
             public Memo Bericht { get; set; }
+            public Posten Hauptposten { get; set; }
         }
 
         private static Modell NeuesModell() => new Modell
@@ -39,6 +40,7 @@ namespace evdelix.Tests.Export
             IstTeilprüfung = false,
             PostenListe = new List<Posten> { new Posten { Name = "A", Betrag = 1000 }, new Posten { Name = "B", Betrag = 2500 } },
             Bericht = new Memo("<html><body><p>Befund</p></body></html>"),
+            Hauptposten = new Posten { Name = "H", Betrag = 500 },
         };
 
         private static SdtRun Feld(string alias, string tag = null)
@@ -169,6 +171,26 @@ namespace evdelix.Tests.Export
                 var body = document.MainDocumentPart.Document.Body;
                 Assert.Empty(body.Descendants<SdtElement>());
                 Assert.Equal(2, body.Elements<AltChunk>().Count());
+            }
+        }
+
+        [Fact]
+        public void Process_PathIntoANonListObjectInALayoutTable_IsFilledAsOutsideATable()
+        {
+            var vorlage = Dokument(
+                Absatz(Feld("Hauptposten.Name")),
+                new Table(
+                    new TableRow(new TableCell(Absatz(Feld("Hauptposten.Name"))), new TableCell(Absatz(Feld("Hauptposten.Betrag", "{0:N0}"))))));
+
+            var ergebnis = Fülle(vorlage, NeuesModell(), (s, e) => throw new InvalidOperationException("no include expected"));
+
+            using (var document = WordprocessingDocument.Open(new MemoryStream(ergebnis), false))
+            {
+                var body = document.MainDocumentPart.Document.Body;
+                Assert.Equal("H", Text(body.Elements<Paragraph>().First()));
+                var zeilen = body.Descendants<TableRow>().Select(r => r.Elements<TableCell>().Select(Text).ToArray()).ToList();
+                Assert.Equal(new[] { new[] { "H", "500" } }, zeilen);
+                Assert.Empty(body.Descendants<SdtElement>());
             }
         }
     }
