@@ -30,6 +30,17 @@ namespace evdelix.Tests.Report
             Assert.True(fehler.Count == 0, string.Join(Environment.NewLine, fehler.Distinct()));
         }
 
+        [Fact]
+        public void RiskGroupFooterOfR60500TotalsEachColumnOnce()
+        {
+            // Z/hI, Ina, Blanko Ina, Ausfallrisiko and EWB: each column's group total is the sum of its own amount.
+            var felder = Labels(n => n == "60500").Where(l => l.Band is GroupFooterBand).Select(l => l.Label).Distinct()
+                .SelectMany(l => l.DataBindings).Where(b => b.PropertyName == "Text").Select(b => b.DataMember).ToList();
+
+            Assert.Contains("RisikoGruppen.BlankoInanspruchnahmeÜberKreditnehmer", felder);
+            Assert.Equal(felder.Distinct().Count(), felder.Count);
+        }
+
         /// <summary> The labels of every listed report (created as ReportBindingTests creates them), with the band they lie in. </summary>
         private static List<(XRLabel Label, Band Band, string Wo)> Labels(Func<string, bool> nummern)
         {

@@ -857,7 +857,7 @@ namespace evdelix.Report.Reports.Report60
             // 
             this.fldGrpGrpSumKnBlankoIna.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.fldGrpGrpSumKnBlankoIna.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.AusfallRisikoÜberKreditnehmer", "{0:#,##0;#,##0;-}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RisikoGruppen.BlankoInanspruchnahmeÜberKreditnehmer", "{0:#,##0;#,##0;-}")});
             this.fldGrpGrpSumKnBlankoIna.Dpi = 254F;
             this.fldGrpGrpSumKnBlankoIna.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.fldGrpGrpSumKnBlankoIna.LocationFloat = new DevExpress.Utils.PointFloat(1143.759F, 14.41676F);
