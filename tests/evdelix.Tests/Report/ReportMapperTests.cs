@@ -1,5 +1,6 @@
 using evdelix.Backend.DbModel.Keys;
 using evdelix.Backend.DbModel.Kreditnehmer;
+using evdelix.Backend.DbModel.Kwg;
 using evdelix.Report.Models.SubModels;
 using evdelix.Report.Tools;
 using Xunit;
@@ -30,6 +31,15 @@ namespace evdelix.Tests.Report
             var model = evdelix.Report.Mapper.Map<KreditnehmerReportModel>(new KundeEinheit { KreditnehmerNr = "4711" });
 
             Assert.Null(model.AuswahlkriterienString);
+        }
+
+        [Fact]
+        public void BorrowerShowsTheRiskRelevanceTypeOfItsKwg18Check()
+        {
+            var model = new KreditnehmerReportModel { Kwg18Prüfung = new Kwg18Prüfung { RisikorelevantTyp = new SchlüsselKwg18Risikorelevant { Wert = "2", Text = "risikorelevant" } } };
+
+            Assert.Equal("2 - risikorelevant", model.RisikorelevantTyp);
+            Assert.Equal(string.Empty, new KreditnehmerReportModel().RisikorelevantTyp);
         }
     }
 }

@@ -132,7 +132,7 @@ namespace evdelix.Report.Models.SubModels
         /// </summary>
         public bool StdDokuBearbeitet => StdDoku != null && StdDoku.StdDokuSektionen != null && StdDoku.StdDokuSektionen.Any(s => s.StdDokuEinträge != null && s.StdDokuEinträge.Any(e => !string.IsNullOrEmpty(e.Antwort) || !string.IsNullOrEmpty(e.Anmerkung)));
         public bool IstFunktionsprüfungKredit { get; set; }
-        public string RisikorelevantTyp => !String.IsNullOrEmpty(RisikorelevantTyp) ? RisikorelevantTyp.ToString() : String.Empty;
+        public string RisikorelevantTyp => Kwg18Prüfung?.RisikorelevantTyp != null ? Kwg18Prüfung.RisikorelevantTyp.ToString() : String.Empty;
         public bool IstOrganKredit { get; set; }
         public List<FunktionsprüfungSektionReportModel> FunktionsprüfungSektionen => Funktionsprüfung.FunktionsprüfungSektionen.ToList();
 
