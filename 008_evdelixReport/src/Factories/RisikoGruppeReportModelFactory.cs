@@ -126,19 +126,19 @@ namespace evdelix.Report.Factories
         }
         internal static List<RisikoGruppeReportModel> AlleMitAbgeschlossenenKreditnehmernUndÜberziehung(KapDaten arbeit, string kreditnehmerTyp)
         {
-            var kreditnehmer = KreditnehmerReportModelFactory.AlleAktivUndAbgeschlossen(arbeit);
+            var kreditnehmer = KreditnehmerReportModelFactory.AlleAktivUndAbgeschlossen(arbeit).Where(k => k.Summen.Überziehung > 0);
 
             var summen = arbeit.KundeEinheit
                 .Include(k => k.Summen)
                 .Where(k => (k.Marker.HasValue && k.Marker.Value || k.IndirektAktivAnzahl > 0)
-                            && k.Abgeschlossen.HasValue && k.Abgeschlossen.Value);
+                            && k.Abgeschlossen.HasValue && k.Abgeschlossen.Value && k.Summen.Überziehung > 0);
 
-            // The overdraft condition is only applied together with a valid type; without one,
-            // every closed borrower is kept, overdrawn or not.
+            // Only overdrawn borrowers are kept; a valid type narrows them further, any other
+            // value, including null, keeps every type.
             if (!string.IsNullOrEmpty(kreditnehmerTyp) && new[] { "0", "1", "2" }.Contains(kreditnehmerTyp))
             {
-                kreditnehmer = kreditnehmer.Where(k => k.KreditnehmerTyp.Wert == kreditnehmerTyp && k.Summen.Überziehung > 0);
-                summen = summen.Where(k => k.KreditnehmerTyp.Wert == kreditnehmerTyp && k.Summen.Überziehung > 0);
+                kreditnehmer = kreditnehmer.Where(k => k.KreditnehmerTyp.Wert == kreditnehmerTyp);
+                summen = summen.Where(k => k.KreditnehmerTyp.Wert == kreditnehmerTyp);
             }
 
             var kundenSummen = summen.GroupBy(k => k.Risikogruppe != null ? k.Risikogruppe.Wert : "-")
