@@ -93,13 +93,12 @@ namespace evdelix.Report.Tools
         /// </summary>
         public static IMappingExpression<TSource, TDestination> ForMember<TSource, TDestination, TDestinationMember>(
             this IMappingExpression<TSource, TDestination> mappingExpression,
-            Func<TDestination, TDestinationMember> destinationMember,
+            Expression<Func<TDestination, TDestinationMember>> destinationMember,
             Expression<Func<TSource, TDestinationMember>> memberOptions) where TDestinationMember: class
         {
-            // Wraps the delegate in an Invoke expression so that a plain Func can stand for the
-            // destination member; the result is then mapped from memberOptions.
-            var parameter = Expression.Parameter(typeof(TDestination), "o");
-            return mappingExpression.ForMember(Expression.Lambda<Func<TDestination, object>>(Expression.Invoke(Expression.Constant(destinationMember), parameter), parameter),
+            // AutoMapper takes only a member access as the destination, so the expression is
+            // passed on as it is; the value is then mapped from memberOptions.
+            return mappingExpression.ForMember(destinationMember,
                                   expression => expression.MapFrom(memberOptions));
         }
         #endregion

@@ -9,6 +9,16 @@ namespace evdelix.Tests.Report
 {
     public class ReportMapperTests
     {
+        public class Quelle
+        {
+            public string Name { get; set; }
+        }
+
+        public class Ziel
+        {
+            public string Text { get; set; }
+        }
+
         [Fact]
         public void ReportMapsGiveACustomerItsOrganText()
         {
@@ -40,6 +50,15 @@ namespace evdelix.Tests.Report
 
             Assert.Equal("2 - risikorelevant", model.RisikorelevantTyp);
             Assert.Equal(string.Empty, new KreditnehmerReportModel().RisikorelevantTyp);
+        }
+
+        [Fact]
+        public void MemberMappedFromASourceExpressionGetsItsValue()
+        {
+            // The ForMember overload of AutoMapperConfiguration: destination member, then the source value.
+            evdelix.Report.Mapper.CreateMap<Quelle, Ziel>().ForMember(z => z.Text, q => q.Name);
+
+            Assert.Equal("Muster GmbH", evdelix.Report.Mapper.Map<Ziel>(new Quelle { Name = "Muster GmbH" }).Text);
         }
     }
 }
