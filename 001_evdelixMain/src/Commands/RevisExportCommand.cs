@@ -428,12 +428,9 @@ namespace evdelix.Main.Commands
                 "EXEC sp_configure 'show advanced options', @advanced;\n" +
                 "RECONFIGURE;\n";
 
-            Exception ex = SqlExecute(sqlString, sqlConn,
+            SqlExecute(sqlString, sqlConn,
                 new SqlParameter("@cmdShell", (object)sqlCmdShellVorher.Value),
                 new SqlParameter("@advanced", (object)sqlAdvancedVorher.Value));
-            if (ex != null)
-            {
-            }
         }
 
         private void SqlCreateFormatFile(SqlConnection sqlConn)
